@@ -1,0 +1,37 @@
+using System.Runtime.InteropServices;
+using System;
+
+namespace renlelia {
+    public partial class F1 {
+        public class DWM {
+            [DllImport("dwmapi.dll", PreserveSig = false)]
+            public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
+
+            [DllImport("dwmapi.dll", PreserveSig = false)]
+            public static extern bool DwmIsCompositionEnabled();
+
+            [DllImport("UxTheme.dll")]
+            public static extern int SetWindowThemeAttribute(IntPtr h, WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
+
+            public static uint WTNCA_NODRAWCAPTION = 0x1;
+            public static uint WTNCA_NODRAWICON = 0x2;
+            public static uint WTNCA_NOSYSMENU = 0x4;
+            public static uint WTNCA_NOMIRRORHELP = 0x8;
+
+            public struct MARGINS {
+                public int L;
+                public int T;
+                public int B;
+            }
+
+            public struct WTA_OPTIONS {
+                public uint F;
+                public uint M;
+            }
+
+            public enum WindowThemeAttributeType {
+                WTA_NONCLIENT = 1
+            }
+        }
+    }
+}

@@ -1,0 +1,569 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using AxWMPLib;
+using WMPLib;
+using Microsoft.Win32;
+using System.Runtime.InteropServices;
+using renlelia.Properties;
+using System.Diagnostics;
+using System.Drawing;
+
+namespace renlelia
+{
+    public partial class MainForm : Form
+    {
+        [DllImport("user32.DLL")] public static extern int SendMessage(IntPtr h, int M, int w, int l);
+        [DllImport("user32.DLL")] public static extern bool ReleaseCapture();
+        [DllImport("dwmapi.DLL")] public static extern int DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS p);
+        public const int WM_NCLBUTTONDOWN = 0xA1;
+        public const int HT_CAPTION = 0x2;
+        public struct MARGINS
+        {
+            public int Top;
+        }
+       
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+        public class DwmInterop
+        {
+            static public uint WTNCA_NODRAWCAPTION = 0x0001;
+            static public uint WTNCA_NODRAWICON = 0x0002;
+            static public uint WTNCA_NOSYSMENU = 0x0004;
+            static public uint WTNCA_NOMIRRORHELP = 0x0008;
+            
+            public struct MARGINS
+            {
+                public int Left; //Left width
+                public int Top; //Top height
+                public int Bottom; //Bottom height
+            }
+            public struct WTA_OPTIONS
+            {
+                public uint Flags;
+                public uint Mask;
+            }
+            public enum WindowThemeAttributeType : int
+            {
+                WTA_NONCLIENT = 1,
+            };
+            
+            [DllImport("dwmapi.DLL", PreserveSig = false)]
+            public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
+            [DllImport("dwmapi.dll", PreserveSig = false)]
+            public static extern bool DwmIsCompositionEnabled();
+            [DllImport("uxtheme.DLL")]
+            public static extern int SetWindowThemeAttribute(IntPtr h, WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
+        };
+
+        public DwmInterop.MARGINS frameMargins;
+        
+        protected override void OnLoad(EventArgs e)
+        {
+            if (DwmInterop.DwmIsCompositionEnabled())
+            {
+
+                frameMargins = new DwmInterop.MARGINS();
+                DwmInterop.DwmExtendFrameIntoClientArea(this.Handle, ref frameMargins);
+
+                DwmInterop.WTA_OPTIONS wtaOptions = new DwmInterop.WTA_OPTIONS();
+                wtaOptions.Flags = (DwmInterop.WTNCA_NODRAWCAPTION | DwmInterop.WTNCA_NODRAWICON);
+                wtaOptions.Mask = (DwmInterop.WTNCA_NODRAWCAPTION | DwmInterop.WTNCA_NODRAWICON);
+                DwmInterop.SetWindowThemeAttribute(this.Handle, DwmInterop.WindowThemeAttributeType.WTA_NONCLIENT, ref wtaOptions, (uint)Marshal.SizeOf(typeof(DwmInterop.WTA_OPTIONS)));
+
+            }
+            base.OnLoad(e);
+        }
+
+
+        TabPage T { get { return t.SelectedTab; } }
+        AxWindowsMediaPlayer W { get { return (AxWindowsMediaPlayer)T.Controls[0]; } }
+        int i = 1; 
+        void I(object s, EventArgs e)//initialisation
+        {
+            AxWindowsMediaPlayer axWindowsMediaPlayer = new AxWindowsMediaPlayer();
+            t.TabPages.Add("New Tab"); t.SelectTab(i-1); t.SelectedTab.BackColor = Color.White;
+            axWindowsMediaPlayer.Dock = DockStyle.Fill;
+            axWindowsMediaPlayer.PlayStateChange += l;
+            T.Controls.Add(axWindowsMediaPlayer);
+            i++;ta.PerformClick();p2.Show();
+            if(Environment.OSVersion.Version.Build>= 7000) { Aero.PerformClick(); }
+            else { p1.BackColor = Color.White;p1.BorderStyle = BorderStyle.None; }
+           
+            WindowState = FormWindowState.Maximized;
+            W.stretchToFit = true; W.uiMode = "none";
+            b.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
+            W.Select();
+        }
+        private void O_(object s, MouseEventArgs e)//open button
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                W.Select();
+                OpenFileDialog openFileDialog1 = new OpenFileDialog();
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    W.URL = openFileDialog1.FileName;
+                    t.SelectedTab.Text = openFileDialog1.SafeFileName;
+                    ta.PerformClick();p.Enabled = true;
+                    tr.Enabled = true;
+                    }
+            }
+        }
+        private void  H(object s, MouseEventArgs e)//handle button
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                tab.PerformClick();
+            }
+        }
+        private void E(object s, MouseEventArgs e)//exit button
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                if (t.TabPages.Count > 1)
+                {
+                  t.SelectedTab.Dispose();t.SelectTab(t.TabPages.Count - 1);i--;W.Select();
+                }
+                if (t.TabPages.Count == 1)
+                {
+                    w.Hide();
+                }
+            }
+        }
+        private void tab_(object s, EventArgs e)//new tab
+        {
+            AxWindowsMediaPlayer axWindowsMediaPlayer = new AxWindowsMediaPlayer();
+            if (!en.Enabled){t.TabPages.Add("New Tab");}
+            if (!cn.Enabled) { t.TabPages.Add("新标签页"); }
+            if (!su.Enabled) { t.TabPages.Add("Новая Вкладка"); }
+            if (!dd.Enabled) { t.TabPages.Add("Neuer Tab"); }
+            if (!fr.Enabled) { t.TabPages.Add("Nouvel onglet"); }
+            t.SelectTab(i -1); t.SelectedTab.BackColor = Color.White;
+            axWindowsMediaPlayer.Dock = DockStyle.Fill;
+            axWindowsMediaPlayer.PlayStateChange += l;
+            T.Controls.Add(axWindowsMediaPlayer);
+            i++;ta.PerformClick();p2.Show();
+            W.stretchToFit = true; W.uiMode = "none"; W.Select();
+            vo.Value = 50;tr.Enabled = false;tr.Value = 0;nu.Text = "00:00";p.Enabled = false;
+            if (!en.Enabled) { p.Text = "Play"; }
+            if (!cn.Enabled) { p.Text = "玩"; }
+            if (!su.Enabled) { p.Text = "Играть"; }
+            if (!dd.Enabled) { p.Text = "Abspielen"; }
+            if (!fr.Enabled) { p.Text = "Jouer"; }
+            w.Show();
+        }
+        private void ta_(object s, EventArgs e)//tick
+        {
+            try
+            {
+                if (lang.Text == "English" && W.URL == "" && t.SelectedTab.Text != "New Tab")
+                { t.SelectedTab.Text = "New Tab"; }
+                if (lang.Text == "简体中文版" && W.URL == "" && t.SelectedTab.Text != "新标签页")
+                { t.SelectedTab.Text = "新标签页"; }
+                if (lang.Text == "Русский" && W.URL == "" && t.SelectedTab.Text != "Новая Вкладка")
+                { t.SelectedTab.Text = "Новая Вкладка"; }
+                if (lang.Text == "Deutsch" && W.URL == "" && t.SelectedTab.Text != "Neuer Tab")
+                { t.SelectedTab.Text = "Neuer Tab"; }
+                if (lang.Text == "Français" && W.URL == "" && t.SelectedTab.Text != "Nouvel onglet")
+                { t.SelectedTab.Text = "Nouvel onglet"; }
+
+            }
+            catch { }
+            if (up.BackgroundImage == Resources.v) { W.settings.mute = true; }
+            if (up.BackgroundImage == Resources.v_) { W.settings.mute = false; }
+            if (up.BackgroundImage == Resources.vm) { W.settings.mute = false; }
+            if (up.BackgroundImage == Resources.v_1) { W.settings.mute = false; }
+            try { tr.Maximum = (int)W.Ctlcontrols.currentItem.duration; tr.Value = (int)W.Ctlcontrols.currentPosition; }
+            catch { }
+            Graphics g = this.CreateGraphics();
+            if (g.DpiX < 120)
+            {
+                t.ItemSize = new Size(245, 22);
+            }
+            else if (g.DpiX >= 120 && g.DpiX < 144)
+            {
+                t.ItemSize = new Size(329, 28);
+            }
+            else if (g.DpiX == 144)
+            {
+                if (g.DpiX > 144)
+                {
+                    t.ItemSize = new Size(494, 44);
+                }
+                else
+                {
+                    t.ItemSize = new Size(368, 33);
+                }
+            }
+            else { t.ItemSize = new Size(494, 44); }
+        }
+        private void Aero_(object s, EventArgs e)
+        {
+            if (DwmInterop.DwmIsCompositionEnabled())
+            {
+                Color c = Color.FromArgb(255, 221, 220, 220);
+                this.TransparencyKey = c;
+                this.p1.BackColor = c;
+                this.p2.BackColor = c;
+                MARGINS M = new MARGINS();
+                M.Top= 1800;
+                IntPtr h = this.Handle;
+                DwmExtendFrameIntoClientArea(h, ref M );
+                p1.BorderStyle = BorderStyle.FixedSingle;
+                
+            }
+            else { p1.BackColor = Color.White;p1.BorderStyle = BorderStyle.None; }
+        }
+        private void p2_(object s, MouseEventArgs e)//drag in fullscreen
+        {
+            if (this.FormBorderStyle == FormBorderStyle.Sizable)
+            {
+                if (e.Button == MouseButtons.Left)
+                {
+                    ReleaseCapture();
+                    SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                }
+            }
+        }
+
+        private void t_(object s, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                if (t.TabPages.Count > 1)
+                {
+                    DragStartPosition = new Point(e.X, e.Y);
+                }
+                else if (this.FormBorderStyle == FormBorderStyle.Sizable)
+                {
+                    ReleaseCapture();
+                    SendMessage(this.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
+                }
+            }
+        }
+
+        private void Wi_(object s, EventArgs e)//new window
+        {
+            try
+            {
+                Process.Start("ecran media.exe");
+            }
+            catch { }
+        }
+
+        private void f(object s, EventArgs e)//full screen
+        {
+            if (FormBorderStyle != FormBorderStyle.None) 
+            {
+                FormBorderStyle = FormBorderStyle.None;
+                WindowState = FormWindowState.Normal;
+                WindowState = FormWindowState.Maximized;
+                p2.BackColor = Color.White;p1.BorderStyle = BorderStyle.None;
+                TopMost = true;Wi.Visible = false;N.Visible = false;tools.Visible = false;
+                if(!en.Enabled) { F.Text = "Exit Full Screen"; }
+                if (!cn.Enabled) { F.Text = "退出全屏"; }
+                if (!su.Enabled) { F.Text = "Небольшой"; }
+                if (!dd.Enabled) { F.Text = "Vollbild verlassen"; }
+                if (!fr.Enabled) { F.Text = "Écran normal"; }
+
+            }
+            else 
+            {
+                FormBorderStyle = FormBorderStyle.Sizable;
+                if (Environment.OSVersion.Version.Build >= 7000) { Aero.PerformClick(); }else 
+                { p1.BackColor = Color.White; p2.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
+                TopMost = false;Wi.Visible = true;N.Visible = true;tools.Visible = true;
+              if(!en.Enabled) {F.Text = "Full Screen Interface"; }
+                if (!cn.Enabled) { F.Text = "全屏 (接口)"; }
+                if (!su.Enabled) { F.Text = "Большой Интерфейс"; }
+                if (!dd.Enabled) { F.Text = "Vollbild Interface"; }
+                if (!fr.Enabled) { F.Text = "Plein écran (interface)"; }
+            }
+
+
+        }
+       
+        private void FV_(object s, EventArgs e)//full screen video
+        {
+            try { W.fullScreen=true; } catch { }
+        }
+         
+        private void Z(object s, EventArgs e)//info
+        {
+           if(!cn.Enabled) { MessageBox.Show("ecran media 18","",MessageBoxButtons.OK,MessageBoxIcon.None); }
+           else
+           {BrowserForm f = new BrowserForm(); f.Show();}
+        }
+        private void b10_(object s, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                c1.Show(b10, new Point(0,b10.Height));
+                W.Select();
+            }
+
+
+        }
+        protected override void OnFormClosing(FormClosingEventArgs e)//close
+        {
+            if (t.TabPages.Count > 1)
+            {
+                if (!en.Enabled && !ConfirmCloseAllEn())
+                {
+                    e.Cancel = true;
+                }
+                if (!cn.Enabled && !ConfirmCloseAllZh())
+                {
+                    e.Cancel = true;
+                }
+                if (!su.Enabled && !ConfirmCloseAllRu()) { e.Cancel = true; }
+                if (!dd.Enabled && !ConfirmCloseAllDe()) { e.Cancel = true; }
+                if (!fr.Enabled && !ConfirmCloseAllFr()) { e.Cancel = true; }
+            }
+        }
+        public static bool ConfirmCloseAllEn()
+        {
+            DialogResult v = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);
+            if (v == DialogResult.Yes)
+            {
+                return true;
+            }
+            else { return false; }
+        }
+        public static bool ConfirmCloseAllZh()
+        {
+            DialogResult v = MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo);
+            if (v == DialogResult.Yes)
+            {
+                return true;
+            }
+            else { return false; }
+        }
+        public static bool ConfirmCloseAllRu()
+        {
+            DialogResult v = MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo);
+            if (v == DialogResult.Yes)
+            {
+                return true;
+            }
+            else { return false; }
+        }
+        public static bool ConfirmCloseAllDe()
+        {
+            DialogResult v = MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo);
+            if (v == DialogResult.Yes)
+            {
+                return true;
+            }
+            else { return false; }
+        }
+        public static bool ConfirmCloseAllFr()
+        {
+            DialogResult v = MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo);
+            if (v == DialogResult.Yes)
+            {
+                return true;
+            }
+            else { return false; }
+        }
+
+
+        private void lang_(object s, EventArgs e)
+        {
+            c2.Show(b10, new Point(0, b10.Height));
+
+        }
+        private void b_(object s, MouseEventArgs e)//minus 10 second
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                W.Ctlcontrols.currentPosition = tr.Value - 10; W.Select();
+            }
+        }
+      
+        private void fo_(object s, MouseEventArgs e)//add 10 second
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                W.Ctlcontrols.currentPosition = tr.Value + 10; W.Select();
+            }
+        }
+
+        private void up_(object s, MouseEventArgs e)//mute
+        {
+            if (e.Button == MouseButtons.Left)
+            { 
+            if (W.settings.mute == false)
+            {
+                W.settings.mute = true;
+                
+                    up.BackgroundImage = Resources.v;
+                
+            }
+
+            else
+            {
+                W.settings.mute = false;
+                if (vo.Value > 66) { up.BackgroundImage = Resources.v_1; }
+                if (vo.Value <= 66) { up.BackgroundImage = Resources.vm; }
+                if (vo.Value <=33) { up.BackgroundImage = Resources.v_; }
+                if (vo.Value == 0) { up.BackgroundImage = Resources.v; }
+            }
+            W.Select();
+            } 
+        }
+
+        private void vo_(object s, EventArgs e)
+        {
+            if(W!=null && vo!=null) W.settings.volume = vo.Value;
+            if (vo.Value > 66) { up.BackgroundImage = Resources.v_1; }
+            if (vo.Value <= 66) { up.BackgroundImage = Resources.vm; }
+            if (vo.Value <= 33) { up.BackgroundImage = Resources.v_; }
+            if (vo.Value == 0) { up.BackgroundImage = Resources.v; }
+        }
+
+        private void tr_(object s, MouseEventArgs e)
+        {
+            W.Ctlcontrols.currentPosition = tr.Value;nu.Text = W.Ctlcontrols.currentPositionString;
+            ti.Enabled = true;
+
+        }
+        private void tr_D(object s, MouseEventArgs e)
+        {
+            double m = (double)e.X / tr.Width * (tr.Maximum - tr.Minimum);
+            tr.Value = Convert.ToInt32(m);
+            ti.Enabled = false; 
+           
+        }
+      
+        private void nu_E(object s, EventArgs e)
+        {
+            try
+            {
+                ti.Enabled = false;
+                nu.Text = W.currentMedia.durationString;
+            }
+            catch { }
+        }
+
+        private void nu_L(object s, EventArgs e)
+        {
+            ti.Enabled = true;
+            if (W.URL.Length != 0)
+            { nu.Text = W.Ctlcontrols.currentPositionString; }
+            else { nu.Text = "00:00"; }
+        }
+
+        private void nu_(object s, MouseEventArgs e)
+        {
+          W.Select();
+        }
+        private void vo_(object s, MouseEventArgs e)
+        {
+            double m = (double)e.X / vo.Width * (vo.Maximum - vo.Minimum);
+            vo.Value = Convert.ToInt32(m);
+
+        }
+        private void nu_T(object s, EventArgs e)
+        {
+            if (nu.Text == "")
+            {nu.Text = "00:00";}
+        }
+        
+        
+        private Point DragStartPosition = Point.Empty;
+        private void t_Move(object s, MouseEventArgs e)
+        {if (e.Button != MouseButtons.Left) return;
+            Rectangle drag = new Rectangle(DragStartPosition, Size.Empty);
+            drag.Inflate(SystemInformation.DragSize);
+            TabPage tab = Hover();
+            if (tab != null && !drag.Contains(e.X, e.Y))
+                t.DoDragDrop(tab, DragDropEffects.All);
+            DragStartPosition = Point.Empty;
+        }
+        private void t_Drag(object s, DragEventArgs e)
+        {
+            // Find the tab under the mouse.
+            TabPage over = Hover();
+            // If the mouse is not over a tab, turn off drag and drop.
+            if (over == null)
+            {
+                e.Effect = DragDropEffects.None;
+                return;
+            }
+            // Checks that the Object can be cast to TabPage.
+            if (e.Data.GetDataPresent(typeof(TabPage)))
+            {
+                // The object can be cast to TabPage.
+                // Set the drop effect.
+                e.Effect = DragDropEffects.Move;
+                // If the source and target are the same, stop processing.
+                TabPage source = (TabPage)
+                    e.Data.GetData(typeof(TabPage));
+                if (over == source)
+                    return;
+                // If the source and the target are different,
+                // move the source to the target and swaps
+                // their positions.
+                Rectangle bounds = t.GetTabRect(t.TabPages.IndexOf(over));
+                bounds.Inflate(-3, -3);
+                if (bounds.Contains(
+                   t.PointToClient(new Point(e.X, e.Y))))
+                {
+                    Swap(source, over);
+                    t.SelectedTab = source;
+                }
+            }
+        }
+        private TabPage Hover()
+        {
+            for (int index = 0; index <= t.TabCount - 1; index++)
+            {
+                if (t.GetTabRect(index).Contains(t.PointToClient(Cursor.Position)))
+                {
+                    return t.TabPages[index];
+                }
+            }
+            return null;
+        }
+        private void Swap(TabPage tp1, TabPage tp2)
+        {
+            int index1 = t.TabPages.IndexOf(tp1);
+            int index2 = t.TabPages.IndexOf(tp2);
+            t.TabPages[index1] = tp2;
+            t.TabPages[index2] = tp1;
+        }
+        private void tools_(object s, EventArgs e)
+        {
+            c6.Show(b10, new Point(0, b10.Height));
+        }
+        private void ec2_(object s, EventArgs e)
+        {
+           try { Process.Start("ecran internet.exe"); }
+           catch { MessageBox.Show("ecran internet.exe is missing."); }
+        }
+        private void ec1_(object s, EventArgs e)
+        {
+            try { Process.Start("ecran engine.exe"); }
+            catch { MessageBox.Show("ecran engine.exe is missing."); }
+        }
+        private void ec5_(object s, EventArgs e)
+        {
+            try { Process.Start("ecran explorer.exe"); }
+            catch { MessageBox.Show("ecran explorer.exe is missing."); }
+        }
+        private void ec3_(object s, EventArgs e)
+        {
+            try { Process.Start("ecran text.exe"); }
+            catch { MessageBox.Show("ecran text.exe is missing."); }
+        }
+        private void ec4_(object s, EventArgs e)
+        {
+            try { Process.Start("ecran picture.exe"); }
+            catch { MessageBox.Show("ecran picture.exe is missing."); }
+        }
+    }
+}
