@@ -1,0 +1,15 @@
+// The start of the programs whose main window is F1 (ecran picture, ecran text).
+namespace renlelia
+{
+    using System;
+    using System.Windows.Forms;
+
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            Application.Run(new F1());
+        }
+    }
+}

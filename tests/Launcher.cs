@@ -1,0 +1,48 @@
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+public class Launcher
+{
+    [Fact]
+    public void StartShowsTheButtons()
+    {
+        Form f = Ui.Open("launcher.exe", "renlelia.LauncherForm");
+        Assert.True(Ui.Get<Panel>(f, "buttonPanel").Visible);
+        f.Dispose();
+    }
+
+    [Fact]
+    public void SecondStartSaysAlreadyRunning()
+    {
+        using (Mutex m = new Mutex(true, "Launcher"))
+        {
+            System.Reflection.MethodInfo main = Ui.Open("launcher.exe", "renlelia.LauncherForm").GetType().Assembly.EntryPoint;
+            Assert.Equal(new[] { "Launcher is already running." }, Ui.Answer(() => main.Invoke(null, null), b => DialogResult.OK));
+        }
+    }
+
+    [Theory]
+    [InlineData("TextButton_MouseDown", "ecran text.exe", "ecran text")]
+    [InlineData("PictureButton_MouseDown", "ecran picture.exe", "ecran picture")]
+    [InlineData("EngineButton_MouseDown", "ecran engine.exe", "ecran engine")]
+    [InlineData("ExplorerButton_MouseDown", "ecran explorer.exe", "ecran explorer")]
+    public void ButtonStartsItsProgram(string handler, string exe, string title)
+    {
+        Form f = Ui.Open("launcher.exe", "renlelia.LauncherForm");
+        try
+        {
+            Assert.Empty(Ui.Answer(() => Ui.Click(f, handler), b => DialogResult.OK));
+            Assert.True(Ui.Window(title));
+        }
+        finally { Ui.Stop(exe); f.Dispose(); }
+    }
+
+    [Fact]
+    public void DraggingThePanelReachesTheUser32StandIn()
+    {
+        Form f = Ui.Open("launcher.exe", "renlelia.LauncherForm");
+        Ui.Click(f, "ButtonPanel_MouseDown");
+        f.Dispose();
+    }
+}

@@ -1,0 +1,19 @@
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// The build and start of the suite: each program's main window loads under Mono with its first tab.
+public class Suite
+{
+    [Theory]
+    [InlineData("ecran picture.exe", "renlelia.F1", "ecran picture")]
+    [InlineData("ecran text.exe", "renlelia.F1", "ecran text")]
+    public void MainWindowLoadsWithItsFirstTab(string exe, string type, string title)
+    {
+        Form f = Ui.Open(exe, type);
+        Assert.Equal(title, f.Text);
+        Assert.Single(Ui.Get<TabControl>(f, "t").TabPages);
+        Assert.True(Ui.Get<Panel>(f, "p2").Visible);
+        f.Dispose();
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+
+// Drives the programs' own forms: loads a built program from the output folder, reaches the designer's
+// private fields and handlers, answers the dialogs a handler opens, and sees the windows of started programs.
+static class Ui
+{
+    public const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+    public static readonly string Bin = Path.GetDirectoryName(typeof(Ui).Assembly.Location);
+
+    public static Form Open(string exe, string type)
+    {
+        Environment.CurrentDirectory = Bin; 
+        Form f = (Form)Activator.CreateInstance(Assembly.LoadFrom(Path.Combine(Bin, exe)).GetType(type, true), true);
+        f.Show();
+        Pump();
+        return f;
+    }
+
+    public static void Pump(int ms = 100)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(ms);
+        do { Application.DoEvents(); Thread.Sleep(5); } while (DateTime.Now < end);
+    }
+
+    public static T Get<T>(object o, string name)
+    {
+        for (Type t = o.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(name, All);
+            if (f != null) return (T)f.GetValue(o);
+            PropertyInfo p = t.GetProperty(name, All);
+            if (p != null) return (T)p.GetValue(o);
+        }
+        throw new MissingMemberException(o.GetType().Name, name);
+    }
+
+    public static object Call(object o, string name, EventArgs e)
+    {
+        MethodInfo m = o.GetType().GetMethod(name, All, null, new[] { typeof(object), e.GetType() }, null);
+        object r = m.Invoke(o, new object[] { o, e });
+        Pump();
+        return r;
+    }
+
+    public static object Click(object o, string name)
+    {
+        return Call(o, name, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+    }
+
+    // Runs act; each form that opens meanwhile (a message box, a dialog) is handed to answer and closed
+    // with the result it gives. Returns what the message boxes said.
+    public static List<string> Answer(Action act, Func<Form, DialogResult> answer)
+    {
+        List<string> said = new List<string>();
+        HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+        System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 200 };
+        t.Tick += (s, e) =>
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (before.Contains(f) || !f.Visible) continue;
+                before.Add(f);
+                FieldInfo x = f.GetType().GetField("msgbox_text", All);
+                if (x != null) said.Add((string)x.GetValue(f));
+                f.DialogResult = answer(f);
+            }
+        };
+        t.Start();
+        try { act(); Pump(); }
+        finally { t.Stop(); t.Dispose(); }
+        return said;
+    }
+
+    // The windows that programs started from the output folder opened, by their titles: waits until title shows.
+    public static bool Window(string title)
+    {
+        for (int i = 0; i < 100; i++)
+        {
+            Process p = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });
+            string o = p.StandardOutput.ReadToEnd();
+            p.WaitForExit();
+            if (o.Contains("\"" + title + "\"")) return true;
+            Thread.Sleep(200);
+        }
+        return false;
+    }
+
+    // Ends the programs started from the output folder under this file name.
+    public static void Stop(string exe)
+    {
+        foreach (string d in Directory.GetDirectories("/proc"))
+        {
+            int id;
+            if (!int.TryParse(Path.GetFileName(d), out id) || id == Process.GetCurrentProcess().Id) continue;
+            try { if (File.ReadAllText(Path.Combine(d, "cmdline")).Contains(exe)) Process.GetProcessById(id).Kill(); }
+            catch { }
+        }
+    }
+}
