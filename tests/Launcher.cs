@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -18,7 +19,7 @@ public class Launcher
         using (Mutex m = new Mutex(true, "Launcher"))
         {
             System.Reflection.MethodInfo main = Ui.Open("launcher.exe", "renlelia.LauncherForm").GetType().Assembly.EntryPoint;
-            Assert.Equal(new[] { "Launcher is already running." }, Ui.Answer(() => main.Invoke(null, null), b => DialogResult.OK));
+            Assert.Equal(new[] { "Launcher is already running." }, Ui.Answer(() => main.Invoke(null, null), DialogResult.OK));
         }
     }
 
@@ -30,12 +31,10 @@ public class Launcher
     public void ButtonStartsItsProgram(string handler, string exe, string title)
     {
         Form f = Ui.Open("launcher.exe", "renlelia.LauncherForm");
-        try
-        {
-            Assert.Empty(Ui.Answer(() => Ui.Click(f, handler), b => DialogResult.OK));
-            Assert.True(Ui.Window(title));
-        }
-        finally { Ui.Stop(exe); f.Dispose(); }
+        List<string> said = null;
+        Assert.True(Ui.Opens(() => said = Ui.Answer(() => Ui.Click(f, handler), DialogResult.OK), exe, title));
+        Assert.Empty(said);
+        f.Dispose();
     }
 
     [Fact]

@@ -56,7 +56,12 @@ static class Ui
     }
 
     // Runs act; each form that opens meanwhile (a message box, a dialog) is handed to answer and closed
-    // with the result it gives. Returns what the message boxes said.
+    // with the result it gives (None: answer closed it). Returns what the message boxes said.
+    public static List<string> Answer(Action act, DialogResult r)
+    {
+        return Answer(act, f => r);
+    }
+
     public static List<string> Answer(Action act, Func<Form, DialogResult> answer)
     {
         List<string> said = new List<string>();
@@ -70,7 +75,8 @@ static class Ui
                 before.Add(f);
                 FieldInfo x = f.GetType().GetField("msgbox_text", All);
                 if (x != null) said.Add((string)x.GetValue(f));
-                f.DialogResult = answer(f);
+                DialogResult r = answer(f);
+                if (r != DialogResult.None) f.DialogResult = r;
             }
         };
         t.Start();
@@ -79,28 +85,45 @@ static class Ui
         return said;
     }
 
-    // The windows that programs started from the output folder opened, by their titles: waits until title shows.
-    public static bool Window(string title)
+    // Answers a file dialog with path, as a user types it and presses Open or Save.
+    public static DialogResult File(Form f, string path)
     {
-        for (int i = 0; i < 100; i++)
-        {
-            Process p = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });
-            string o = p.StandardOutput.ReadToEnd();
-            p.WaitForExit();
-            if (o.Contains("\"" + title + "\"")) return true;
-            Thread.Sleep(200);
-        }
-        return false;
+        object d = f.GetType().GetField("owner", All).GetValue(f);
+        Get<ComboBox>(d, "fileNameComboBox").Text = path;
+        Get<Button>(d, "openSaveButton").PerformClick();
+        return DialogResult.None;
     }
 
-    // Ends the programs started from the output folder under this file name.
-    public static void Stop(string exe)
+    // Runs act, which starts a program from the output folder, and tells whether a new window titled title
+    // opened; then ends the programs started under that file name.
+    public static bool Opens(Action act, string exe, string title)
+    {
+        int before = Windows(title);
+        try
+        {
+            act();
+            for (int i = 0; i < 100; i++, Thread.Sleep(200))
+                if (Windows(title) > before) return true;
+            return false;
+        }
+        finally { Stop(exe); }
+    }
+
+    static int Windows(string title)
+    {
+        Process p = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });
+        string o = p.StandardOutput.ReadToEnd();
+        p.WaitForExit();
+        return o.Split('\n').Count(l => l.Contains("\"" + title + "\""));
+    }
+
+    static void Stop(string exe)
     {
         foreach (string d in Directory.GetDirectories("/proc"))
         {
             int id;
             if (!int.TryParse(Path.GetFileName(d), out id) || id == Process.GetCurrentProcess().Id) continue;
-            try { if (File.ReadAllText(Path.Combine(d, "cmdline")).Contains(exe)) Process.GetProcessById(id).Kill(); }
+            try { if (System.IO.File.ReadAllText(Path.Combine(d, "cmdline")).Contains(exe)) Process.GetProcessById(id).Kill(); }
             catch { }
         }
     }

@@ -357,8 +357,8 @@ namespace renlelia
 		void Swap(TabPage tp1, TabPage tp2) {
 			int index = t.TabPages.IndexOf(tp1);
 			int index2 = t.TabPages.IndexOf(tp2);
-			t.TabPages[index] = tp2;
-			t.TabPages[index2] = tp1;
+			t.TabPages.Remove(tp1);t.TabPages.Insert(index2, tp1);
+			t.TabPages.Remove(tp2);t.TabPages.Insert(index, tp2);
 		}
 		
 		void tools_(object s, EventArgs e) {c6.Show(b10, new Point(0, b10.Height));}

@@ -1,0 +1,179 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+
+// ecran picture (003): every job through F1, as Main creates it.
+public class Picture : IDisposable
+{
+    readonly Form f = Ui.Open("ecran picture.exe", "renlelia.F1");
+    readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+    TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
+    PictureBox W { get { return (PictureBox)T.SelectedTab.Controls[0]; } }
+    Button B(string name) { return Ui.Get<Button>(f, name); }
+
+    public void Dispose() { f.Dispose(); Directory.Delete(dir, true); }
+
+    string Image(int w, int h)
+    {
+        string p = Path.Combine(dir, "a.png");
+        using (Bitmap b = new Bitmap(w, h)) b.Save(p, ImageFormat.Png);
+        return p;
+    }
+
+    [Fact]
+    public void OpenShowsTheImageInTheTab()
+    {
+        string p = Image(40, 20);
+        Ui.Answer(() => Ui.Click(f, "O_"), d => Ui.File(d, p));
+        Assert.Equal(new Size(40, 20), W.Image.Size);
+        Assert.Equal("a.png", T.SelectedTab.Text);
+    }
+
+    [Fact]
+    public void CancelledOpenLeavesTheTab()
+    {
+        Ui.Answer(() => Ui.Click(f, "O_"), DialogResult.Cancel);
+        Assert.Null(W.Image);
+        Assert.Equal("New Tab", T.SelectedTab.Text);
+    }
+
+    [Fact]
+    public void ScreenIsCapturedSavedAsPngAndShown()
+    {
+        string p = Path.Combine(dir, "shot");
+        Ui.Answer(() => Ui.Click(f, "z0_"), d => Ui.File(d, p));
+        using (Image i = System.Drawing.Image.FromFile(p + ".png"))
+            Assert.Equal(Screen.PrimaryScreen.Bounds.Size, i.Size);
+        Assert.Equal(Screen.PrimaryScreen.Bounds.Size, W.Image.Size);
+        Assert.Equal(p + ".png", T.SelectedTab.Text);
+    }
+
+    [Theory]
+    [InlineData("z1", PictureBoxSizeMode.Normal)]
+    [InlineData("z2", PictureBoxSizeMode.CenterImage)]
+    [InlineData("z3", PictureBoxSizeMode.Zoom)]
+    [InlineData("z4", PictureBoxSizeMode.StretchImage)]
+    public void SizeModeButtonSetsTheModeAndIsMarked(string z, PictureBoxSizeMode mode)
+    {
+        Ui.Click(f, z == "z3" ? "z1_" : "z3_");
+        Ui.Click(f, z + "_");
+        Assert.Equal(mode, W.SizeMode);
+        foreach (string b in new[] { "z1", "z2", "z3", "z4" })
+        {
+            Assert.Equal(b != z, B(b).Enabled);
+            Assert.Equal(b == z ? SystemColors.ControlLight : Color.White, B(b).BackColor);
+        }
+    }
+
+    [Fact]
+    public void ColourBecomesTheBackgroundAndTheButtonColour()
+    {
+        Ui.Answer(() => Ui.Click(f, "co_"), d => { ((ColorDialog)Ui.Get<object>(d, "owner")).Color = Color.Red; return DialogResult.OK; });
+        Assert.Equal(Color.Red.ToArgb(), W.BackColor.ToArgb());
+        Assert.Equal(Color.Red.ToArgb(), B("co").BackColor.ToArgb());
+    }
+
+    [Fact]
+    public void RotateTurnsTheImage90Degrees()
+    {
+        Ui.Click(f, "ro_");
+        Assert.Null(W.Image);
+        string p = Image(40, 20);
+        Ui.Answer(() => Ui.Click(f, "O_"), d => Ui.File(d, p));
+        Ui.Click(f, "ro_");
+        Assert.Equal(new Size(20, 40), W.Image.Size);
+    }
+
+    [Fact]
+    public void SwitchingTabsShowsThatTabsModeAndColour()
+    {
+        Ui.Click(f, "H");
+        Ui.Click(f, "z4_");
+        W.BackColor = Color.Red;
+        T.SelectedIndex = 0;
+        Ui.Pump();
+        Assert.False(B("z3").Enabled);
+        Assert.True(B("z4").Enabled);
+        Assert.Equal(Color.White.ToArgb(), B("co").BackColor.ToArgb());
+        T.SelectedIndex = 1;
+        Ui.Pump();
+        Assert.False(B("z4").Enabled);
+        Assert.Equal(Color.Red.ToArgb(), B("co").BackColor.ToArgb());
+    }
+
+    [Fact]
+    public void NewTabAndCloseTab()
+    {
+        Tabs.NewAndClose(f, "New Tab");
+    }
+
+    [Fact]
+    public void DraggingATabOntoAnotherReordersThem()
+    {
+        Tabs.Reorder(f);
+    }
+
+    [Fact]
+    public void FullScreenAndBack()
+    {
+        Tabs.FullScreen(f, "Exit Full Screen", "Full Screen");
+    }
+
+    [Fact]
+    public void NewWindowStartsAnotherCopy()
+    {
+        Tabs.NewWindow(f, "ecran picture.exe", "ecran picture");
+    }
+
+    [Fact]
+    public void InfoShowsTheWindowOrTheChineseMessage()
+    {
+        Tabs.Info(f, "ecran picture 18");
+    }
+
+    [Theory]
+    [InlineData("en_", "Open", "Full Screen", "New Tab")]
+    [InlineData("cn_", "打开", "全屏", "新标签页")]
+    [InlineData("su_", "Открыть", "Большой", "Новая Вкладка")]
+    [InlineData("dd_", "Öffnen", "Vollbild", "Neuer Tab")]
+    [InlineData("fr_", "Ouvrir", "Plein écran", "Nouvel onglet")]
+    public void LanguageRelabels(string lang, string open, string full, string tab)
+    {
+        Ui.Call(f, lang, EventArgs.Empty);
+        Assert.Equal(open, B("O").Text);
+        Assert.Equal(full, Ui.Get<ToolStripMenuItem>(f, "F").Text);
+        Assert.Equal(tab, T.SelectedTab.Text);
+        Ui.Click(f, "H");
+        Assert.Equal(tab, T.SelectedTab.Text);
+    }
+
+    [Theory]
+    [InlineData("ec3_", "ecran text.exe", "ecran text")]
+    [InlineData("ec1_", "ecran engine.exe", "ecran engine")]
+    [InlineData("ec4_", "ecran explorer.exe", "ecran explorer")]
+    public void ToolsStartTheOtherPrograms(string item, string exe, string title)
+    {
+        Tabs.Tool(f, item, exe, title);
+    }
+
+    [Fact]
+    public void ToolsSayAMissingProgramIsMissing()
+    {
+        Tabs.Missing(f, "ec2_", "ecran internet.exe is missing.");
+    }
+
+    [Fact]
+    public void ClosingWithTabsOpenAsks()
+    {
+        Tabs.CloseAsks(f);
+    }
+
+    [Fact]
+    public void DraggingTheEmptyBarReachesTheUser32StandIn()
+    {
+        Tabs.Drag(f);
+    }
+}
