@@ -9,12 +9,12 @@ using Xunit;
 public class Picture : IDisposable
 {
     readonly Form f = Ui.Open("ecran picture.exe", "renlelia.F1");
-    readonly string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+    readonly string dir = Ui.Dir();
     TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
     PictureBox W { get { return (PictureBox)T.SelectedTab.Controls[0]; } }
     Button B(string name) { return Ui.Get<Button>(f, name); }
 
-    public void Dispose() { f.Dispose(); Directory.Delete(dir, true); }
+    public void Dispose() { f.Dispose(); }
 
     string Image(int w, int h)
     {

@@ -21,12 +21,12 @@ static class Tabs
 
     public static void NewAndClose(Form f, string name, bool ctrlT = true)
     {
-        Ui.Click(f, "H");
+        Ui.Press(Ui.Get<Button>(f, "U"));
         Assert.Equal(2, T(f).TabCount);
         Assert.Equal(1, T(f).SelectedIndex);
         Assert.Equal(name, T(f).SelectedTab.Text);
         Assert.True(Ui.Get<Button>(f, "w").Visible);
-        Ui.Click(f, "E");
+        Ui.Press(Ui.Get<Button>(f, "w"));
         Assert.Equal(1, T(f).TabCount);
         Assert.False(Ui.Get<Button>(f, "w").Visible);
         Ui.Click(f, "E");
@@ -40,7 +40,8 @@ static class Tabs
     {
         Ui.Click(f, "H");
         TabPage a = T(f).TabPages[0], b = T(f).TabPages[1];
-        Rectangle r = T(f).GetTabRect(0);
+        Rectangle q = T(f).GetTabRect(1), r = T(f).GetTabRect(0);
+        Ui.Press(T(f), q.X + q.Width / 2, q.Y + q.Height / 2);
         Point p = T(f).PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         Cursor.Position = p;
         Ui.Pump();

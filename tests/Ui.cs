@@ -24,6 +24,14 @@ static class Ui
         return f;
     }
 
+    // An empty folder for a test's files. It stays: Mono's file dialog hangs when the folder it last used is gone.
+    public static string Dir()
+    {
+        DirectoryInfo d = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "renlelia-tests"));
+        foreach (FileInfo x in d.GetFiles()) x.Delete();
+        return d.FullName;
+    }
+
     public static void Pump(int ms = 100)
     {
         DateTime end = DateTime.Now.AddMilliseconds(ms);
@@ -48,6 +56,25 @@ static class Ui
         object r = m.Invoke(o, new object[] { o, e });
         Pump();
         return r;
+    }
+
+    // A left click on the control, through its own window messages, as the mouse gives it.
+    public static void Press(Control c, int x = 0, int y = 0)
+    {
+        Send(c, 0x201, 1, x, y);
+        Send(c, 0x202, 0, x, y);
+    }
+
+    // Types s into the control, a character message each.
+    public static void Type(Control c, string s)
+    {
+        foreach (char x in s) Send(c, 0x102, x);
+    }
+
+    static void Send(Control c, int msg, int w, int x = 0, int y = 0)
+    {
+        typeof(Control).GetMethod("WndProc", All).Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)w, (IntPtr)(y << 16 | x)) });
+        Pump(20);
     }
 
     public static object Click(object o, string name)

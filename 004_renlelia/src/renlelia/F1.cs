@@ -836,7 +836,7 @@ namespace renlelia
                 this.o1.FileName = "";
                 if (this.o1.ShowDialog() == DialogResult.OK)
                 {
-                    this.W.LoadFile(this.o1.FileName);
+                    this.W.LoadFile(this.o1.FileName, RichTextBoxStreamType.PlainText);
                     this.t.SelectedTab.Text = this.o1.FileName;
                     this.ta.PerformClick();
                 }
@@ -851,7 +851,7 @@ namespace renlelia
                 this.s1.FileName = this.t.SelectedTab.Text;
                 if (this.s1.ShowDialog() == DialogResult.OK)
                 {
-                    this.W.SaveFile(this.s1.FileName);
+                    this.W.SaveFile(this.s1.FileName, RichTextBoxStreamType.PlainText);
                     this.t.SelectedTab.Text = this.s1.FileName;
                     this.ta.PerformClick();
                 }
@@ -891,6 +891,10 @@ namespace renlelia
                     this.d1.Print();
                 }
             }
+        }
+        private void d1_(object s, PrintPageEventArgs e)
+        {
+            e.Graphics.DrawString(this.W.Text, this.W.Font, Brushes.Black, e.MarginBounds);
         }
 
         private void t_Move(object s, MouseEventArgs e)
@@ -942,8 +946,10 @@ namespace renlelia
         {
             int I1 = this.t.TabPages.IndexOf(tp1);
             int I2 = this.t.TabPages.IndexOf(tp2);
-            this.t.TabPages[I1] = tp2;
-            this.t.TabPages[I2] = tp1;
+            this.t.TabPages.Remove(tp1);
+            this.t.TabPages.Insert(I2, tp1);
+            this.t.TabPages.Remove(tp2);
+            this.t.TabPages.Insert(I1, tp2);
         }
 
         private void tools_(object s, EventArgs e)
@@ -1422,6 +1428,8 @@ namespace renlelia
             this.o1.FileName = "openFileDialog1";
             // r1
             this.r1.UseEXDialog = true;
+            this.r1.Document = this.d1;
+            this.d1.PrintPage += new PrintPageEventHandler(this.d1_);
             // c6
             this.c6.BackColor = Color.White;
             this.c6.DropShadowEnabled = false;

@@ -1,0 +1,190 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+// ecran text (004): every job through F1, as Main creates it.
+public class Text : IDisposable
+{
+    readonly Form f = Ui.Open("ecran text.exe", "renlelia.F1");
+    readonly string dir = Ui.Dir();
+    TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
+    RichTextBox W { get { return (RichTextBox)T.SelectedTab.Controls[0]; } }
+
+    public void Dispose() { f.Dispose(); }
+
+    [Fact]
+    public void TypingWithUndoAndRedo()
+    {
+        Ui.Type(W, "hello");
+        Assert.Equal("hello", W.Text);
+        Ui.Click(f, "k");
+        Assert.Equal("", W.Text);
+        Ui.Click(f, "j");
+        Assert.Equal("hello", W.Text);
+    }
+
+    [Fact]
+    public void TwoLineFileOpensSavesAndOpensAgainUnchanged()
+    {
+        string a = Path.Combine(dir, "a.txt"), b = Path.Combine(dir, "b.txt");
+        File.WriteAllText(a, "hello plain\nsecond line\n");
+        Ui.Answer(() => Ui.Click(f, "b2_"), d => Ui.File(d, a));
+        Assert.Equal(new[] { "hello plain", "second line" }, W.Lines.Take(2));
+        Assert.Equal(a, T.SelectedTab.Text);
+        Ui.Answer(() => Ui.Click(f, "b11_"), d => Ui.File(d, b));
+        Assert.Equal(b, T.SelectedTab.Text);
+        Assert.Equal(new[] { "hello plain", "second line" }, File.ReadAllLines(b).Take(2));
+        W.Clear();
+        Ui.Answer(() => Ui.Click(f, "b2_"), d => Ui.File(d, b));
+        Assert.Equal(new[] { "hello plain", "second line" }, W.Lines.Take(2));
+    }
+
+    [Fact]
+    public void CancelledOpenAndSaveLeaveTheDocument()
+    {
+        W.Text = "kept";
+        Ui.Answer(() => Ui.Click(f, "b2_"), DialogResult.Cancel);
+        Ui.Answer(() => Ui.Click(f, "b11_"), DialogResult.Cancel);
+        Assert.Equal("kept", W.Text);
+        Assert.Equal("Document", T.SelectedTab.Text);
+        Assert.Empty(Directory.GetFiles(dir));
+    }
+
+    [Fact]
+    public void FontAndColourOfTheSelection()
+    {
+        W.Text = "abc";
+        W.SelectAll();
+        Ui.Answer(() => Ui.Click(f, "b1_"), d => { ((FontDialog)Ui.Get<object>(d, "owner")).Font = new Font(FontFamily.GenericSerif, 20f); return DialogResult.OK; });
+        Assert.Equal(20f, W.SelectionFont.Size);
+        Ui.Answer(() => Ui.Click(f, "b9_"), d => { ((ColorDialog)Ui.Get<object>(d, "owner")).Color = Color.Red; return DialogResult.OK; });
+        W.SelectAll();
+        Assert.Equal(Color.Red.ToArgb(), W.SelectionColor.ToArgb());
+        Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
+    }
+
+    [Fact]
+    public void PrintPutsTheTextIntoThePdf()
+    {
+        string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+        DateTime start = DateTime.Now.AddSeconds(-1);
+        W.Text = "printed words";
+        Ui.Answer(() => Ui.Click(f, "b12_"), DialogResult.OK);
+        string pdf = null;
+        for (int i = 0; i < 150 && pdf == null; i++, Thread.Sleep(200))
+            pdf = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").FirstOrDefault(x => File.GetLastWriteTime(x) > start) : null;
+        Assert.NotNull(pdf);
+        Thread.Sleep(1000);
+        Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+        Assert.Contains("printed words", p.StandardOutput.ReadToEnd());
+    }
+
+    [Fact]
+    public void CutCopyPasteSelect()
+    {
+        W.Text = "abc";
+        Ui.Call(f, "s_", EventArgs.Empty);
+        Assert.Equal(3, W.SelectionLength);
+        Ui.Call(f, "co_", EventArgs.Empty);
+        W.Select(3, 0);
+        Ui.Call(f, "p_Click", EventArgs.Empty);
+        Assert.Equal("abcabc", W.Text.TrimEnd('\n'));
+        W.Select(0, 2);
+        Ui.Call(f, "cu_", EventArgs.Empty);
+        Assert.Equal("cabc", W.Text.TrimEnd('\n'));
+        W.Select(4, 0);
+        Ui.Call(f, "p_Click", EventArgs.Empty);
+        Assert.Equal("cabcab", W.Text.Replace("\n", ""));
+    }
+
+    [Fact]
+    public void SwitchingTabsShowsThatTabsColour()
+    {
+        W.Text = "red";
+        W.SelectAll();
+        W.SelectionColor = Color.Red;
+        Ui.Click(f, "H");
+        Assert.Equal(Color.Black.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
+        T.SelectedIndex = 0;
+        Ui.Pump();
+        Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
+    }
+
+    [Fact]
+    public void NewTabAndCloseTab()
+    {
+        Tabs.NewAndClose(f, "Document");
+    }
+
+    [Fact]
+    public void DraggingATabOntoAnotherReordersThem()
+    {
+        Tabs.Reorder(f);
+    }
+
+    [Fact]
+    public void FullScreenAndBack()
+    {
+        Tabs.FullScreen(f, "Exit Full Screen", "Full Screen");
+    }
+
+    [Fact]
+    public void NewWindowStartsAnotherCopy()
+    {
+        Tabs.NewWindow(f, "ecran text.exe", "ecran text");
+    }
+
+    [Fact]
+    public void InfoShowsTheWindowOrTheChineseMessage()
+    {
+        Tabs.Info(f, "ecran text 23");
+    }
+
+    [Theory]
+    [InlineData("en_", "Open", "Print", "Document")]
+    [InlineData("cn_", "打开", "打印", "文件")]
+    [InlineData("su_", "Открыть", "Печатать", "Документ")]
+    [InlineData("dd_", "Öffnen", "Drucken", "Dokument")]
+    [InlineData("fr_", "Ouvrir", "Imprimer", "Document")]
+    public void LanguageRelabels(string lang, string open, string print, string tab)
+    {
+        Ui.Call(f, lang, EventArgs.Empty);
+        Assert.Equal(open, Ui.Get<Button>(f, "b2").Text);
+        Assert.Equal(print, Ui.Get<Button>(f, "b12").Text);
+        Assert.Equal(tab, T.SelectedTab.Text);
+        Ui.Click(f, "H");
+        Assert.Equal(tab, T.SelectedTab.Text);
+    }
+
+    [Theory]
+    [InlineData("ec4_", "ecran picture.exe", "ecran picture")]
+    [InlineData("ec1_", "ecran engine.exe", "ecran engine")]
+    [InlineData("ec3_", "ecran explorer.exe", "ecran explorer")]
+    public void ToolsStartTheOtherPrograms(string item, string exe, string title)
+    {
+        Tabs.Tool(f, item, exe, title);
+    }
+
+    [Fact]
+    public void ToolsSayAMissingProgramIsMissing()
+    {
+        Tabs.Missing(f, "ec2_", "ecran internet.exe is missing.");
+    }
+
+    [Fact]
+    public void ClosingWithTabsOpenAsks()
+    {
+        Tabs.CloseAsks(f);
+    }
+
+    [Fact]
+    public void DraggingTheEmptyBarReachesTheUser32StandIn()
+    {
+        Tabs.Drag(f);
+    }
+}
