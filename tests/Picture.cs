@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
@@ -6,15 +7,12 @@ using System.Windows.Forms;
 using Xunit;
 
 // ecran picture (003): every job through F1, as Main creates it.
-public class Picture : IDisposable
+public class Picture : Tabs
 {
-    readonly Form f = Ui.Open("ecran picture.exe", "renlelia.F1");
-    readonly string dir = Ui.Dir();
-    TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
+    public Picture() : base("ecran picture.exe", "renlelia.F1", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec1_", "ecran engine.exe" }, { "ec4_", "ecran explorer.exe" } }) { }
+
     PictureBox W { get { return (PictureBox)T.SelectedTab.Controls[0]; } }
     Button B(string name) { return Ui.Get<Button>(f, name); }
-
-    public void Dispose() { f.Dispose(); }
 
     string Image(int w, int h)
     {
@@ -104,36 +102,6 @@ public class Picture : IDisposable
         Assert.Equal(Color.Red.ToArgb(), B("co").BackColor.ToArgb());
     }
 
-    [Fact]
-    public void NewTabAndCloseTab()
-    {
-        Tabs.NewAndClose(f, "New Tab");
-    }
-
-    [Fact]
-    public void DraggingATabOntoAnotherReordersThem()
-    {
-        Tabs.Reorder(f);
-    }
-
-    [Fact]
-    public void FullScreenAndBack()
-    {
-        Tabs.FullScreen(f, "Exit Full Screen", "Full Screen");
-    }
-
-    [Fact]
-    public void NewWindowStartsAnotherCopy()
-    {
-        Tabs.NewWindow(f, "ecran picture.exe", "ecran picture");
-    }
-
-    [Fact]
-    public void InfoShowsTheWindowOrTheChineseMessage()
-    {
-        Tabs.Info(f, "ecran picture 18");
-    }
-
     [Theory]
     [InlineData("en_", "Open", "Full Screen", "New Tab")]
     [InlineData("cn_", "打开", "全屏", "新标签页")]
@@ -148,32 +116,5 @@ public class Picture : IDisposable
         Assert.Equal(tab, T.SelectedTab.Text);
         Ui.Click(f, "H");
         Assert.Equal(tab, T.SelectedTab.Text);
-    }
-
-    [Theory]
-    [InlineData("ec3_", "ecran text.exe", "ecran text")]
-    [InlineData("ec1_", "ecran engine.exe", "ecran engine")]
-    [InlineData("ec4_", "ecran explorer.exe", "ecran explorer")]
-    public void ToolsStartTheOtherPrograms(string item, string exe, string title)
-    {
-        Tabs.Tool(f, item, exe, title);
-    }
-
-    [Fact]
-    public void ToolsSayAMissingProgramIsMissing()
-    {
-        Tabs.Missing(f, "ec2_", "ecran internet.exe is missing.");
-    }
-
-    [Fact]
-    public void ClosingWithTabsOpenAsks()
-    {
-        Tabs.CloseAsks(f);
-    }
-
-    [Fact]
-    public void DraggingTheEmptyBarReachesTheUser32StandIn()
-    {
-        Tabs.Drag(f);
     }
 }

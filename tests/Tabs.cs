@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -6,95 +7,126 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
-// The jobs every tabbed program has, each run through that program's own form and handlers.
-static class Tabs
+// The jobs every tabbed program has, each run through that program's own form and handlers
+// (a test class a program derives from this one).
+public abstract class Tabs : IDisposable
 {
-    static TabControl T(Form f) { return Ui.Get<TabControl>(f, "t"); }
-    static ToolStripMenuItem M(Form f, string name) { return Ui.Get<ToolStripMenuItem>(f, name); }
+    protected readonly Form f;
+    protected readonly string dir = Ui.Dir();
+    readonly string exe, tab, info;
+    readonly Dictionary<string, string> tools;
 
-    public static void Key(Form f, Keys k)
+    // tools: each Tools item's handler and the program it starts.
+    protected Tabs(string exe, string type, string tab, string info, Dictionary<string, string> tools)
+    {
+        f = Ui.Open(exe, type);
+        this.exe = exe;
+        this.tab = tab;
+        this.info = info;
+        this.tools = tools;
+    }
+
+    public void Dispose() { f.Dispose(); }
+
+    protected TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
+    ToolStripMenuItem M(string name) { return Ui.Get<ToolStripMenuItem>(f, name); }
+    string Title(string x) { return Path.GetFileNameWithoutExtension(x); }
+
+    protected void Key(Keys k)
     {
         MethodInfo m = f.GetType().GetMethod("ProcessCmdKey", Ui.All, null, new[] { typeof(Message).MakeByRefType(), typeof(Keys) }, null);
         m.Invoke(f, new object[] { new Message(), k });
         Ui.Pump();
     }
 
-    public static void NewAndClose(Form f, string name, bool ctrlT = true)
+    [Fact]
+    public void NewTabAndCloseTab()
     {
         Ui.Press(Ui.Get<Button>(f, "U"));
-        Assert.Equal(2, T(f).TabCount);
-        Assert.Equal(1, T(f).SelectedIndex);
-        Assert.Equal(name, T(f).SelectedTab.Text);
+        Assert.Equal(2, T.TabCount);
+        Assert.Equal(1, T.SelectedIndex);
+        Assert.Equal(tab, T.SelectedTab.Text);
         Assert.True(Ui.Get<Button>(f, "w").Visible);
         Ui.Press(Ui.Get<Button>(f, "w"));
-        Assert.Equal(1, T(f).TabCount);
+        Assert.Equal(1, T.TabCount);
         Assert.False(Ui.Get<Button>(f, "w").Visible);
         Ui.Click(f, "E");
-        Assert.Equal(1, T(f).TabCount);
-        if (!ctrlT) return;
-        Key(f, Keys.Control | Keys.T);
-        Assert.Equal(2, T(f).TabCount);
+        Assert.Equal(1, T.TabCount);
+        if (f.GetType().Name != "F1") return;
+        Key(Keys.Control | Keys.T);
+        Assert.Equal(2, T.TabCount);
     }
 
-    public static void Reorder(Form f)
+    [Fact]
+    public void DraggingATabOntoAnotherReordersThem()
     {
         Ui.Click(f, "H");
-        TabPage a = T(f).TabPages[0], b = T(f).TabPages[1];
-        Rectangle q = T(f).GetTabRect(1), r = T(f).GetTabRect(0);
-        Ui.Press(T(f), q.X + q.Width / 2, q.Y + q.Height / 2);
-        Point p = T(f).PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
+        TabPage a = T.TabPages[0], b = T.TabPages[1];
+        Rectangle q = T.GetTabRect(1), r = T.GetTabRect(0);
+        Ui.Press(T, q.X + q.Width / 2, q.Y + q.Height / 2);
+        Point p = T.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         Cursor.Position = p;
         Ui.Pump();
         Ui.Call(f, "t_Drag", new DragEventArgs(new DataObject(b), 0, p.X, p.Y, DragDropEffects.All, DragDropEffects.None));
-        Assert.Same(b, T(f).TabPages[0]);
-        Assert.Same(a, T(f).TabPages[1]);
-        Assert.Same(b, T(f).SelectedTab);
+        Assert.Same(b, T.TabPages[0]);
+        Assert.Same(a, T.TabPages[1]);
+        Assert.Same(b, T.SelectedTab);
     }
 
-    public static void FullScreen(Form f, string exit, string full)
+    [Fact]
+    public void FullScreenAndBack()
     {
-        M(f, "F").PerformClick();
+        M("F").PerformClick();
         Ui.Pump();
         Assert.Equal(FormBorderStyle.None, f.FormBorderStyle);
         Assert.True(f.TopMost);
-        Assert.Equal(exit, M(f, "F").Text);
-        Key(f, Keys.F11);
+        Assert.Equal("Exit Full Screen", M("F").Text);
+        Key(Keys.F11);
         Assert.Equal(FormBorderStyle.Sizable, f.FormBorderStyle);
         Assert.False(f.TopMost);
-        Assert.Equal(full, M(f, "F").Text);
+        Assert.Equal("Full Screen", M("F").Text);
     }
 
-    public static void NewWindow(Form f, string exe, string title)
+    [Fact]
+    public void NewWindowStartsAnotherCopy()
     {
-        Assert.True(Ui.Opens(() => M(f, "Wi").PerformClick(), exe, title));
-        Assert.True(Ui.Opens(() => Key(f, Keys.Control | Keys.N), exe, title));
+        Assert.True(Ui.Opens(() => M("Wi").PerformClick(), exe, Title(exe)));
+        Assert.True(Ui.Opens(() => Key(Keys.Control | Keys.N), exe, Title(exe)));
     }
 
-    public static void Info(Form f, string text)
+    [Fact]
+    public void InfoShowsTheWindowOrTheChineseMessage()
     {
-        M(f, "N").PerformClick();
+        M("N").PerformClick();
         Ui.Pump();
         Form i = Application.OpenForms.Cast<Form>().Single(x => x.GetType().Name == "F");
-        Assert.Equal(text, i.Controls[0].Text);
+        Assert.Equal(info, i.Controls[0].Text);
         i.Dispose();
         Ui.Call(f, "cn_", EventArgs.Empty);
-        Assert.Equal(new[] { text }, Ui.Answer(() => M(f, "N").PerformClick(), DialogResult.OK));
+        Assert.Equal(new[] { info }, Ui.Answer(() => M("N").PerformClick(), DialogResult.OK));
     }
 
-    public static void Tool(Form f, string item, string exe, string title)
+    [Fact]
+    public void ToolsStartTheOtherPrograms()
     {
-        System.Collections.Generic.List<string> said = null;
-        Assert.True(Ui.Opens(() => said = Ui.Answer(() => Ui.Call(f, item, EventArgs.Empty), DialogResult.OK), exe, title));
-        Assert.Empty(said);
+        foreach (KeyValuePair<string, string> x in tools)
+        {
+            List<string> said = null;
+            Assert.True(Ui.Opens(() => said = Ui.Answer(() => Ui.Call(f, x.Key, EventArgs.Empty), DialogResult.OK), x.Value, Title(x.Value)));
+            Assert.Empty(said);
+        }
     }
 
-    public static void Missing(Form f, string item, string message)
+    [Fact]
+    public void ToolsSayAMissingProgramIsMissing()
     {
-        Environment.CurrentDirectory = Path.GetTempPath();
-        Assert.Equal(new[] { message }, Ui.Answer(() => Ui.Call(f, item, EventArgs.Empty), DialogResult.OK));
+        Environment.CurrentDirectory = dir;
+        foreach (KeyValuePair<string, string> x in tools)
+            Assert.Equal(new[] { x.Value + " is missing." }, Ui.Answer(() => Ui.Call(f, x.Key, EventArgs.Empty), DialogResult.OK));
     }
 
-    public static void CloseAsks(Form f)
+    [Fact]
+    public void ClosingWithTabsOpenAsks()
     {
         Ui.Click(f, "H");
         Assert.Equal(new[] { "Close all tabs?" }, Ui.Answer(f.Close, DialogResult.No));
@@ -104,7 +136,8 @@ static class Tabs
         Assert.False(f.Visible);
     }
 
-    public static void Drag(Form f)
+    [Fact]
+    public void DraggingTheEmptyBarReachesTheUser32StandIn()
     {
         Ui.Click(f, "p1_");
         Ui.Click(f, "p2_");

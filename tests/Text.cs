@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -8,14 +9,11 @@ using System.Windows.Forms;
 using Xunit;
 
 // ecran text (004): every job through F1, as Main creates it.
-public class Text : IDisposable
+public class Text : Tabs
 {
-    readonly Form f = Ui.Open("ecran text.exe", "renlelia.F1");
-    readonly string dir = Ui.Dir();
-    TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
-    RichTextBox W { get { return (RichTextBox)T.SelectedTab.Controls[0]; } }
+    public Text() : base("ecran text.exe", "renlelia.F1", "Document", "ecran text 23", new Dictionary<string, string> { { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec3_", "ecran explorer.exe" } }) { }
 
-    public void Dispose() { f.Dispose(); }
+    RichTextBox W { get { return (RichTextBox)T.SelectedTab.Controls[0]; } }
 
     [Fact]
     public void TypingWithUndoAndRedo()
@@ -115,36 +113,6 @@ public class Text : IDisposable
         Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
     }
 
-    [Fact]
-    public void NewTabAndCloseTab()
-    {
-        Tabs.NewAndClose(f, "Document");
-    }
-
-    [Fact]
-    public void DraggingATabOntoAnotherReordersThem()
-    {
-        Tabs.Reorder(f);
-    }
-
-    [Fact]
-    public void FullScreenAndBack()
-    {
-        Tabs.FullScreen(f, "Exit Full Screen", "Full Screen");
-    }
-
-    [Fact]
-    public void NewWindowStartsAnotherCopy()
-    {
-        Tabs.NewWindow(f, "ecran text.exe", "ecran text");
-    }
-
-    [Fact]
-    public void InfoShowsTheWindowOrTheChineseMessage()
-    {
-        Tabs.Info(f, "ecran text 23");
-    }
-
     [Theory]
     [InlineData("en_", "Open", "Print", "Document")]
     [InlineData("cn_", "打开", "打印", "文件")]
@@ -159,32 +127,5 @@ public class Text : IDisposable
         Assert.Equal(tab, T.SelectedTab.Text);
         Ui.Click(f, "H");
         Assert.Equal(tab, T.SelectedTab.Text);
-    }
-
-    [Theory]
-    [InlineData("ec4_", "ecran picture.exe", "ecran picture")]
-    [InlineData("ec1_", "ecran engine.exe", "ecran engine")]
-    [InlineData("ec3_", "ecran explorer.exe", "ecran explorer")]
-    public void ToolsStartTheOtherPrograms(string item, string exe, string title)
-    {
-        Tabs.Tool(f, item, exe, title);
-    }
-
-    [Fact]
-    public void ToolsSayAMissingProgramIsMissing()
-    {
-        Tabs.Missing(f, "ec2_", "ecran internet.exe is missing.");
-    }
-
-    [Fact]
-    public void ClosingWithTabsOpenAsks()
-    {
-        Tabs.CloseAsks(f);
-    }
-
-    [Fact]
-    public void DraggingTheEmptyBarReachesTheUser32StandIn()
-    {
-        Tabs.Drag(f);
     }
 }
