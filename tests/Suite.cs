@@ -8,6 +8,7 @@ public class Suite
     [Theory]
     [InlineData("ecran picture.exe", "renlelia.F1", "ecran picture")]
     [InlineData("ecran text.exe", "renlelia.F1", "ecran text")]
+    [InlineData("ecran media.exe", "renlelia.MainForm", "ecran media")]
     public void MainWindowLoadsWithItsFirstTab(string exe, string type, string title)
     {
         Form f = Ui.Open(exe, type);

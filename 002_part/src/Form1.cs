@@ -97,6 +97,62 @@ namespace renlelia
             b.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
             W.Select();
         }
+        private void t_(object s, EventArgs e)//tab switch
+        {
+            try
+            {
+                vo.Value = W.settings.volume; vo_(s, e);
+                if (W.settings.mute) { up.BackgroundImage = Resources.v; }
+                p.Enabled = W.URL != ""; tr.Enabled = W.URL != "";
+                l(s, null); W.Select();
+            }
+            catch { }
+            ta.PerformClick();
+        }
+        private void p_(object s, MouseEventArgs e)//play button
+        {
+            if (e.Button == MouseButtons.Left)
+            {
+                if (W.playState == WMPPlayState.wmppsPlaying) { W.Ctlcontrols.pause(); }
+                else { W.Ctlcontrols.play(); }
+                W.Select();
+            }
+        }
+        private void l(object s, _WMPOCXEvents_PlayStateChangeEvent e)//play state
+        {
+            bool g = W.playState == WMPPlayState.wmppsPlaying;
+            ti.Enabled = g; ti_(s, null);
+            if (!en.Enabled) { p.Text = g ? "Pause" : "Play"; }
+            if (!cn.Enabled) { p.Text = g ? "暂停" : "玩"; }
+            if (!su.Enabled) { p.Text = g ? "Пауза" : "Играть"; }
+            if (!dd.Enabled) { p.Text = g ? "Pause" : "Abspielen"; }
+            if (!fr.Enabled) { p.Text = g ? "Pause" : "Jouer"; }
+        }
+        private void ti_(object s, EventArgs e)//timer tick
+        {
+            try
+            {
+                tr.Maximum = (int)W.Ctlcontrols.currentItem.duration; tr.Value = (int)W.Ctlcontrols.currentPosition;
+                nu.Text = W.Ctlcontrols.currentPositionString;
+            }
+            catch { }
+        }
+        private void en_(object s, EventArgs e) { La(en, "New Tab", "    LANGUAGES", "    OPTIONS", "    SETTINGS", "New Window", "Full Screen Interface", "Exit Full Screen", "Full Screen Video", "Info", "Tools", "    TOOLS", "Open"); }
+        private void cn_(object s, EventArgs e) { La(cn, "新标签页", "    语言", "    选项", "    首选项", "新窗口", "全屏 (接口)", "退出全屏", "全屏 (视频)", "信息", "工具", "    工具", "打开"); }
+        private void su_(object s, EventArgs e) { La(su, "Новая Вкладка", "    ЯЗЫКИ", "    ОПЦИИ", "    НАСТРОЙКИ", "Новое Окно", "Большой Интерфейс", "Небольшой", "Большое Видео", "Информация", "Инструменты", "    ИНСТРУМЕНТЫ", "Открыть"); }
+        private void dd_(object s, EventArgs e) { La(dd, "Neuer Tab", "    SPRACHEN", "    OPTIONEN", "    EINSTELLUNGEN", "Neues Fenster", "Vollbild Interface", "Vollbild verlassen", "Vollbild Video", "Info", "Werkzeuge", "    WERKZEUGE", "Öffnen"); }
+        private void fr_(object s, EventArgs e) { La(fr, "Nouvel onglet", "    LANGUES", "    OPTIONS", "    REGLAGES", "Nouvelle fenêtre", "Plein écran (interface)", "Écran normal", "Plein écran (vidéo)", "Info", "Outils", "    OUTILS", "Ouvrir"); }
+        private void La(ToolStripMenuItem m, params string[] x)//language: its item, then its new tab, Lan, op, sea, Wi, F, F in full screen, FV, N, tools, tool, O
+        {
+            en.Enabled = en != m; cn.Enabled = cn != m; su.Enabled = su != m; dd.Enabled = dd != m; fr.Enabled = fr != m;
+            lang.Text = m.Text;
+            if (W.URL == "" && t.SelectedTab.Text != x[0]) { t.SelectedTab.Text = x[0]; }
+            ta.PerformClick();
+            Lan.Text = x[1]; op.Text = x[2]; sea.Text = x[3]; Wi.Text = x[4];
+            F.Text = FormBorderStyle == FormBorderStyle.None ? x[6] : x[5];
+            FV.Text = x[7]; N.Text = x[8]; tools.Text = x[9]; tool.Text = x[10]; O.Text = x[11];
+            l(m, null); W.Select();
+        }
         private void O_(object s, MouseEventArgs e)//open button
         {
             if (e.Button == MouseButtons.Left)
@@ -295,7 +351,7 @@ namespace renlelia
         {
            if(!cn.Enabled) { MessageBox.Show("ecran media 18","",MessageBoxButtons.OK,MessageBoxIcon.None); }
            else
-           {BrowserForm f = new BrowserForm(); f.Show();}
+           {F f = new F(); f.Show();}
         }
         private void b10_(object s, MouseEventArgs e)
         {
@@ -533,8 +589,8 @@ namespace renlelia
         {
             int index1 = t.TabPages.IndexOf(tp1);
             int index2 = t.TabPages.IndexOf(tp2);
-            t.TabPages[index1] = tp2;
-            t.TabPages[index2] = tp1;
+            t.TabPages.Remove(tp1); t.TabPages.Insert(index2, tp1);
+            t.TabPages.Remove(tp2); t.TabPages.Insert(index1, tp2);
         }
         private void tools_(object s, EventArgs e)
         {
