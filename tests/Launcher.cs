@@ -26,6 +26,7 @@ public class Launcher
     [Theory]
     [InlineData("TextButton_MouseDown", "ecran text.exe", "ecran text")]
     [InlineData("MediaButton_MouseDown", "ecran media.exe", "ecran media")]
+    [InlineData("InternetButton_MouseDown", "ecran internet.exe", "fenneto internet")]
     [InlineData("PictureButton_MouseDown", "ecran picture.exe", "ecran picture")]
     [InlineData("EngineButton_MouseDown", "ecran engine.exe", "ecran engine")]
     [InlineData("ExplorerButton_MouseDown", "ecran explorer.exe", "ecran explorer")]

@@ -8,7 +8,7 @@ using Xunit;
 // ecran media (002): every job through MainForm, as Main creates it, on WAV files the tests make.
 public class Media : Tabs
 {
-    public Media() : base("ecran media.exe", "renlelia.MainForm", "New Tab", "ecran media 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec5_", "ecran explorer.exe" } }) { }
+    public Media() : base("ecran media.exe", "renlelia.MainForm", "New Tab", "ecran media 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec5_", "ecran explorer.exe" }, { "ec2_", "ecran internet.exe" } }) { }
 
     protected override string Full { get { return "Full Screen Interface"; } }
     dynamic W { get { return T.SelectedTab.Controls[0]; } }

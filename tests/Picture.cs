@@ -9,7 +9,7 @@ using Xunit;
 // ecran picture (003): every job through F1, as Main creates it.
 public class Picture : Tabs
 {
-    public Picture() : base("ecran picture.exe", "renlelia.F1", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec1_", "ecran engine.exe" }, { "ec4_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" } }) { }
+    public Picture() : base("ecran picture.exe", "renlelia.F1", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec1_", "ecran engine.exe" }, { "ec4_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
 
     PictureBox W { get { return (PictureBox)T.SelectedTab.Controls[0]; } }
     Button B(string name) { return Ui.Get<Button>(f, name); }

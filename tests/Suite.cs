@@ -9,6 +9,7 @@ public class Suite
     [InlineData("ecran picture.exe", "renlelia.F1", "ecran picture")]
     [InlineData("ecran text.exe", "renlelia.F1", "ecran text")]
     [InlineData("ecran media.exe", "renlelia.MainForm", "ecran media")]
+    [InlineData("ecran internet.exe", "renlelia.F1", "fenneto internet")]
     public void MainWindowLoadsWithItsFirstTab(string exe, string type, string title)
     {
         Form f = Ui.Open(exe, type);

@@ -26,14 +26,13 @@ public abstract class Tabs : IDisposable
         this.tools = tools;
     }
 
-    public void Dispose() { f.Dispose(); }
+    public virtual void Dispose() { f.Dispose(); }
 
     protected TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
     // The Full Screen item's name; whether the program has its own keys (F11, Ctrl+N, Ctrl+T).
     protected virtual string Full { get { return "Full Screen"; } }
     bool Keyed { get { return f.GetType().GetMethod("ProcessCmdKey", Ui.All, null, new[] { typeof(Message).MakeByRefType(), typeof(Keys) }, null).DeclaringType == f.GetType(); } }
     ToolStripMenuItem M(string name) { return Ui.Get<ToolStripMenuItem>(f, name); }
-    string Title(string x) { return Path.GetFileNameWithoutExtension(x); }
 
     protected void Key(Keys k)
     {
@@ -94,8 +93,8 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void NewWindowStartsAnotherCopy()
     {
-        Assert.True(Ui.Opens(() => M("Wi").PerformClick(), exe, Title(exe)));
-        Assert.True(!Keyed || Ui.Opens(() => Key(Keys.Control | Keys.N), exe, Title(exe)));
+        Assert.True(Ui.Opens(() => M("Wi").PerformClick(), exe, f.Text));
+        Assert.True(!Keyed || Ui.Opens(() => Key(Keys.Control | Keys.N), exe, f.Text));
     }
 
     [Fact]
@@ -116,7 +115,7 @@ public abstract class Tabs : IDisposable
         foreach (KeyValuePair<string, string> x in tools)
         {
             List<string> said = null;
-            Assert.True(Ui.Opens(() => said = Ui.Answer(() => Ui.Call(f, x.Key, EventArgs.Empty), DialogResult.OK), x.Value, Title(x.Value)));
+            Assert.True(Ui.Opens(() => said = Ui.Answer(() => Ui.Call(f, x.Key, EventArgs.Empty), DialogResult.OK), x.Value, Ui.Title(x.Value)));
             Assert.Empty(said);
         }
     }

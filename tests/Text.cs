@@ -11,7 +11,7 @@ using Xunit;
 // ecran text (004): every job through F1, as Main creates it.
 public class Text : Tabs
 {
-    public Text() : base("ecran text.exe", "renlelia.F1", "Document", "ecran text 23", new Dictionary<string, string> { { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec3_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" } }) { }
+    public Text() : base("ecran text.exe", "renlelia.F1", "Document", "ecran text 23", new Dictionary<string, string> { { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec3_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
 
     RichTextBox W { get { return (RichTextBox)T.SelectedTab.Controls[0]; } }
 

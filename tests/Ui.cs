@@ -136,6 +136,19 @@ static class Ui
         finally { Stop(exe); }
     }
 
+    // The title of a program's main window.
+    public static string Title(string exe)
+    {
+        return exe == "ecran internet.exe" ? "fenneto internet" : Path.GetFileNameWithoutExtension(exe);
+    }
+
+    // Pumps until c holds, for ten seconds at most.
+    public static bool Until(Func<bool> c)
+    {
+        for (int i = 0; i < 200 && !c(); i++) Pump(50);
+        return c();
+    }
+
     static int Windows(string title)
     {
         Process p = Process.Start(new ProcessStartInfo("xwininfo", "-root -tree") { UseShellExecute = false, RedirectStandardOutput = true });

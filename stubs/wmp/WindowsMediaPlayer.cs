@@ -114,6 +114,12 @@ namespace AxWMPLib
 
         public string currentPositionString { get { return m == null ? "" : Clock(currentPosition); } }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) end.Dispose();
+            base.Dispose(disposing);
+        }
+
         void State(WMPPlayState s)
         {
             playState = s;

@@ -318,7 +318,7 @@ namespace renlelia {
 
         private void Wi_(object s, EventArgs e) {
             try {
-                System.Diagnostics.Process.Start("fenneto internet.exe");
+                System.Diagnostics.Process.Start("ecran internet.exe");
             } catch {
             }
         }
@@ -1041,8 +1041,10 @@ namespace renlelia {
             var index1 = t.TabPages.IndexOf(tp1);
             var index2 = t.TabPages.IndexOf(tp2);
 
-            t.TabPages[index1] = tp2;
-            t.TabPages[index2] = tp1;
+            t.TabPages.Remove(tp1);
+            t.TabPages.Insert(index2, tp1);
+            t.TabPages.Remove(tp2);
+            t.TabPages.Insert(index1, tp2);
         }
 
         private void Cut_(object s, EventArgs e) {
@@ -1071,41 +1073,41 @@ namespace renlelia {
 
         private void ec1_(object s, EventArgs e) {
             try {
-                System.Diagnostics.Process.Start("fenneto engine.exe");
+                System.Diagnostics.Process.Start("ecran engine.exe");
             } catch {
-                MessageBox.Show("fenneto engine.exe is missing.");
+                MessageBox.Show("ecran engine.exe is missing.");
             }
         }
 
         private void ec2_(object s, EventArgs e) {
             try {
-                System.Diagnostics.Process.Start("fenneto explorer.exe");
+                System.Diagnostics.Process.Start("ecran explorer.exe");
             } catch {
-                MessageBox.Show("fenneto explorer.exe is missing.");
+                MessageBox.Show("ecran explorer.exe is missing.");
             }
         }
 
         private void ec3_(object s, EventArgs e) {
             try {
-                System.Diagnostics.Process.Start("fenneto text.exe");
+                System.Diagnostics.Process.Start("ecran text.exe");
             } catch {
-                MessageBox.Show("fenneto text.exe is missing.");
+                MessageBox.Show("ecran text.exe is missing.");
             }
         }
 
         private void ec4_(object s, EventArgs e) {
             try {
-                System.Diagnostics.Process.Start("fenneto picture.exe");
+                System.Diagnostics.Process.Start("ecran picture.exe");
             } catch {
-                MessageBox.Show("fenneto picture.exe is missing.");
+                MessageBox.Show("ecran picture.exe is missing.");
             }
         }
 
         private void ec5_(object s, EventArgs e) {
             try {
-                System.Diagnostics.Process.Start("fenneto media.exe");
+                System.Diagnostics.Process.Start("ecran media.exe");
             } catch {
-                MessageBox.Show("fenneto media.exe is missing.");
+                MessageBox.Show("ecran media.exe is missing.");
             }
         }
     }

@@ -1,0 +1,198 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+// ecran internet (001): every job through F1, as Main creates it, on pages served on this machine.
+public class Internet : Tabs
+{
+    readonly Web web = new Web();
+
+    public Internet() : base("ecran internet.exe", "renlelia.F1", "New Tab", "fenneto internet 32", new Dictionary<string, string> { { "ec1_", "ecran engine.exe" }, { "ec2_", "ecran explorer.exe" }, { "ec3_", "ecran text.exe" }, { "ec4_", "ecran picture.exe" }, { "ec5_", "ecran media.exe" } }) { }
+
+    public override void Dispose() { web.Dispose(); base.Dispose(); }
+
+    dynamic W { get { return T.SelectedTab.Controls[0]; } }
+    TextBox Q { get { return Ui.Get<TextBox>(f, "q"); } }
+    string Host { get { return web.Root.Substring(7); } }
+
+    void Go(string address)
+    {
+        Q.Text = address;
+        Ui.Call(f, "x", new KeyEventArgs(Keys.Return));
+        Assert.True(Ui.Until(() => W.Url.ToString() == new Uri(address.Contains("://") ? address : "http://" + address).ToString() && T.SelectedTab.Text != "New Tab"));
+    }
+
+    [Fact]
+    public void AddressAndEnterLoadsThePageTitledInTheTab()
+    {
+        Go(web.Root + "a");
+        Assert.Equal("Page /a", T.SelectedTab.Text);
+        Assert.Equal(Host + "a", Q.Text);
+        Assert.Contains("Text of /a", ((Control)W).Controls[0].Text);
+    }
+
+    [Fact]
+    public void GoButtonLoadsAndTheAddressIsTrimmed()
+    {
+        Q.Text = "http://www.example.com/";
+        Ui.Press(Ui.Get<Button>(f, "O"));
+        Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page /"));
+        Assert.Equal("example.com", Q.Text);
+        Assert.Contains("http://www.example.com/", web.Asked);
+    }
+
+    [Fact]
+    public void EmptyAddressLoadsNothing()
+    {
+        Ui.Call(f, "x", new KeyEventArgs(Keys.Return));
+        Ui.Press(Ui.Get<Button>(f, "O"));
+        Assert.Equal("about:blank", W.Url.ToString());
+        Assert.Empty(web.Asked);
+    }
+
+    [Fact]
+    public void PageThatCannotBeLoadedShowsWhy()
+    {
+        Q.Text = web.Root + "missing";
+        Ui.Call(f, "x", new KeyEventArgs(Keys.Return));
+        Assert.True(Ui.Until(() => ((Control)W).Controls[0].Text.Contains("404")));
+        Assert.Equal("New Tab", T.SelectedTab.Text);
+    }
+
+    [Theory]
+    [InlineData(null, "http://google.com/#q=cats dogs")]
+    [InlineData("yah", "http://search.yahoo.com/search?p=cats dogs")]
+    [InlineData("bi", "http://bing.com/search?q=cats dogs")]
+    [InlineData("bai", "http://baidu.com/s?wd=cats dogs")]
+    [InlineData("yan", "http://yandex.com/yandsearch?text=cats dogs")]
+    [InlineData("su_", "http://yandex.ru/yandsearch?lr=21204&text=cats dogs")]
+    public void SearchWithTheChosenEngine(string engine, string address)
+    {
+        if (engine != null) Ui.Call(f, engine, EventArgs.Empty);
+        Q.Text = "cats dogs";
+        Ui.Press(Ui.Get<Button>(f, "b8"));
+        Assert.Equal(address, W.Url.ToString());
+        Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page " + new Uri(address).AbsolutePath));
+    }
+
+    [Fact]
+    public void BackForwardAndReload()
+    {
+        Go(web.Root + "a");
+        Go(web.Root + "b");
+        Ui.Press(Ui.Get<Button>(f, "V"));
+        Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page /a"));
+        Assert.Equal(Host + "a", Q.Text);
+        Ui.Press(Ui.Get<Button>(f, "L"));
+        Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page /b"));
+        int n = web.Asked.Count;
+        Key(Keys.Control | Keys.R);
+        Assert.True(Ui.Until(() => web.Asked.Count == n + 1));
+        Key(Keys.F5);
+        Assert.True(Ui.Until(() => web.Asked.Count == n + 2));
+        Assert.Equal("/b", web.Asked.Last());
+    }
+
+    [Fact]
+    public void SwitchingTabsShowsThatTabsAddress()
+    {
+        Go(web.Root + "a");
+        Ui.Click(f, "H");
+        Assert.Equal("", Q.Text);
+        Go(web.Root + "b");
+        T.SelectedIndex = 0;
+        Ui.Pump();
+        Assert.Equal(Host + "a", Q.Text);
+        T.SelectedIndex = 1;
+        Ui.Pump();
+        Assert.Equal(Host + "b", Q.Text);
+    }
+
+    [Theory]
+    [InlineData("en_", "m2_ youtube.com,m3_Click facebook.com,m4_ twitter.com,m5_ plus.google.com,m7_ wikipedia.org,m9_ outlook.com,n1_ gmail.com,n2_ mail.yahoo.com,ecranw_ project-home.example")]
+    [InlineData("cn_", "siw_ weibo.com,ren_ renren.com,yku_ youku.com")]
+    [InlineData("su_", "mailru_ mail.ru,yanm_ mail.yandex.ru,vk_ vk.com")]
+    public void WebsitesOpenTheirSiteInTheTab(string lang, string sites)
+    {
+        Ui.Call(f, lang, EventArgs.Empty);
+        foreach (string[] x in sites.Split(',').Select(x => x.Split(' ')))
+        {
+            Ui.Call(f, x[0], EventArgs.Empty);
+            Assert.Equal("http://" + x[1] + "/", W.Url.ToString());
+            Assert.True(Ui.Until(() => web.Asked.Contains("http://" + x[1] + "/")));
+        }
+    }
+
+    [Fact]
+    public void WebsitesListFollowsTheLanguage()
+    {
+        Func<string, bool> shown = n => Ui.Get<ToolStripMenuItem>(f, n).Visible;
+        Ui.Get<ContextMenuStrip>(f, "c2").Show(f, 0, 0);
+        Ui.Call(f, "cn_", EventArgs.Empty);
+        Assert.True(shown("siw") && shown("ren") && shown("yku") && !shown("m2") && !shown("vk"));
+        Ui.Call(f, "su_", EventArgs.Empty);
+        Assert.True(shown("mailru") && shown("yanm") && shown("vk") && shown("m2") && !shown("siw"));
+        Ui.Call(f, "en_", EventArgs.Empty);
+        Assert.True(shown("m2") && shown("n1") && !shown("vk") && !shown("siw"));
+        Ui.Get<ContextMenuStrip>(f, "c2").Close();
+    }
+
+    [Fact]
+    public void DownloadSavesTheAddressWhereTheUserChooses()
+    {
+        Ui.Get<ToolStripMenuItem>(f, "d0").PerformClick();
+        Form d = Application.OpenForms["F0"];
+        TextBox q = Ui.Get<TextBox>(d, "q");
+        string p = Path.Combine(dir, "got.bin");
+        q.Text = web.Root + "file.bin";
+        Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), x => Ui.File(x, p));
+        Assert.Equal(Web.File, File.ReadAllBytes(p));
+        q.Text = web.Root + "missing";
+        Assert.Contains("404", Ui.Answer(() => Ui.Call(d, "x", new KeyEventArgs(Keys.Return)), x => x.GetType().Name.Contains("MessageBox") ? DialogResult.OK : Ui.File(x, Path.Combine(dir, "none"))).Single());
+        d.Dispose();
+    }
+
+    [Fact]
+    public void CutCopyPasteSelectOnTheAddressBoxAndTheDownloadWindow()
+    {
+        Ui.Get<ToolStripMenuItem>(f, "d0").PerformClick();
+        Form d = Application.OpenForms["F0"];
+        foreach (KeyValuePair<object, TextBox> x in new Dictionary<object, TextBox> { { f, Q }, { d, Ui.Get<TextBox>(d, "q") } })
+        {
+            TextBox q = x.Value;
+            q.Text = "abc";
+            Ui.Get<ToolStripMenuItem>(x.Key, "SelectA").PerformClick();
+            Assert.Equal(3, q.SelectionLength);
+            Ui.Get<ToolStripMenuItem>(x.Key, "Copy").PerformClick();
+            q.Select(3, 0);
+            Ui.Get<ToolStripMenuItem>(x.Key, "Paste").PerformClick();
+            Assert.Equal("abcabc", q.Text);
+            q.Select(0, 2);
+            Ui.Get<ToolStripMenuItem>(x.Key, "Cut").PerformClick();
+            Assert.Equal("cabc", q.Text);
+        }
+        Ui.Call(f, "cn_", EventArgs.Empty);
+        Assert.Equal(new[] { "切", "复制", "贴", "选择" }, new[] { "Cut", "Copy", "Paste", "SelectA" }.Select(n => Ui.Get<ToolStripMenuItem>(d, n).Text));
+        d.Dispose();
+    }
+
+    [Theory]
+    [InlineData("en_", "Download", "Websites", "Google", "New Tab")]
+    [InlineData("cn_", "下载", "网站", "百度", "新标签页")]
+    [InlineData("su_", "Скачать", "Веб-сайты", "Яндекс", "Новая Вкладка")]
+    [InlineData("dd_", "Herunterladen", "Webseiten", "Google", "Neuer Tab")]
+    [InlineData("fr_", "Télécharger", "Sites web", "Google", "Nouvel onglet")]
+    public void LanguageRelabelsAndChoosesTheEngine(string lang, string download, string websites, string engine, string tab)
+    {
+        Ui.Call(f, lang, EventArgs.Empty);
+        Assert.Equal(download, Ui.Get<ToolStripMenuItem>(f, "d0").Text);
+        Assert.Equal(websites, Ui.Get<ToolStripMenuItem>(f, "web").Text);
+        Assert.Equal(engine, Ui.Get<ToolStripMenuItem>(f, "sear").Text);
+        Assert.Equal(tab, T.SelectedTab.Text);
+        Ui.Click(f, "H");
+        Assert.Equal(tab, T.SelectedTab.Text);
+    }
+}
