@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 
-
 // Drives the programs' own forms: loads a built program from the output folder, reaches the designer's
 // private fields and handlers, answers the dialogs a handler opens, and sees the windows of started programs.
 static class Ui
@@ -17,7 +16,7 @@ static class Ui
 
     public static Form Open(string exe, string type)
     {
-        Environment.CurrentDirectory = Bin; 
+        Environment.CurrentDirectory = Bin;
         Form f = (Form)Activator.CreateInstance(Assembly.LoadFrom(Path.Combine(Bin, exe)).GetType(type, true), true);
         f.Show();
         Pump();
@@ -44,8 +43,6 @@ static class Ui
         {
             FieldInfo f = t.GetField(name, All);
             if (f != null) return (T)f.GetValue(o);
-            PropertyInfo p = t.GetProperty(name, All);
-            if (p != null) return (T)p.GetValue(o);
         }
         throw new MissingMemberException(o.GetType().Name, name);
     }
