@@ -18,8 +18,9 @@ public class Launcher
     {
         using (Mutex m = new Mutex(true, "Launcher"))
         {
-            System.Reflection.MethodInfo main = Ui.Open("launcher.exe", "renlelia.LauncherForm").GetType().Assembly.EntryPoint;
-            Assert.Equal(new[] { "Launcher is already running." }, Ui.Answer(() => main.Invoke(null, null), DialogResult.OK));
+            Form f = Ui.Open("launcher.exe", "renlelia.LauncherForm");
+            Assert.Equal(new[] { "Launcher is already running." }, Ui.Answer(() => f.GetType().Assembly.EntryPoint.Invoke(null, null), DialogResult.OK));
+            f.Dispose();
         }
     }
 

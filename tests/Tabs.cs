@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -31,13 +30,13 @@ public abstract class Tabs : IDisposable
     protected TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
     // The Full Screen item's name; whether the program has its own keys (F11, Ctrl+N, Ctrl+T).
     protected virtual string Full { get { return "Full Screen"; } }
-    bool Keyed { get { return f.GetType().GetMethod("ProcessCmdKey", Ui.All, null, new[] { typeof(Message).MakeByRefType(), typeof(Keys) }, null).DeclaringType == f.GetType(); } }
+    MethodInfo CmdKey { get { return f.GetType().GetMethod("ProcessCmdKey", Ui.All, null, new[] { typeof(Message).MakeByRefType(), typeof(Keys) }, null); } }
+    bool Keyed { get { return CmdKey.DeclaringType == f.GetType(); } }
     ToolStripMenuItem M(string name) { return Ui.Get<ToolStripMenuItem>(f, name); }
 
     protected void Key(Keys k)
     {
-        MethodInfo m = f.GetType().GetMethod("ProcessCmdKey", Ui.All, null, new[] { typeof(Message).MakeByRefType(), typeof(Keys) }, null);
-        m.Invoke(f, new object[] { new Message(), k });
+        CmdKey.Invoke(f, new object[] { new Message(), k });
         Ui.Pump();
     }
 

@@ -47,12 +47,10 @@ static class Ui
         throw new MissingMemberException(o.GetType().Name, name);
     }
 
-    public static object Call(object o, string name, EventArgs e)
+    public static void Call(object o, string name, EventArgs e)
     {
-        MethodInfo m = o.GetType().GetMethod(name, All, null, new[] { typeof(object), e.GetType() }, null);
-        object r = m.Invoke(o, new object[] { o, e });
+        o.GetType().GetMethod(name, All, null, new[] { typeof(object), e.GetType() }, null).Invoke(o, new object[] { o, e });
         Pump();
-        return r;
     }
 
     // A left click on the control, through its own window messages, as the mouse gives it.
@@ -74,9 +72,9 @@ static class Ui
         Pump(20);
     }
 
-    public static object Click(object o, string name)
+    public static void Click(object o, string name)
     {
-        return Call(o, name, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        Call(o, name, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
     }
 
     // Runs act; each form that opens meanwhile (a message box, a dialog) is handed to answer and closed
