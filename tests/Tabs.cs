@@ -58,6 +58,22 @@ public abstract class Tabs : IDisposable
         Assert.Equal(2, T.TabCount);
     }
 
+    // Under Mono the page of the tab that takes the closed one's place showed only once a header was clicked.
+    [Fact]
+    public void ClosingTheSelectedTabShowsTheNextOneAndRunsTheTabSwitch()
+    {
+        Ui.Click(f, "H");
+        Ui.Click(f, "H");
+        T.SelectedIndex = 1;
+        Ui.Pump();
+        int n = 0;
+        T.SelectedIndexChanged += (s, e) => n++;
+        Ui.Press(Ui.Get<Button>(f, "w"));
+        Assert.Equal(2, T.TabCount);
+        Assert.True(T.SelectedTab.Visible);
+        Assert.NotEqual(0, n);
+    }
+
     [Fact]
     public void DraggingATabOntoAnotherReordersThem()
     {
@@ -72,6 +88,7 @@ public abstract class Tabs : IDisposable
         Assert.Same(b, T.TabPages[0]);
         Assert.Same(a, T.TabPages[1]);
         Assert.Same(b, T.SelectedTab);
+        Assert.True(b.Visible);
     }
 
     [Fact]

@@ -181,7 +181,7 @@ namespace renlelia
             {
                 if (t.TabPages.Count > 1)
                 {
-                  t.SelectedTab.Dispose();t.SelectTab(t.TabPages.Count - 1);i--;W.Select();
+                  t.SelectedTab.Dispose();t.SelectedIndex = -1;t.SelectTab(t.TabPages.Count - 1);i--;W.Select();
                 }
                 if (t.TabPages.Count == 1)
                 {
@@ -589,6 +589,7 @@ namespace renlelia
         {
             int index1 = t.TabPages.IndexOf(tp1);
             int index2 = t.TabPages.IndexOf(tp2);
+            t.SelectedIndex = -1;
             t.TabPages.Remove(tp1); t.TabPages.Insert(index2, tp1);
             t.TabPages.Remove(tp2); t.TabPages.Insert(index1, tp2);
         }

@@ -84,7 +84,7 @@ namespace renlelia
 		void O_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {W.Select();try{o1.FileName="";
 							if(o1.ShowDialog()==DialogResult.OK){W.Load(o1.FileName);t.SelectedTab.Text=o1.SafeFileName;ta.PerformClick();}}catch{}}}
 		void H(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {tab.PerformClick();}}
-		void E(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(t.TabPages.Count>1){t.SelectedTab.Dispose();t.SelectTab(t.TabPages.Count-1);i--;W.Select();}
+		void E(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(t.TabPages.Count>1){t.SelectedTab.Dispose();t.SelectedIndex=-1;t.SelectTab(t.TabPages.Count-1);i--;W.Select();}
 			if(t.TabPages.Count==1){w.Hide();Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
                 p3.Size = new Size(249, 25);
@@ -357,6 +357,7 @@ namespace renlelia
 		void Swap(TabPage tp1, TabPage tp2) {
 			int index = t.TabPages.IndexOf(tp1);
 			int index2 = t.TabPages.IndexOf(tp2);
+			t.SelectedIndex = -1;
 			t.TabPages.Remove(tp1);t.TabPages.Insert(index2, tp1);
 			t.TabPages.Remove(tp2);t.TabPages.Insert(index, tp2);
 		}

@@ -237,6 +237,7 @@ namespace renlelia
                 if (this.t.TabPages.Count > 1)
                 {
                     this.t.SelectedTab.Dispose();
+                    this.t.SelectedIndex = -1;
                     this.t.SelectTab(this.t.TabPages.Count - 1);
                     this.i--;
                     this.W.Select();
@@ -946,6 +947,7 @@ namespace renlelia
         {
             int I1 = this.t.TabPages.IndexOf(tp1);
             int I2 = this.t.TabPages.IndexOf(tp2);
+            this.t.SelectedIndex = -1;
             this.t.TabPages.Remove(tp1);
             this.t.TabPages.Insert(I2, tp1);
             this.t.TabPages.Remove(tp2);

@@ -167,6 +167,7 @@ namespace renlelia {
             if (e.Button == MouseButtons.Left) {
                 if (t.TabPages.Count > 1) {
                     t.SelectedTab.Dispose();
+                    t.SelectedIndex = -1;
                     t.SelectTab(t.TabPages.Count - 1);
                     i--;
                     W.Select();
@@ -1040,6 +1041,7 @@ namespace renlelia {
         private void Swap(TabPage tp1, TabPage tp2) {
             var index1 = t.TabPages.IndexOf(tp1);
             var index2 = t.TabPages.IndexOf(tp2);
+            t.SelectedIndex = -1;
 
             t.TabPages.Remove(tp1);
             t.TabPages.Insert(index2, tp1);
