@@ -151,7 +151,7 @@ public class Internet : Tabs
         Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), x => Ui.File(x, p));
         Assert.Equal(Web.File, File.ReadAllBytes(p));
         q.Text = web.Root + "missing";
-        Assert.Contains("404", Ui.Answer(() => Ui.Call(d, "x", new KeyEventArgs(Keys.Return)), x => x.GetType().Name.Contains("MessageBox") ? DialogResult.OK : Ui.File(x, Path.Combine(dir, "none"))).Single());
+        Assert.Contains("404", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), x => x.GetType().Name.Contains("MessageBox") ? DialogResult.OK : Ui.File(x, Path.Combine(dir, "none"))).Single());
         d.Dispose();
     }
 
@@ -163,6 +163,10 @@ public class Internet : Tabs
         foreach (KeyValuePair<object, TextBox> x in new Dictionary<object, TextBox> { { f, Q }, { d, Ui.Get<TextBox>(d, "q") } })
         {
             TextBox q = x.Value;
+            Assert.Null(Ui.Get<object>(q, "context_menu"));
+            Ui.Press(q, 5, 5, true);
+            Assert.True(q.ContextMenuStrip.Visible);
+            q.ContextMenuStrip.Close();
             q.Text = "abc";
             Ui.Get<ToolStripMenuItem>(x.Key, "SelectA").PerformClick();
             Assert.Equal(3, q.SelectionLength);

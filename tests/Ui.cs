@@ -53,11 +53,11 @@ static class Ui
         Pump();
     }
 
-    // A left click on the control, through its own window messages, as the mouse gives it.
-    public static void Press(Control c, int x = 0, int y = 0)
+    // A left (or right) click on the control, through its own window messages, as the mouse gives it.
+    public static void Press(Control c, int x = 0, int y = 0, bool right = false)
     {
-        Send(c, 0x201, 1, x, y);
-        Send(c, 0x202, 0, x, y);
+        Send(c, right ? 0x204 : 0x201, right ? 2 : 1, x, y);
+        Send(c, right ? 0x205 : 0x202, 0, x, y);
     }
 
     // Types s into the control, a character message each.

@@ -23,9 +23,9 @@ namespace renlelia {
             c.Items.AddRange(new ToolStripItem[] { Cut, Copy, Paste, SelectA });
             c.ShowImageMargin = false;
             q.ContextMenuStrip = c;
+            q.ContextMenu = null;
             q.Dock = DockStyle.Fill;
             q.Font = new Font("Microsoft Sans Serif", 13.75f);
-            q.KeyDown += x;
             b.Dock = DockStyle.Right;
             b.FlatStyle = FlatStyle.Flat;
             b.Text = "↓";
@@ -39,13 +39,6 @@ namespace renlelia {
             ShowIcon = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Download";
-        }
-
-        private void x(object s, KeyEventArgs e) {
-            if (e.KeyCode == Keys.Return) {
-                d(s, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-                e.SuppressKeyPress = true;
-            }
         }
 
         private void d(object s, MouseEventArgs e) {

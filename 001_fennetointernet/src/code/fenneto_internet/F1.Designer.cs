@@ -291,6 +291,7 @@ namespace renlelia {
             // 
             this.q.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.q.ContextMenuStrip = this.c5;
+            this.q.ContextMenu = null;
             this.q.Dock = System.Windows.Forms.DockStyle.Fill;
             this.q.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.75F);
             this.q.ForeColor = System.Drawing.Color.DimGray;
