@@ -66,12 +66,29 @@ public class Text : Tabs
         Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
     }
 
+    // With nothing selected (in an empty document, and inside a line), a colour then a font, or the
+    // other way round: what is typed next takes them.
+    [Theory]
+    [InlineData("b9_", "b1_", "")]
+    [InlineData("b1_", "b9_", "ab")]
+    public void ColourAndFontAtTheCaretThenTyping(string first, string then, string before)
+    {
+        Ui.Type(W, before);
+        W.Select(before.Length / 2, 0);
+        foreach (string b in new[] { first, then })
+            Ui.Answer(() => Ui.Click(f, b), d => { object o = Ui.Get<object>(d, "owner"); if (o is FontDialog) ((FontDialog)o).Font = new Font(FontFamily.GenericSerif, 20f); else ((ColorDialog)o).Color = Color.Red; return DialogResult.OK; });
+        Ui.Type(W, "X");
+        W.Select(W.Text.IndexOf('X'), 1);
+        Assert.Equal(Color.Red.ToArgb(), W.SelectionColor.ToArgb());
+        Assert.Equal(20f, W.SelectionFont.Size);
+    }
+
     [Fact]
     public void PrintPutsTheTextIntoThePdf()
     {
         string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
         DateTime start = DateTime.Now.AddSeconds(-1);
-        W.Text = "printed words";
+        W.Text = "printed words\n" + string.Join("\n", Enumerable.Range(1, 150)) + "\nlast words";
         Ui.Answer(() => Ui.Click(f, "b12_"), DialogResult.OK);
         string pdf = null;
         for (int i = 0; i < 150 && pdf == null; i++, Thread.Sleep(200))
@@ -79,7 +96,10 @@ public class Text : Tabs
         Assert.NotNull(pdf);
         Thread.Sleep(1000);
         Process p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-        Assert.Contains("printed words", p.StandardOutput.ReadToEnd());
+        string o = p.StandardOutput.ReadToEnd();
+        Assert.Contains("printed words", o);
+        Assert.Contains("last words", o);
+        Assert.True(o.Count(c => c == '\f') > 1);
     }
 
     [Fact]

@@ -893,9 +893,17 @@ namespace renlelia
                 }
             }
         }
+        private int d1p;
         private void d1_(object s, PrintPageEventArgs e)
         {
-            e.Graphics.DrawString(this.W.Text, this.W.Font, Brushes.Black, e.MarginBounds);
+            int c, l;
+            StringFormat f = new StringFormat(StringFormatFlags.LineLimit);
+            string x = this.W.Text.Substring(this.d1p);
+            e.Graphics.MeasureString(x, this.W.Font, e.MarginBounds.Size, f, out c, out l);
+            e.Graphics.DrawString(x, this.W.Font, Brushes.Black, e.MarginBounds, f);
+            this.d1p += c;
+            e.HasMorePages = this.d1p < this.W.Text.Length;
+            if (!e.HasMorePages) this.d1p = 0;
         }
 
         private void t_Move(object s, MouseEventArgs e)
