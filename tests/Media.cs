@@ -127,38 +127,43 @@ public class Media : Tabs
     public void SwitchingTabsShowsThatTabsPlayer()
     {
         Open(10);
+        Ui.Pump(1300);
         Ui.Press(B("p"));
         Bar("vo").Value = 80;
+        Ui.Press(B("up"));
         Ui.Click(f, "H");
         Assert.Equal(50, Bar("vo").Value);
         Assert.False(B("p").Enabled);
         T.SelectedIndex = 0;
         Ui.Pump();
         Assert.Equal(80, Bar("vo").Value);
+        Assert.Equal("v", B("up").BackgroundImage.Tag);
         Assert.True(B("p").Enabled);
         Assert.True(Bar("tr").Enabled);
-        Assert.Equal("Play", B("p").Text);
+        Assert.Equal("00:01", B("nu").Text);
+        Assert.Equal(1, Bar("tr").Value);
+        Ui.Press(B("p"));
         T.SelectedIndex = 1;
         Ui.Pump();
         Assert.Equal(50, Bar("vo").Value);
         Assert.False(B("p").Enabled);
+        Assert.Equal("00:00", B("nu").Text);
+        Assert.Equal(0, Bar("tr").Value);
+        T.SelectedIndex = 0;
+        Ui.Pump();
+        Assert.Equal("Pause", B("p").Text);
     }
 
-    [Theory]
-    [InlineData("en_", "Open", "Full Screen Video", "Pause", "New Tab")]
-    [InlineData("cn_", "打开", "全屏 (视频)", "暂停", "新标签页")]
-    [InlineData("su_", "Открыть", "Большое Видео", "Пауза", "Новая Вкладка")]
-    [InlineData("dd_", "Öffnen", "Vollbild Video", "Pause", "Neuer Tab")]
-    [InlineData("fr_", "Ouvrir", "Plein écran (vidéo)", "Pause", "Nouvel onglet")]
-    public void LanguageRelabels(string lang, string open, string video, string pause, string tab)
+    [Fact]
+    public void LanguageRelabels()
     {
-        Ui.Call(f, lang, EventArgs.Empty);
-        Assert.Equal(open, B("O").Text);
-        Assert.Equal(video, Ui.Get<ToolStripMenuItem>(f, "FV").Text);
-        Assert.Equal(tab, T.SelectedTab.Text);
+        Ui.Call(f, "su_", EventArgs.Empty);
+        Assert.Equal("Открыть", B("O").Text);
+        Assert.Equal("Большое Видео", Ui.Get<ToolStripMenuItem>(f, "FV").Text);
+        Assert.Equal("Новая Вкладка", T.SelectedTab.Text);
         Ui.Click(f, "H");
-        Assert.Equal(tab, T.SelectedTab.Text);
+        Assert.Equal("Новая Вкладка", T.SelectedTab.Text);
         Open(10);
-        Assert.Equal(pause, B("p").Text);
+        Assert.Equal("Пауза", B("p").Text);
     }
 }

@@ -135,23 +135,62 @@ namespace renlelia
                 tr.Maximum = (int)W.Ctlcontrols.currentItem.duration; tr.Value = (int)W.Ctlcontrols.currentPosition;
                 nu.Text = W.Ctlcontrols.currentPositionString;
             }
-            catch { }
+            catch { tr.Value = 0; nu.Text = "00:00"; }
         }
-        private void en_(object s, EventArgs e) { La(en, "New Tab", "    LANGUAGES", "    OPTIONS", "    SETTINGS", "New Window", "Full Screen Interface", "Exit Full Screen", "Full Screen Video", "Info", "Tools", "    TOOLS", "Open"); }
-        private void cn_(object s, EventArgs e) { La(cn, "新标签页", "    语言", "    选项", "    首选项", "新窗口", "全屏 (接口)", "退出全屏", "全屏 (视频)", "信息", "工具", "    工具", "打开"); }
-        private void su_(object s, EventArgs e) { La(su, "Новая Вкладка", "    ЯЗЫКИ", "    ОПЦИИ", "    НАСТРОЙКИ", "Новое Окно", "Большой Интерфейс", "Небольшой", "Большое Видео", "Информация", "Инструменты", "    ИНСТРУМЕНТЫ", "Открыть"); }
-        private void dd_(object s, EventArgs e) { La(dd, "Neuer Tab", "    SPRACHEN", "    OPTIONEN", "    EINSTELLUNGEN", "Neues Fenster", "Vollbild Interface", "Vollbild verlassen", "Vollbild Video", "Info", "Werkzeuge", "    WERKZEUGE", "Öffnen"); }
-        private void fr_(object s, EventArgs e) { La(fr, "Nouvel onglet", "    LANGUES", "    OPTIONS", "    REGLAGES", "Nouvelle fenêtre", "Plein écran (interface)", "Écran normal", "Plein écran (vidéo)", "Info", "Outils", "    OUTILS", "Ouvrir"); }
-        private void La(ToolStripMenuItem m, params string[] x)//language: its item, then its new tab, Lan, op, sea, Wi, F, F in full screen, FV, N, tools, tool, O
+        private void en_(object s, EventArgs e)//English
         {
-            en.Enabled = en != m; cn.Enabled = cn != m; su.Enabled = su != m; dd.Enabled = dd != m; fr.Enabled = fr != m;
-            lang.Text = m.Text;
-            if (W.URL == "" && t.SelectedTab.Text != x[0]) { t.SelectedTab.Text = x[0]; }
+            en.Enabled = false; cn.Enabled = true; su.Enabled = true; dd.Enabled = true; fr.Enabled = true;
+            lang.Text = "English";
+            if (W.URL == "" && t.SelectedTab.Text != "New Tab") { t.SelectedTab.Text = "New Tab"; }
             ta.PerformClick();
-            Lan.Text = x[1]; op.Text = x[2]; sea.Text = x[3]; Wi.Text = x[4];
-            F.Text = FormBorderStyle == FormBorderStyle.None ? x[6] : x[5];
-            FV.Text = x[7]; N.Text = x[8]; tools.Text = x[9]; tool.Text = x[10]; O.Text = x[11];
-            l(m, null); W.Select();
+            Lan.Text = "    LANGUAGES"; op.Text = "    OPTIONS"; sea.Text = "    SETTINGS"; Wi.Text = "New Window"; F.Text = "Full Screen Interface";
+            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Exit Full Screen"; }
+            FV.Text = "Full Screen Video"; N.Text = "Info"; tools.Text = "Tools"; tool.Text = "    TOOLS"; O.Text = "Open";
+            l(s, null); W.Select();
+        }
+        private void cn_(object s, EventArgs e)//简体中文版
+        {
+            en.Enabled = true; cn.Enabled = false; su.Enabled = true; dd.Enabled = true; fr.Enabled = true;
+            lang.Text = "简体中文版";
+            if (W.URL == "" && t.SelectedTab.Text != "新标签页") { t.SelectedTab.Text = "新标签页"; }
+            ta.PerformClick();
+            Lan.Text = "    语言"; op.Text = "    选项"; sea.Text = "    首选项"; Wi.Text = "新窗口"; F.Text = "全屏 (接口)";
+            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "退出全屏"; }
+            FV.Text = "全屏 (视频)"; N.Text = "信息"; tools.Text = "工具"; tool.Text = "    工具"; O.Text = "打开";
+            l(s, null); W.Select();
+        }
+        private void su_(object s, EventArgs e)//Русский
+        {
+            en.Enabled = true; cn.Enabled = true; su.Enabled = false; dd.Enabled = true; fr.Enabled = true;
+            lang.Text = "Русский";
+            if (W.URL == "" && t.SelectedTab.Text != "Новая Вкладка") { t.SelectedTab.Text = "Новая Вкладка"; }
+            ta.PerformClick();
+            Lan.Text = "    ЯЗЫКИ"; op.Text = "    ОПЦИИ"; sea.Text = "    НАСТРОЙКИ"; Wi.Text = "Новое Окно"; F.Text = "Большой Интерфейс";
+            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Небольшой"; }
+            FV.Text = "Большое Видео"; N.Text = "Информация"; tools.Text = "Инструменты"; tool.Text = "    ИНСТРУМЕНТЫ"; O.Text = "Открыть";
+            l(s, null); W.Select();
+        }
+        private void dd_(object s, EventArgs e)//Deutsch
+        {
+            en.Enabled = true; cn.Enabled = true; su.Enabled = true; dd.Enabled = false; fr.Enabled = true;
+            lang.Text = "Deutsch";
+            if (W.URL == "" && t.SelectedTab.Text != "Neuer Tab") { t.SelectedTab.Text = "Neuer Tab"; }
+            ta.PerformClick();
+            Lan.Text = "    SPRACHEN"; op.Text = "    OPTIONEN"; sea.Text = "    EINSTELLUNGEN"; Wi.Text = "Neues Fenster"; F.Text = "Vollbild Interface";
+            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Vollbild verlassen"; }
+            FV.Text = "Vollbild Video"; N.Text = "Info"; tools.Text = "Werkzeuge"; tool.Text = "    WERKZEUGE"; O.Text = "Öffnen";
+            l(s, null); W.Select();
+        }
+        private void fr_(object s, EventArgs e)//Français
+        {
+            en.Enabled = true; cn.Enabled = true; su.Enabled = true; dd.Enabled = true; fr.Enabled = false;
+            lang.Text = "Français";
+            if (W.URL == "" && t.SelectedTab.Text != "Nouvel onglet") { t.SelectedTab.Text = "Nouvel onglet"; }
+            ta.PerformClick();
+            Lan.Text = "    LANGUES"; op.Text = "    OPTIONS"; sea.Text = "    REGLAGES"; Wi.Text = "Nouvelle fenêtre"; F.Text = "Plein écran (interface)";
+            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Écran normal"; }
+            FV.Text = "Plein écran (vidéo)"; N.Text = "Info"; tools.Text = "Outils"; tool.Text = "    OUTILS"; O.Text = "Ouvrir";
+            l(s, null); W.Select();
         }
         private void O_(object s, MouseEventArgs e)//open button
         {

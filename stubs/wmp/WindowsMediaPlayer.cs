@@ -1,6 +1,6 @@
 // Stand-in for the Windows Media Player control (AxWMPLib, WMPLib), a host program these machines lack,
 // with only the members ecran media calls. It keeps the opened file and starts playing it, as the real
-// control does; play, pause and stop change its play state and raise PlayStateChange; the position runs
+// control does; play and pause change its play state and raise PlayStateChange; the position runs
 // with the clock while playing, can be set, and stops at the duration, read from a WAV file's header.
 // No sound or picture comes out of it.
 using System;
@@ -29,7 +29,6 @@ namespace WMPLib
     {
         void play();
         void pause();
-        void stop();
         double currentPosition { get; set; }
         string currentPositionString { get; }
         IWMPMedia currentItem { get; }
@@ -40,8 +39,6 @@ namespace AxWMPLib
 {
     public class _WMPOCXEvents_PlayStateChangeEvent
     {
-        public int newState;
-        public _WMPOCXEvents_PlayStateChangeEvent(int newState) { this.newState = newState; }
     }
 
     public delegate void _WMPOCXEvents_PlayStateChangeEventHandler(object sender, _WMPOCXEvents_PlayStateChangeEvent e);
@@ -82,7 +79,7 @@ namespace AxWMPLib
         public string URL
         {
             get { return u; }
-            set { stop(); u = value; m = new Media { duration = Duration(value) }; play(); }
+            set { at = 0; u = value; m = new Media { duration = Duration(value) }; play(); }
         }
 
         public void play()
@@ -98,12 +95,6 @@ namespace AxWMPLib
             if (playState != WMPPlayState.wmppsPlaying) return;
             at = currentPosition;
             State(WMPPlayState.wmppsPaused);
-        }
-
-        public void stop()
-        {
-            at = 0;
-            if (m != null) State(WMPPlayState.wmppsStopped);
         }
 
         public double currentPosition
@@ -124,7 +115,7 @@ namespace AxWMPLib
         {
             playState = s;
             end.Enabled = s == WMPPlayState.wmppsPlaying;
-            if (PlayStateChange != null) PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent((int)s));
+            if (PlayStateChange != null) PlayStateChange(this, new _WMPOCXEvents_PlayStateChangeEvent());
         }
 
         static string Clock(double s)
