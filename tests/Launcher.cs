@@ -44,7 +44,7 @@ public class Launcher
     public void DraggingThePanelReachesTheUser32StandIn()
     {
         Form f = Ui.Open("launcher.exe", "renlelia.LauncherForm");
-        Ui.Click(f, "ButtonPanel_MouseDown");
+        Assert.Null(Record.Exception(() => Ui.Click(f, "ButtonPanel_MouseDown")));
         f.Dispose();
     }
 }

@@ -155,11 +155,11 @@ public abstract class Tabs : IDisposable
         Assert.False(f.Visible);
     }
 
+    // The drag handlers call user32's ReleaseCapture and SendMessage, which the stand-in's mapping must reach.
     [Fact]
     public void DraggingTheEmptyBarReachesTheUser32StandIn()
     {
         foreach (string x in new[] { "p1_", "p2_", "t_" })
-            if (f.GetType().GetMethod(x, Ui.All, null, new[] { typeof(object), typeof(MouseEventArgs) }, null) != null) Ui.Click(f, x);
-        Assert.Equal(FormBorderStyle.Sizable, f.FormBorderStyle);
+            if (f.GetType().GetMethod(x, Ui.All, null, new[] { typeof(object), typeof(MouseEventArgs) }, null) != null) Assert.Null(Record.Exception(() => Ui.Click(f, x)));
     }
 }

@@ -117,7 +117,7 @@ static class Ui
     }
 
     // Runs act, which starts a program from the output folder, and tells whether a new window titled title
-    // opened; then ends the programs started under that file name.
+    // opened; then ends the programs this test process started under that file name, and no others.
     public static bool Opens(Action act, string exe, string title)
     {
         int before = Windows(title);
@@ -154,11 +154,16 @@ static class Ui
 
     static void Stop(string exe)
     {
+        string me = Process.GetCurrentProcess().Id.ToString();
         foreach (string d in Directory.GetDirectories("/proc"))
         {
             int id;
-            if (!int.TryParse(Path.GetFileName(d), out id) || id == Process.GetCurrentProcess().Id) continue;
-            try { if (System.IO.File.ReadAllText(Path.Combine(d, "cmdline")).Contains(exe)) Process.GetProcessById(id).Kill(); }
+            if (!int.TryParse(Path.GetFileName(d), out id)) continue;
+            try
+            {
+                string stat = System.IO.File.ReadAllText(Path.Combine(d, "stat"));
+                if (stat.Substring(stat.LastIndexOf(')') + 2).Split(' ')[1] == me && System.IO.File.ReadAllText(Path.Combine(d, "cmdline")).Contains(exe)) Process.GetProcessById(id).Kill();
+            }
             catch { }
         }
     }
