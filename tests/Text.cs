@@ -76,9 +76,39 @@ public class Text : Tabs
         Ui.Type(W, before);
         W.Select(before.Length / 2, 0);
         foreach (string b in new[] { first, then })
-            Ui.Answer(() => Ui.Click(f, b), d => { object o = Ui.Get<object>(d, "owner"); if (o is FontDialog) ((FontDialog)o).Font = new Font(FontFamily.GenericSerif, 20f); else ((ColorDialog)o).Color = Color.Red; return DialogResult.OK; });
+            Ui.Answer(() => Ui.Click(f, b), RedOr20);
         Ui.Type(W, "X");
         W.Select(W.Text.IndexOf('X'), 1);
+        Assert.Equal(Color.Red.ToArgb(), W.SelectionColor.ToArgb());
+        Assert.Equal(20f, W.SelectionFont.Size);
+    }
+
+    static DialogResult RedOr20(Form d)
+    {
+        object o = Ui.Get<object>(d, "owner");
+        if (o is FontDialog) ((FontDialog)o).Font = new Font(FontFamily.GenericSerif, 20f); else ((ColorDialog)o).Color = Color.Red;
+        return DialogResult.OK;
+    }
+
+    // A format at the caret, a click on that place, then the other format (Mono throws in it): the program
+    // goes on with its text, and typing and formatting a selection still work.
+    [Theory]
+    [InlineData("b9_", "b1_")]
+    [InlineData("b1_", "b9_")]
+    public void SecondFormatAfterAClickAtTheCaret(string first, string then)
+    {
+        Ui.Type(W, "abc\rdef");
+        W.Select(2, 0);
+        Ui.Answer(() => Ui.Click(f, first), RedOr20);
+        Point p = W.GetPositionFromCharIndex(2);
+        Ui.Press(W, p.X, p.Y + 2);
+        Ui.Answer(() => Ui.Click(f, then), RedOr20);
+        Ui.Type(W, "X");
+        Assert.Equal("abXc\ndef", W.Text);
+        W.SelectAll();
+        foreach (string b in new[] { first, then })
+            Ui.Answer(() => Ui.Click(f, b), RedOr20);
+        W.Select(0, 1);
         Assert.Equal(Color.Red.ToArgb(), W.SelectionColor.ToArgb());
         Assert.Equal(20f, W.SelectionFont.Size);
     }

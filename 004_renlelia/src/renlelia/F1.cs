@@ -866,7 +866,14 @@ namespace renlelia
                 this.W.Select();
                 if (this.n1.ShowDialog() == DialogResult.OK)
                 {
-                    this.W.SelectionFont = this.n1.Font;
+                    try
+                    {
+                        this.W.SelectionFont = this.n1.Font;
+                    }
+                    catch
+                    {
+                        this.W.Select(this.W.SelectionStart, 0);
+                    }
                 }
             }
         }
@@ -877,8 +884,15 @@ namespace renlelia
                 this.W.Select();
                 if (this.l1.ShowDialog() == DialogResult.OK)
                 {
-                    this.W.SelectionColor = this.l1.Color;
-                    this.b9.BackColor = this.l1.Color;
+                    try
+                    {
+                        this.W.SelectionColor = this.l1.Color;
+                        this.b9.BackColor = this.l1.Color;
+                    }
+                    catch
+                    {
+                        this.W.Select(this.W.SelectionStart, 0);
+                    }
                 }
             }
         }
