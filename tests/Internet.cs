@@ -78,6 +78,17 @@ public class Internet : Tabs
         Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page " + new Uri(address).AbsolutePath));
     }
 
+    // &, # and + in the words reach the engine as words, not as the address's own parts.
+    [Fact]
+    public void SearchSendsTheWordsWhole()
+    {
+        Ui.Call(f, "yah", EventArgs.Empty);
+        Q.Text = "cats & dogs #1+2";
+        Ui.Press(Ui.Get<Button>(f, "b8"));
+        Assert.True(Ui.Until(() => web.Asked.Count == 1));
+        Assert.Equal("cats & dogs #1+2", Uri.UnescapeDataString(new Uri(web.Asked[0]).Query.Substring("?p=".Length)));
+    }
+
     [Fact]
     public void BackForwardAndReload()
     {
@@ -152,6 +163,8 @@ public class Internet : Tabs
         Assert.Equal(Web.File, File.ReadAllBytes(p));
         q.Text = web.Root + "missing";
         Assert.Contains("404", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), x => x.GetType().Name.Contains("MessageBox") ? DialogResult.OK : Ui.File(x, Path.Combine(dir, "none"))).Single());
+        q.Text = "exa mple.com";
+        Assert.Contains("URI", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), DialogResult.OK).Single());
         d.Dispose();
     }
 

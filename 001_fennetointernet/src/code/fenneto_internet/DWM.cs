@@ -20,6 +20,7 @@ namespace renlelia {
 
             public struct MARGINS {
                 public int L;
+                public int R;
                 public int T;
                 public int B;
             }

@@ -43,7 +43,13 @@ namespace renlelia {
 
         private void d(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left && q.Text != "") {
-                var u = new Uri(q.Text.Contains("://") ? q.Text : "http://" + q.Text);
+                Uri u;
+                try {
+                    u = new Uri(q.Text.Contains("://") ? q.Text : "http://" + q.Text);
+                } catch (UriFormatException r) {
+                    MessageBox.Show(r.Message);
+                    return;
+                }
                 var o = new SaveFileDialog();
                 o.FileName = Path.GetFileName(u.LocalPath);
                 if (o.ShowDialog() == DialogResult.OK) {

@@ -88,6 +88,7 @@ namespace renlelia {
                 t.ItemSize = new Size(494, 44);
                 q.Font = new Font("Microsoft Sans Serif", 14.5f);
             }
+            g.Dispose();
 
             p2.Show();
             V.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
@@ -223,13 +224,13 @@ namespace renlelia {
         private void te_(object s, EventArgs e) {
             q.Text = W.Url.ToString() ?? "";
             if (q.Text.StartsWith("http://www.")) {
-                q.Text = q.Text.Replace("http://www.", "");
+                q.Text = q.Text.Substring("http://www.".Length);
                 if (q.Text.EndsWith("/")) {
                     q.Text = q.Text.Substring(0, q.Text.Length - 1);
                 }
             }
             if (q.Text.StartsWith("http://")) {
-                q.Text = q.Text.Replace("http://", "");
+                q.Text = q.Text.Substring("http://".Length);
                 if (q.Text.EndsWith("/")) {
                     q.Text = q.Text.Substring(0, q.Text.Length - 1);
                 }
@@ -273,6 +274,7 @@ namespace renlelia {
             } else {
                 t.ItemSize = new Size(494, 44);
             }
+            g.Dispose();
         }
 
         private void Aero_(object s, EventArgs e) {
@@ -321,6 +323,7 @@ namespace renlelia {
             try {
                 System.Diagnostics.Process.Start("ecran internet.exe");
             } catch {
+                MessageBox.Show("ecran internet.exe is missing.");
             }
         }
         
@@ -397,25 +400,25 @@ namespace renlelia {
         private void e(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
                 if (!goo.Enabled) {
-                    W.Navigate("google.com/#q=" + q.Text);
+                    W.Navigate("google.com/#q=" + Uri.EscapeDataString(q.Text));
                     W.Select();
                 }
                 if (!bin.Enabled) {
-                    W.Navigate("bing.com/search?q=" + q.Text);
+                    W.Navigate("bing.com/search?q=" + Uri.EscapeDataString(q.Text));
                     W.Select();
                 }
                 if (!y.Enabled) {
-                    W.Navigate("search.yahoo.com/search?p=" + q.Text);
+                    W.Navigate("search.yahoo.com/search?p=" + Uri.EscapeDataString(q.Text));
                     W.Select();
                 }
                 if (!ba.Enabled) {
-                    W.Navigate("baidu.com/s?wd=" + q.Text);
+                    W.Navigate("baidu.com/s?wd=" + Uri.EscapeDataString(q.Text));
                     W.Select();
                 }
                 if (!ya.Enabled) {
                     if (!su.Enabled) {
                         if (q.Text != "") {
-                            W.Navigate("yandex.ru/yandsearch?lr=21204&text=" + q.Text);
+                            W.Navigate("yandex.ru/yandsearch?lr=21204&text=" + Uri.EscapeDataString(q.Text));
                             W.Select();
                         } else {
                             W.Navigate("yandex.ru");
@@ -423,7 +426,7 @@ namespace renlelia {
                         }
                     } else {
                         if (q.Text != "") {
-                            W.Navigate("yandex.com/yandsearch?text=" + q.Text);
+                            W.Navigate("yandex.com/yandsearch?text=" + Uri.EscapeDataString(q.Text));
                             W.Select();
                         } else {
                             W.Navigate("yandex.com");
@@ -996,9 +999,8 @@ namespace renlelia {
             var H = Hover();
             if (H != null && !DragRectangle.Contains(e.X, e.Y)) {
                 t.DoDragDrop(H, DragDropEffects.All);
+                DragStartPosition = Point.Empty;
             }
-
-            DragStartPosition = Point.Empty;
         }
 
         private void t_Drag(object s, DragEventArgs e) {
