@@ -20,7 +20,10 @@ namespace renlelia
         public const int HT_CAPTION = 0x2;
         public struct MARGINS
         {
+            public int Left;
+            public int Right;
             public int Top;
+            public int Bottom;
         }
        
         public MainForm()
@@ -37,6 +40,7 @@ namespace renlelia
             public struct MARGINS
             {
                 public int Left; //Left width
+                public int Right; //Right width
                 public int Top; //Top height
                 public int Bottom; //Bottom height
             }
@@ -294,6 +298,7 @@ namespace renlelia
                 }
             }
             else { t.ItemSize = new Size(494, 44); }
+            g.Dispose();
         }
         private void Aero_(object s, EventArgs e)
         {
@@ -346,7 +351,7 @@ namespace renlelia
             {
                 Process.Start("ecran media.exe");
             }
-            catch { }
+            catch { MessageBox.Show("ecran media.exe is missing."); }
         }
 
         private void f(object s, EventArgs e)//full screen
@@ -576,8 +581,10 @@ namespace renlelia
             drag.Inflate(SystemInformation.DragSize);
             TabPage tab = Hover();
             if (tab != null && !drag.Contains(e.X, e.Y))
+            {
                 t.DoDragDrop(tab, DragDropEffects.All);
-            DragStartPosition = Point.Empty;
+                DragStartPosition = Point.Empty;
+            }
         }
         private void t_Drag(object s, DragEventArgs e)
         {
