@@ -21,7 +21,7 @@ namespace renlelia
 		[DllImport("user32.dll")]public static extern int SendMessage(IntPtr h,int M,int w,int l);
 		[DllImport("user32.dll")]public static extern bool ReleaseCapture();
 		[DllImport("dwmapi.dll")]public static extern int DwmExtendFrameIntoClientArea(IntPtr h,ref MARGINS p);
-		public struct MARGINS{public int T;}
+		public struct MARGINS{public int L;public int R;public int T;public int B;}
 		
 		public DWM.MARGINS M;
 		
@@ -78,11 +78,12 @@ namespace renlelia
                     }
                 }
             }
+			g.Dispose();
 			WindowState=FormWindowState.Maximized;W.Select();
 		}
 		
 		void O_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {W.Select();try{o1.FileName="";
-							if(o1.ShowDialog()==DialogResult.OK){W.Load(o1.FileName);t.SelectedTab.Text=o1.SafeFileName;ta.PerformClick();}}catch{}}}
+							if(o1.ShowDialog()==DialogResult.OK){W.Load(o1.FileName);t.SelectedTab.Text=o1.SafeFileName;ta.PerformClick();}}catch(Exception r){MessageBox.Show(r.Message);}}}
 		void H(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {tab.PerformClick();}}
 		void E(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(t.TabPages.Count>1){t.SelectedTab.Dispose();t.SelectedIndex=-1;t.SelectTab(t.TabPages.Count-1);i--;W.Select();}
 			if(t.TabPages.Count==1){w.Hide();Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
@@ -113,7 +114,7 @@ namespace renlelia
                         p3.Size = new Size(498, 48);
                     }
                 }
-            }}}}
+            }g.Dispose();}}}
 		void tab_(object s,EventArgs e) {
 			PictureBox p=new PictureBox();
 			if(!en.Enabled){t.TabPages.Add("New Tab");}
@@ -154,6 +155,7 @@ namespace renlelia
                     }
                 }
             }
+			g.Dispose();
 		}
 		void ta_(object s,EventArgs e) {
 			try{if(lang.Text=="English"){if(W.Image==null && t.SelectedTab.Text!="New Tab"){t.SelectedTab.Text="New Tab";}}
@@ -190,6 +192,7 @@ namespace renlelia
                     }
                 }
             }
+			g.Dispose();
 		}
 		void Aero_(object s,EventArgs e) {if(DWM.DwmIsCompositionEnabled()){Color c=Color.FromArgb(255,221,220,220);this.TransparencyKey=c;p1.BackColor=c;p2.BackColor=c;
 				F1.MARGINS m;m=default(F1.MARGINS);m.T=1800;IntPtr x=this.Handle;DwmExtendFrameIntoClientArea(x,ref m);p3.BorderStyle=BorderStyle.FixedSingle;p4.BorderStyle=BorderStyle.FixedSingle;}
@@ -208,7 +211,7 @@ namespace renlelia
             {
                 System.Diagnostics.Process.Start("ecran picture.exe");
             }
-            catch { }
+            catch { MessageBox.Show("ecran picture.exe is missing."); }
         }
         void f(object s,EventArgs e){
 			if(FormBorderStyle!=FormBorderStyle.None){
@@ -287,9 +290,9 @@ namespace renlelia
 		
 		void z0_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {try{Thread.Sleep(500);
 				bmp = new Bitmap(Screen.PrimaryScreen.Bounds.Width,Screen.PrimaryScreen.Bounds.Height,PixelFormat.Format24bppRgb);
-				gfx = Graphics.FromImage(bmp);gfx.CopyFromScreen(Screen.PrimaryScreen.Bounds.X,Screen.PrimaryScreen.Bounds.Y,0,0,Screen.PrimaryScreen.Bounds.Size,CopyPixelOperation.SourceCopy);
-				SaveFileDialog o=new SaveFileDialog();W.Select();o.ShowDialog();if(o.FileName!=""){bmp.Save(o.FileName+".png");W.Image=Image.FromFile(o.FileName+".png");
-					t.SelectedTab.Text=o.FileName+".png";ta.PerformClick();}}catch{W.Select();}}}
+				gfx = Graphics.FromImage(bmp);gfx.CopyFromScreen(Screen.PrimaryScreen.Bounds.X,Screen.PrimaryScreen.Bounds.Y,0,0,Screen.PrimaryScreen.Bounds.Size,CopyPixelOperation.SourceCopy);gfx.Dispose();
+				SaveFileDialog o=new SaveFileDialog();W.Select();o.ShowDialog();if(o.FileName!=""){bmp.Save(o.FileName+".png");W.Image=bmp;
+					t.SelectedTab.Text=o.FileName+".png";ta.PerformClick();}o.Dispose();}catch(Exception r){MessageBox.Show(r.Message);W.Select();}}}
 
 		void z1_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
 			z1.Enabled=false;z2.Enabled=true;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Normal;
@@ -324,9 +327,10 @@ namespace renlelia
 			Rectangle r = new Rectangle(DragStartPosition, Size.Empty);
 			r.Inflate(SystemInformation.DragSize);
 			TabPage t = Hover();
-			if (t != null && !r.Contains(e.X, e.Y))
+			if (t != null && !r.Contains(e.X, e.Y)) {
 				this.t.DoDragDrop(t, DragDropEffects.All);
-			DragStartPosition = Point.Empty;
+				DragStartPosition = Point.Empty;
+			}
 		}
 		void t_Drag(object s, DragEventArgs e) {
 			TabPage t = Hover();
@@ -377,7 +381,7 @@ namespace renlelia
 			public static uint WTNCA_NODRAWICON = 2;
 			public static uint WTNCA_NOSYSMENU = 4;
 			public static uint WTNCA_NOMIRRORHELP = 8;
-			public struct MARGINS {public int L;public int T;public int B;}
+			public struct MARGINS {public int L;public int R;public int T;public int B;}
 			public struct WTA_OPTIONS {public uint F;public uint M;}
 			public enum WindowThemeAttributeType : int {WTA_NONCLIENT = 1}
 		}
