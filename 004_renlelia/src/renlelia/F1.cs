@@ -21,7 +21,7 @@ namespace renlelia
 
         public struct MARGINS
         {
-            public int T;
+            public int L, R, T, B;
         }
 
         [DllImport("dwmapi.dll")]
@@ -98,7 +98,7 @@ namespace renlelia
             public static uint WTNCA_NOMIRRORHELP = 0x00000008;
             public struct MARGINS
             {
-                public int L, T, B;
+                public int L, R, T, B;
             }
             public struct WTA_OPTIONS
             {
@@ -192,6 +192,7 @@ namespace renlelia
             {
                 p3.Size = new Size(498, 48);
             }
+            DPI.Dispose();
             this.WindowState = FormWindowState.Maximized;
             this.W.Select();
         }
@@ -269,6 +270,7 @@ namespace renlelia
                     {
                         p3.Size = new Size(498, 48);
                     }
+                    DPI.Dispose();
                 }
             }
         }
@@ -328,6 +330,7 @@ namespace renlelia
             {
                 p3.Size = new Size(568, 48);
             }
+            DPI.Dispose();
             this.b9.BackColor = Color.Black;
         }
         private void ta_(object s, EventArgs e)
@@ -382,6 +385,7 @@ namespace renlelia
             {
                 t.ItemSize = new Size(494, 44);
             }
+            DPI.Dispose();
         }
         private void Aero_(object s, EventArgs e)
         {
@@ -446,6 +450,7 @@ namespace renlelia
             }
             catch
             {
+                MessageBox.Show("ecran text.exe is missing.");
             }
         }
         private void f(object s, EventArgs e)
@@ -929,8 +934,8 @@ namespace renlelia
             if (TP != null && !DragRect.Contains(e.X, e.Y))
             {
                 this.t.DoDragDrop(TP, DragDropEffects.All);
+                this.DragStartPosition = Point.Empty;
             }
-            this.DragStartPosition = Point.Empty;
         }
         private void t_Drag(object s, DragEventArgs e)
         {
