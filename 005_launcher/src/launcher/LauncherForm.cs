@@ -282,6 +282,7 @@ namespace renlelia
             public struct MARGINS
             {
                 public int Left;
+                public int Right;
                 public int Top;
                 public int Bottom;
             }
@@ -295,7 +296,10 @@ namespace renlelia
 
         public struct MARGINS
         {
+            public int Left;
+            public int Right;
             public int Top;
+            public int Bottom;
         }
     }
 }
