@@ -6,11 +6,11 @@ using System.Windows.Forms;
 namespace renlelia
 {
     // The Info window: the program's name and version (its assembly's Product and Version).
-    public class F : Form
+    public class InfoForm : Form
     {
-        public F()
+        public InfoForm()
         {
-            Assembly a = typeof(F).Assembly;
+            Assembly a = typeof(InfoForm).Assembly;
             Label l = new Label();
             l.Text = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(a, typeof(AssemblyProductAttribute))).Product + " " + a.GetName().Version.Major;
             l.Dock = DockStyle.Fill;

@@ -9,7 +9,7 @@ namespace renlelia
         [STAThread]
         private static void Main()
         {
-            Application.Run(new F1());
+            Application.Run(new MainForm());
         }
     }
 }

@@ -10,7 +10,7 @@ public class Internet : Tabs
 {
     readonly Web web = new Web();
 
-    public Internet() : base("ecran internet.exe", "renlelia.F1", "New Tab", "fenneto internet 32", new Dictionary<string, string> { { "ec1_", "ecran engine.exe" }, { "ec2_", "ecran explorer.exe" }, { "ec3_", "ecran text.exe" }, { "ec4_", "ecran picture.exe" }, { "ec5_", "ecran media.exe" } }) { }
+    public Internet() : base("ecran internet.exe", "renlelia.MainForm", "New Tab", "fenneto internet 32", new Dictionary<string, string> { { "ec1_", "ecran engine.exe" }, { "ec2_", "ecran explorer.exe" }, { "ec3_", "ecran text.exe" }, { "ec4_", "ecran picture.exe" }, { "ec5_", "ecran media.exe" } }) { }
 
     public override void Dispose() { web.Dispose(); base.Dispose(); }
 
@@ -68,7 +68,7 @@ public class Internet : Tabs
     [InlineData("bi", "http://bing.com/search?q=cats dogs")]
     [InlineData("bai", "http://baidu.com/s?wd=cats dogs")]
     [InlineData("yan", "http://yandex.com/yandsearch?text=cats dogs")]
-    [InlineData("su_", "http://yandex.ru/yandsearch?lr=21204&text=cats dogs")]
+    [InlineData("russianItem_Click", "http://yandex.ru/yandsearch?lr=21204&text=cats dogs")]
     public void SearchWithTheChosenEngine(string engine, string address)
     {
         if (engine != null) Ui.Call(f, engine, EventArgs.Empty);
@@ -111,7 +111,7 @@ public class Internet : Tabs
     public void SwitchingTabsShowsThatTabsAddress()
     {
         Go(web.Root + "a");
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal("", Q.Text);
         Go(web.Root + "b");
         T.SelectedIndex = 0;
@@ -123,9 +123,9 @@ public class Internet : Tabs
     }
 
     [Theory]
-    [InlineData("en_", "m2_ youtube.com,m3_Click facebook.com,m4_ twitter.com,m5_ plus.google.com,m7_ wikipedia.org,m9_ outlook.com,n1_ gmail.com,n2_ mail.yahoo.com,ecranw_ project-home.example")]
-    [InlineData("cn_", "siw_ weibo.com,ren_ renren.com,yku_ youku.com")]
-    [InlineData("su_", "mailru_ mail.ru,yanm_ mail.yandex.ru,vk_ vk.com")]
+    [InlineData("englishItem_Click", "m2_ youtube.com,m3_Click facebook.com,m4_ twitter.com,m5_ plus.google.com,m7_ wikipedia.org,m9_ outlook.com,n1_ gmail.com,n2_ mail.yahoo.com,ecranw_ project-home.example")]
+    [InlineData("chineseItem_Click", "siw_ weibo.com,ren_ renren.com,yku_ youku.com")]
+    [InlineData("russianItem_Click", "mailru_ mail.ru,yanm_ mail.yandex.ru,vk_ vk.com")]
     public void WebsitesOpenTheirSiteInTheTab(string lang, string sites)
     {
         Ui.Call(f, lang, EventArgs.Empty);
@@ -142,11 +142,11 @@ public class Internet : Tabs
     {
         Func<string, bool> shown = n => Ui.Get<ToolStripMenuItem>(f, n).Visible;
         Ui.Get<ContextMenuStrip>(f, "c2").Show(f, 0, 0);
-        Ui.Call(f, "cn_", EventArgs.Empty);
+        Ui.Call(f, "chineseItem_Click", EventArgs.Empty);
         Assert.True(shown("siw") && shown("ren") && shown("yku") && !shown("m2") && !shown("vk"));
-        Ui.Call(f, "su_", EventArgs.Empty);
+        Ui.Call(f, "russianItem_Click", EventArgs.Empty);
         Assert.True(shown("mailru") && shown("yanm") && shown("vk") && shown("m2") && !shown("siw"));
-        Ui.Call(f, "en_", EventArgs.Empty);
+        Ui.Call(f, "englishItem_Click", EventArgs.Empty);
         Assert.True(shown("m2") && shown("n1") && !shown("vk") && !shown("siw"));
         Ui.Get<ContextMenuStrip>(f, "c2").Close();
     }
@@ -155,7 +155,7 @@ public class Internet : Tabs
     public void DownloadSavesTheAddressWhereTheUserChooses()
     {
         Ui.Get<ToolStripMenuItem>(f, "d0").PerformClick();
-        Form d = Application.OpenForms["F0"];
+        Form d = Application.OpenForms["DownloadForm"];
         TextBox q = Ui.Get<TextBox>(d, "q");
         string p = Path.Combine(dir, "got.bin");
         q.Text = web.Root + "file.bin";
@@ -172,7 +172,7 @@ public class Internet : Tabs
     public void CutCopyPasteSelectOnTheAddressBoxAndTheDownloadWindow()
     {
         Ui.Get<ToolStripMenuItem>(f, "d0").PerformClick();
-        Form d = Application.OpenForms["F0"];
+        Form d = Application.OpenForms["DownloadForm"];
         foreach (KeyValuePair<object, TextBox> x in new Dictionary<object, TextBox> { { f, Q }, { d, Ui.Get<TextBox>(d, "q") } })
         {
             TextBox q = x.Value;
@@ -191,17 +191,17 @@ public class Internet : Tabs
             Ui.Get<ToolStripMenuItem>(x.Key, "Cut").PerformClick();
             Assert.Equal("cabc", q.Text);
         }
-        Ui.Call(f, "cn_", EventArgs.Empty);
+        Ui.Call(f, "chineseItem_Click", EventArgs.Empty);
         Assert.Equal(new[] { "切", "复制", "贴", "选择" }, new[] { "Cut", "Copy", "Paste", "SelectA" }.Select(n => Ui.Get<ToolStripMenuItem>(d, n).Text));
         d.Dispose();
     }
 
     [Theory]
-    [InlineData("en_", "Download", "Websites", "Google", "New Tab")]
-    [InlineData("cn_", "下载", "网站", "百度", "新标签页")]
-    [InlineData("su_", "Скачать", "Веб-сайты", "Яндекс", "Новая Вкладка")]
-    [InlineData("dd_", "Herunterladen", "Webseiten", "Google", "Neuer Tab")]
-    [InlineData("fr_", "Télécharger", "Sites web", "Google", "Nouvel onglet")]
+    [InlineData("englishItem_Click", "Download", "Websites", "Google", "New Tab")]
+    [InlineData("chineseItem_Click", "下载", "网站", "百度", "新标签页")]
+    [InlineData("russianItem_Click", "Скачать", "Веб-сайты", "Яндекс", "Новая Вкладка")]
+    [InlineData("germanItem_Click", "Herunterladen", "Webseiten", "Google", "Neuer Tab")]
+    [InlineData("frenchItem_Click", "Télécharger", "Sites web", "Google", "Nouvel onglet")]
     public void LanguageRelabelsAndChoosesTheEngine(string lang, string download, string websites, string engine, string tab)
     {
         Ui.Call(f, lang, EventArgs.Empty);
@@ -209,7 +209,7 @@ public class Internet : Tabs
         Assert.Equal(websites, Ui.Get<ToolStripMenuItem>(f, "web").Text);
         Assert.Equal(engine, Ui.Get<ToolStripMenuItem>(f, "sear").Text);
         Assert.Equal(tab, T.SelectedTab.Text);
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(tab, T.SelectedTab.Text);
     }
 }

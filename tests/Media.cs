@@ -131,7 +131,7 @@ public class Media : Tabs
         Ui.Press(B("p"));
         Bar("vo").Value = 80;
         Ui.Press(B("up"));
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(50, Bar("vo").Value);
         Assert.False(B("p").Enabled);
         T.SelectedIndex = 0;
@@ -157,11 +157,11 @@ public class Media : Tabs
     [Fact]
     public void LanguageRelabels()
     {
-        Ui.Call(f, "su_", EventArgs.Empty);
+        Ui.Call(f, "russianItem_Click", EventArgs.Empty);
         Assert.Equal("Открыть", B("O").Text);
         Assert.Equal("Большое Видео", Ui.Get<ToolStripMenuItem>(f, "FV").Text);
         Assert.Equal("Новая Вкладка", T.SelectedTab.Text);
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal("Новая Вкладка", T.SelectedTab.Text);
         Open(10);
         Assert.Equal("Пауза", B("p").Text);

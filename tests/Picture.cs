@@ -9,7 +9,7 @@ using Xunit;
 // ecran picture (003): every job through F1, as Main creates it.
 public class Picture : Tabs
 {
-    public Picture() : base("ecran picture.exe", "renlelia.F1", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec1_", "ecran engine.exe" }, { "ec4_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
+    public Picture() : base("ecran picture.exe", "renlelia.MainForm", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec1_", "ecran engine.exe" }, { "ec4_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
 
     PictureBox W { get { return (PictureBox)T.SelectedTab.Controls[0]; } }
     Button B(string name) { return Ui.Get<Button>(f, name); }
@@ -88,7 +88,7 @@ public class Picture : Tabs
     [Fact]
     public void SwitchingTabsShowsThatTabsModeAndColour()
     {
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Ui.Click(f, "z4_");
         W.BackColor = Color.Red;
         T.SelectedIndex = 0;
@@ -103,18 +103,18 @@ public class Picture : Tabs
     }
 
     [Theory]
-    [InlineData("en_", "Open", "Full Screen", "New Tab")]
-    [InlineData("cn_", "打开", "全屏", "新标签页")]
-    [InlineData("su_", "Открыть", "Большой", "Новая Вкладка")]
-    [InlineData("dd_", "Öffnen", "Vollbild", "Neuer Tab")]
-    [InlineData("fr_", "Ouvrir", "Plein écran", "Nouvel onglet")]
+    [InlineData("englishItem_Click", "Open", "Full Screen", "New Tab")]
+    [InlineData("chineseItem_Click", "打开", "全屏", "新标签页")]
+    [InlineData("russianItem_Click", "Открыть", "Большой", "Новая Вкладка")]
+    [InlineData("germanItem_Click", "Öffnen", "Vollbild", "Neuer Tab")]
+    [InlineData("frenchItem_Click", "Ouvrir", "Plein écran", "Nouvel onglet")]
     public void LanguageRelabels(string lang, string open, string full, string tab)
     {
         Ui.Call(f, lang, EventArgs.Empty);
         Assert.Equal(open, B("O").Text);
-        Assert.Equal(full, Ui.Get<ToolStripMenuItem>(f, "F").Text);
+        Assert.Equal(full, Ui.Get<ToolStripMenuItem>(f, "fullScreenItem").Text);
         Assert.Equal(tab, T.SelectedTab.Text);
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(tab, T.SelectedTab.Text);
     }
 }

@@ -5,16 +5,16 @@ using Xunit;
 public class Suite
 {
     [Theory]
-    [InlineData("ecran picture.exe", "renlelia.F1", "ecran picture")]
-    [InlineData("ecran text.exe", "renlelia.F1", "ecran text")]
+    [InlineData("ecran picture.exe", "renlelia.MainForm", "ecran picture")]
+    [InlineData("ecran text.exe", "renlelia.MainForm", "ecran text")]
     [InlineData("ecran media.exe", "renlelia.MainForm", "ecran media")]
-    [InlineData("ecran internet.exe", "renlelia.F1", "fenneto internet")]
+    [InlineData("ecran internet.exe", "renlelia.MainForm", "fenneto internet")]
     public void MainWindowLoadsWithItsFirstTab(string exe, string type, string title)
     {
         Form f = Ui.Open(exe, type);
         Assert.Equal(title, f.Text);
-        Assert.Single(Ui.Get<TabControl>(f, "t").TabPages);
-        Assert.True(Ui.Get<Panel>(f, "p2").Visible);
+        Assert.Single(Ui.Get<TabControl>(f, "tabControl").TabPages);
+        Assert.True(Ui.Get<Panel>(f, "mainPanel").Visible);
         f.Dispose();
     }
 }

@@ -27,7 +27,7 @@ public abstract class Tabs : IDisposable
 
     public virtual void Dispose() { f.Dispose(); }
 
-    protected TabControl T { get { return Ui.Get<TabControl>(f, "t"); } }
+    protected TabControl T { get { return Ui.Get<TabControl>(f, "tabControl"); } }
     // The Full Screen item's name; whether the program has its own keys (F11, Ctrl+N, Ctrl+T).
     protected virtual string Full { get { return "Full Screen"; } }
     MethodInfo CmdKey { get { return f.GetType().GetMethod("ProcessCmdKey", Ui.All, null, new[] { typeof(Message).MakeByRefType(), typeof(Keys) }, null); } }
@@ -43,15 +43,15 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void NewTabAndCloseTab()
     {
-        Ui.Press(Ui.Get<Button>(f, "U"));
+        Ui.Press(Ui.Get<Button>(f, "newTabButton"));
         Assert.Equal(2, T.TabCount);
         Assert.Equal(1, T.SelectedIndex);
         Assert.Equal(tab, T.SelectedTab.Text);
-        Assert.True(Ui.Get<Button>(f, "w").Visible);
-        Ui.Press(Ui.Get<Button>(f, "w"));
+        Assert.True(Ui.Get<Button>(f, "closeTabButton").Visible);
+        Ui.Press(Ui.Get<Button>(f, "closeTabButton"));
         Assert.Equal(1, T.TabCount);
-        Assert.False(Ui.Get<Button>(f, "w").Visible);
-        Ui.Click(f, "E");
+        Assert.False(Ui.Get<Button>(f, "closeTabButton").Visible);
+        Ui.Click(f, "closeTabButton_MouseDown");
         Assert.Equal(1, T.TabCount);
         if (!Keyed) return;
         Key(Keys.Control | Keys.T);
@@ -62,13 +62,13 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void ClosingTheSelectedTabShowsTheNextOneAndRunsTheTabSwitch()
     {
-        Ui.Click(f, "H");
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
+        Ui.Click(f, "newTabButton_MouseDown");
         T.SelectedIndex = 1;
         Ui.Pump();
         int n = 0;
         T.SelectedIndexChanged += (s, e) => n++;
-        Ui.Press(Ui.Get<Button>(f, "w"));
+        Ui.Press(Ui.Get<Button>(f, "closeTabButton"));
         Assert.Equal(2, T.TabCount);
         Assert.True(T.SelectedTab.Visible);
         Assert.NotEqual(0, n);
@@ -77,14 +77,14 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void DraggingATabOntoAnotherReordersThem()
     {
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         TabPage a = T.TabPages[0], b = T.TabPages[1];
         Rectangle q = T.GetTabRect(1), r = T.GetTabRect(0);
         Ui.Press(T, q.X + q.Width / 2, q.Y + q.Height / 2);
         Point p = T.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2));
         Cursor.Position = p;
         Ui.Pump();
-        Ui.Call(f, "t_Drag", new DragEventArgs(new DataObject(b), 0, p.X, p.Y, DragDropEffects.All, DragDropEffects.None));
+        Ui.Call(f, "tabControl_DragOver", new DragEventArgs(new DataObject(b), 0, p.X, p.Y, DragDropEffects.All, DragDropEffects.None));
         Assert.Same(b, T.TabPages[0]);
         Assert.Same(a, T.TabPages[1]);
         Assert.Same(b, T.SelectedTab);
@@ -94,35 +94,35 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void FullScreenAndBack()
     {
-        M("F").PerformClick();
+        M("fullScreenItem").PerformClick();
         Ui.Pump();
         Assert.Equal(FormBorderStyle.None, f.FormBorderStyle);
         Assert.True(f.TopMost);
-        Assert.Equal("Exit Full Screen", M("F").Text);
+        Assert.Equal("Exit Full Screen", M("fullScreenItem").Text);
         if (Keyed) Key(Keys.F11);
-        else M("F").PerformClick();
+        else M("fullScreenItem").PerformClick();
         Assert.Equal(FormBorderStyle.Sizable, f.FormBorderStyle);
         Assert.False(f.TopMost);
-        Assert.Equal(Full, M("F").Text);
+        Assert.Equal(Full, M("fullScreenItem").Text);
     }
 
     [Fact]
     public void NewWindowStartsAnotherCopy()
     {
-        Assert.True(Ui.Opens(() => M("Wi").PerformClick(), exe, f.Text));
+        Assert.True(Ui.Opens(() => M("newWindowItem").PerformClick(), exe, f.Text));
         Assert.True(!Keyed || Ui.Opens(() => Key(Keys.Control | Keys.N), exe, f.Text));
     }
 
     [Fact]
     public void InfoShowsTheWindowOrTheChineseMessage()
     {
-        M("N").PerformClick();
+        M("infoItem").PerformClick();
         Ui.Pump();
-        Form i = Application.OpenForms.Cast<Form>().Single(x => x.GetType().Name == "F");
+        Form i = Application.OpenForms.Cast<Form>().Single(x => x.GetType().Name == "InfoForm");
         Assert.Equal(info, i.Controls[0].Text);
         i.Dispose();
-        Ui.Call(f, "cn_", EventArgs.Empty);
-        Assert.Equal(new[] { info }, Ui.Answer(() => M("N").PerformClick(), DialogResult.OK));
+        Ui.Call(f, "chineseItem_Click", EventArgs.Empty);
+        Assert.Equal(new[] { info }, Ui.Answer(() => M("infoItem").PerformClick(), DialogResult.OK));
     }
 
     [Fact]
@@ -147,10 +147,10 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void ClosingWithTabsOpenAsks()
     {
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(new[] { "Close all tabs?" }, Ui.Answer(f.Close, DialogResult.No));
         Assert.True(f.Visible);
-        Ui.Call(f, "cn_", EventArgs.Empty);
+        Ui.Call(f, "chineseItem_Click", EventArgs.Empty);
         Assert.Equal(new[] { "关闭所有标签吗？" }, Ui.Answer(f.Close, DialogResult.Yes));
         Assert.False(f.Visible);
     }
@@ -159,7 +159,7 @@ public abstract class Tabs : IDisposable
     [Fact]
     public void DraggingTheEmptyBarReachesTheUser32StandIn()
     {
-        foreach (string x in new[] { "p1_", "p2_", "t_" })
+        foreach (string x in new[] { "topPanel_MouseDown", "mainPanel_MouseDown", "tabControl_MouseDown" })
             if (f.GetType().GetMethod(x, Ui.All, null, new[] { typeof(object), typeof(MouseEventArgs) }, null) != null) Assert.Null(Record.Exception(() => Ui.Click(f, x)));
     }
 }

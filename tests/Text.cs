@@ -11,7 +11,7 @@ using Xunit;
 // ecran text (004): every job through F1, as Main creates it.
 public class Text : Tabs
 {
-    public Text() : base("ecran text.exe", "renlelia.F1", "Document", "ecran text 23", new Dictionary<string, string> { { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec3_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
+    public Text() : base("ecran text.exe", "renlelia.MainForm", "Document", "ecran text 23", new Dictionary<string, string> { { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec3_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
 
     RichTextBox W { get { return (RichTextBox)T.SelectedTab.Controls[0]; } }
 
@@ -156,7 +156,7 @@ public class Text : Tabs
         W.Text = "red";
         W.SelectAll();
         W.SelectionColor = Color.Red;
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(Color.Black.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
         T.SelectedIndex = 0;
         Ui.Pump();
@@ -164,18 +164,18 @@ public class Text : Tabs
     }
 
     [Theory]
-    [InlineData("en_", "Open", "Print", "Document")]
-    [InlineData("cn_", "打开", "打印", "文件")]
-    [InlineData("su_", "Открыть", "Печатать", "Документ")]
-    [InlineData("dd_", "Öffnen", "Drucken", "Dokument")]
-    [InlineData("fr_", "Ouvrir", "Imprimer", "Document")]
+    [InlineData("englishItem_Click", "Open", "Print", "Document")]
+    [InlineData("chineseItem_Click", "打开", "打印", "文件")]
+    [InlineData("russianItem_Click", "Открыть", "Печатать", "Документ")]
+    [InlineData("germanItem_Click", "Öffnen", "Drucken", "Dokument")]
+    [InlineData("frenchItem_Click", "Ouvrir", "Imprimer", "Document")]
     public void LanguageRelabels(string lang, string open, string print, string tab)
     {
         Ui.Call(f, lang, EventArgs.Empty);
         Assert.Equal(open, Ui.Get<Button>(f, "b2").Text);
         Assert.Equal(print, Ui.Get<Button>(f, "b12").Text);
         Assert.Equal(tab, T.SelectedTab.Text);
-        Ui.Click(f, "H");
+        Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(tab, T.SelectedTab.Text);
     }
 }

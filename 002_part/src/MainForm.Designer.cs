@@ -6,29 +6,29 @@ namespace renlelia
         /// Variable nécessaire au concepteur.
         /// </summary>
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.Panel p1;
-        private System.Windows.Forms.Button U;
-        private System.Windows.Forms.Button w;
-        private System.Windows.Forms.Panel p2;
-        private System.Windows.Forms.ContextMenuStrip c1;
-        private System.Windows.Forms.ToolStripMenuItem F;
-        private System.Windows.Forms.ToolStripMenuItem N;
-        private System.Windows.Forms.TabControl t;
-        private System.Windows.Forms.ToolStripMenuItem Wi;
-        private System.Windows.Forms.ToolStripMenuItem op;
-        private System.Windows.Forms.ToolStripMenuItem sea;
-        private System.Windows.Forms.ToolStripMenuItem lang;
+        private System.Windows.Forms.Panel topPanel;
+        private System.Windows.Forms.Button newTabButton;
+        private System.Windows.Forms.Button closeTabButton;
+        private System.Windows.Forms.Panel mainPanel;
+        private System.Windows.Forms.ContextMenuStrip mainMenu;
+        private System.Windows.Forms.ToolStripMenuItem fullScreenItem;
+        private System.Windows.Forms.ToolStripMenuItem infoItem;
+        private System.Windows.Forms.TabControl tabControl;
+        private System.Windows.Forms.ToolStripMenuItem newWindowItem;
+        private System.Windows.Forms.ToolStripMenuItem optionsHeader;
+        private System.Windows.Forms.ToolStripMenuItem settingsHeader;
+        private System.Windows.Forms.ToolStripMenuItem languageItem;
         private System.Windows.Forms.ContextMenuStrip c2;
-        private System.Windows.Forms.ToolStripMenuItem Lan;
-        private System.Windows.Forms.ToolStripMenuItem en;
-        private System.Windows.Forms.ToolStripMenuItem cn;
-        private System.Windows.Forms.ToolStripMenuItem su;
-        private System.Windows.Forms.ToolStripMenuItem dd;
-        private System.Windows.Forms.ToolStripMenuItem fr;
-        private System.Windows.Forms.ContextMenuStrip c0;
-        private System.Windows.Forms.ToolStripMenuItem ta;
-        private System.Windows.Forms.ToolStripMenuItem Aero;
-        private System.Windows.Forms.ToolStripMenuItem tab;
+        private System.Windows.Forms.ToolStripMenuItem languagesHeader;
+        private System.Windows.Forms.ToolStripMenuItem englishItem;
+        private System.Windows.Forms.ToolStripMenuItem chineseItem;
+        private System.Windows.Forms.ToolStripMenuItem russianItem;
+        private System.Windows.Forms.ToolStripMenuItem germanItem;
+        private System.Windows.Forms.ToolStripMenuItem frenchItem;
+        private System.Windows.Forms.ContextMenuStrip actionMenu;
+        private System.Windows.Forms.ToolStripMenuItem updateTabItem;
+        private System.Windows.Forms.ToolStripMenuItem aeroItem;
+        private System.Windows.Forms.ToolStripMenuItem newTabItem;
         private System.Windows.Forms.Button O;
         private System.Windows.Forms.Button fo;
         private System.Windows.Forms.Button b;
@@ -40,15 +40,15 @@ namespace renlelia
         private System.Windows.Forms.TrackBar tr;
         private System.Windows.Forms.Button nu;
         private System.Windows.Forms.Timer ti;
-        private System.Windows.Forms.Button b10;
-        private System.Windows.Forms.ToolStripMenuItem tools;
-        private System.Windows.Forms.ContextMenuStrip c6;
+        private System.Windows.Forms.Button menuButton;
+        private System.Windows.Forms.ToolStripMenuItem toolsItem;
+        private System.Windows.Forms.ContextMenuStrip toolsMenu;
         private System.Windows.Forms.ToolStripMenuItem ec2;
         private System.Windows.Forms.ToolStripMenuItem ec1;
         private System.Windows.Forms.ToolStripMenuItem ec5;
         private System.Windows.Forms.ToolStripMenuItem ec3;
         private System.Windows.Forms.ToolStripMenuItem ec4;
-        private System.Windows.Forms.ToolStripMenuItem tool;
+        private System.Windows.Forms.ToolStripMenuItem toolsHeader;
         private System.Windows.Forms.ToolStripMenuItem FV;
 
         /// <summary>
@@ -73,16 +73,16 @@ namespace renlelia
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.t = new System.Windows.Forms.TabControl();
-            this.c1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.op = new System.Windows.Forms.ToolStripMenuItem();
-            this.Wi = new System.Windows.Forms.ToolStripMenuItem();
-            this.F = new System.Windows.Forms.ToolStripMenuItem();
-            this.tools = new System.Windows.Forms.ToolStripMenuItem();
-            this.N = new System.Windows.Forms.ToolStripMenuItem();
-            this.sea = new System.Windows.Forms.ToolStripMenuItem();
-            this.lang = new System.Windows.Forms.ToolStripMenuItem();
-            this.p1 = new System.Windows.Forms.Panel();
+            this.tabControl = new System.Windows.Forms.TabControl();
+            this.mainMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.optionsHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.newWindowItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fullScreenItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.infoItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.settingsHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.languageItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.topPanel = new System.Windows.Forms.Panel();
             this.p4 = new System.Windows.Forms.Panel();
             this.tr = new System.Windows.Forms.TrackBar();
             this.nu = new System.Windows.Forms.Button();
@@ -90,149 +90,149 @@ namespace renlelia
             this.p3 = new System.Windows.Forms.Panel();
             this.vo = new System.Windows.Forms.TrackBar();
             this.up = new System.Windows.Forms.Button();
-            this.b10 = new System.Windows.Forms.Button();
+            this.menuButton = new System.Windows.Forms.Button();
             this.O = new System.Windows.Forms.Button();
-            this.U = new System.Windows.Forms.Button();
-            this.w = new System.Windows.Forms.Button();
+            this.newTabButton = new System.Windows.Forms.Button();
+            this.closeTabButton = new System.Windows.Forms.Button();
             this.fo = new System.Windows.Forms.Button();
             this.b = new System.Windows.Forms.Button();
-            this.p2 = new System.Windows.Forms.Panel();
+            this.mainPanel = new System.Windows.Forms.Panel();
             this.c2 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.Lan = new System.Windows.Forms.ToolStripMenuItem();
-            this.en = new System.Windows.Forms.ToolStripMenuItem();
-            this.cn = new System.Windows.Forms.ToolStripMenuItem();
-            this.su = new System.Windows.Forms.ToolStripMenuItem();
-            this.dd = new System.Windows.Forms.ToolStripMenuItem();
-            this.fr = new System.Windows.Forms.ToolStripMenuItem();
-            this.c0 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.Aero = new System.Windows.Forms.ToolStripMenuItem();
-            this.tab = new System.Windows.Forms.ToolStripMenuItem();
-            this.ta = new System.Windows.Forms.ToolStripMenuItem();
+            this.languagesHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.englishItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.chineseItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.russianItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.germanItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.frenchItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.actionMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.aeroItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.newTabItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.updateTabItem = new System.Windows.Forms.ToolStripMenuItem();
             this.ti = new System.Windows.Forms.Timer(this.components);
-            this.c6 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.tool = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.toolsHeader = new System.Windows.Forms.ToolStripMenuItem();
             this.ec2 = new System.Windows.Forms.ToolStripMenuItem();
             this.ec1 = new System.Windows.Forms.ToolStripMenuItem();
             this.ec5 = new System.Windows.Forms.ToolStripMenuItem();
             this.ec3 = new System.Windows.Forms.ToolStripMenuItem();
             this.ec4 = new System.Windows.Forms.ToolStripMenuItem();
             this.FV = new System.Windows.Forms.ToolStripMenuItem();
-            this.c1.SuspendLayout();
-            this.p1.SuspendLayout();
+            this.mainMenu.SuspendLayout();
+            this.topPanel.SuspendLayout();
             this.p4.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tr)).BeginInit();
             this.p3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.vo)).BeginInit();
-            this.p2.SuspendLayout();
+            this.mainPanel.SuspendLayout();
             this.c2.SuspendLayout();
-            this.c0.SuspendLayout();
-            this.c6.SuspendLayout();
+            this.actionMenu.SuspendLayout();
+            this.toolsMenu.SuspendLayout();
             this.SuspendLayout();
             // 
-            // t
+            // tabControl
             // 
-            this.t.AllowDrop = true;
-            this.t.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.t.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.t.ImeMode = System.Windows.Forms.ImeMode.On;
-            this.t.ItemSize = new System.Drawing.Size(245, 22);
-            this.t.Location = new System.Drawing.Point(0, 25);
-            this.t.Name = "t";
-            this.t.SelectedIndex = 0;
-            this.t.Size = new System.Drawing.Size(968, 570);
-            this.t.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
-            this.t.TabIndex = 0;
-            this.t.SelectedIndexChanged += new System.EventHandler(this.t_);
-            this.t.DragOver += new System.Windows.Forms.DragEventHandler(this.t_Drag);
-            this.t.MouseDown += new System.Windows.Forms.MouseEventHandler(this.t_);
-            this.t.MouseMove += new System.Windows.Forms.MouseEventHandler(this.t_Move);
+            this.tabControl.AllowDrop = true;
+            this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+            this.tabControl.ImeMode = System.Windows.Forms.ImeMode.On;
+            this.tabControl.ItemSize = new System.Drawing.Size(245, 22);
+            this.tabControl.Location = new System.Drawing.Point(0, 25);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.Size = new System.Drawing.Size(968, 570);
+            this.tabControl.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+            this.tabControl.TabIndex = 0;
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
+            this.tabControl.DragOver += new System.Windows.Forms.DragEventHandler(this.tabControl_DragOver);
+            this.tabControl.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabControl_MouseDown);
+            this.tabControl.MouseMove += new System.Windows.Forms.MouseEventHandler(this.tabControl_MouseMove);
             // 
-            // c1
+            // mainMenu
             // 
-            this.c1.BackColor = System.Drawing.Color.White;
-            this.c1.DropShadowEnabled = false;
-            this.c1.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.op,
-            this.Wi,
-            this.F,
+            this.mainMenu.BackColor = System.Drawing.Color.White;
+            this.mainMenu.DropShadowEnabled = false;
+            this.mainMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.optionsHeader,
+            this.newWindowItem,
+            this.fullScreenItem,
             this.FV,
-            this.tools,
-            this.N,
-            this.sea,
-            this.lang});
-            this.c1.Name = "c1";
-            this.c1.ShowImageMargin = false;
-            this.c1.Size = new System.Drawing.Size(176, 218);
+            this.toolsItem,
+            this.infoItem,
+            this.settingsHeader,
+            this.languageItem});
+            this.mainMenu.Name = "mainMenu";
+            this.mainMenu.ShowImageMargin = false;
+            this.mainMenu.Size = new System.Drawing.Size(176, 218);
             // 
-            // op
+            // optionsHeader
             // 
-            this.op.Enabled = false;
-            this.op.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.op.Name = "op";
-            this.op.Size = new System.Drawing.Size(175, 24);
-            this.op.Text = "    OPTIONS";
+            this.optionsHeader.Enabled = false;
+            this.optionsHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.optionsHeader.Name = "optionsHeader";
+            this.optionsHeader.Size = new System.Drawing.Size(175, 24);
+            this.optionsHeader.Text = "    OPTIONS";
             // 
-            // Wi
+            // newWindowItem
             // 
-            this.Wi.Name = "Wi";
-            this.Wi.Size = new System.Drawing.Size(175, 24);
-            this.Wi.Text = "New Window";
-            this.Wi.Click += new System.EventHandler(this.Wi_);
+            this.newWindowItem.Name = "newWindowItem";
+            this.newWindowItem.Size = new System.Drawing.Size(175, 24);
+            this.newWindowItem.Text = "New Window";
+            this.newWindowItem.Click += new System.EventHandler(this.newWindowItem_Click);
             // 
-            // F
+            // fullScreenItem
             // 
-            this.F.Name = "F";
-            this.F.Size = new System.Drawing.Size(175, 24);
-            this.F.Text = "Full Screen Interface";
-            this.F.Click += new System.EventHandler(this.f);
+            this.fullScreenItem.Name = "fullScreenItem";
+            this.fullScreenItem.Size = new System.Drawing.Size(175, 24);
+            this.fullScreenItem.Text = "Full Screen Interface";
+            this.fullScreenItem.Click += new System.EventHandler(this.fullScreenItem_Click);
             // 
-            // tools
+            // toolsItem
             // 
-            this.tools.Name = "tools";
-            this.tools.Size = new System.Drawing.Size(175, 24);
-            this.tools.Text = "Tools";
-            this.tools.Click += new System.EventHandler(this.tools_);
+            this.toolsItem.Name = "toolsItem";
+            this.toolsItem.Size = new System.Drawing.Size(175, 24);
+            this.toolsItem.Text = "Tools";
+            this.toolsItem.Click += new System.EventHandler(this.toolsItem_Click);
             // 
-            // N
+            // infoItem
             // 
-            this.N.Name = "N";
-            this.N.Size = new System.Drawing.Size(175, 24);
-            this.N.Text = "Info";
-            this.N.Click += new System.EventHandler(this.Z);
+            this.infoItem.Name = "infoItem";
+            this.infoItem.Size = new System.Drawing.Size(175, 24);
+            this.infoItem.Text = "Info";
+            this.infoItem.Click += new System.EventHandler(this.infoItem_Click);
             // 
-            // sea
+            // settingsHeader
             // 
-            this.sea.Enabled = false;
-            this.sea.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.sea.Name = "sea";
-            this.sea.Size = new System.Drawing.Size(175, 24);
-            this.sea.Text = "     SETTINGS";
+            this.settingsHeader.Enabled = false;
+            this.settingsHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.settingsHeader.Name = "settingsHeader";
+            this.settingsHeader.Size = new System.Drawing.Size(175, 24);
+            this.settingsHeader.Text = "     SETTINGS";
             // 
-            // lang
+            // languageItem
             // 
-            this.lang.Name = "lang";
-            this.lang.Size = new System.Drawing.Size(175, 24);
-            this.lang.Text = "English";
-            this.lang.Click += new System.EventHandler(this.lang_);
+            this.languageItem.Name = "languageItem";
+            this.languageItem.Size = new System.Drawing.Size(175, 24);
+            this.languageItem.Text = "English";
+            this.languageItem.Click += new System.EventHandler(this.languageItem_Click);
             // 
-            // p1
+            // topPanel
             // 
-            this.p1.BackColor = System.Drawing.Color.White;
-            this.p1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.p1.Controls.Add(this.p4);
-            this.p1.Controls.Add(this.p);
-            this.p1.Controls.Add(this.p3);
-            this.p1.Controls.Add(this.O);
-            this.p1.Controls.Add(this.U);
-            this.p1.Controls.Add(this.w);
-            this.p1.Controls.Add(this.fo);
-            this.p1.Controls.Add(this.b);
-            this.p1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.p1.Location = new System.Drawing.Point(0, 0);
-            this.p1.Name = "p1";
-            this.p1.Size = new System.Drawing.Size(968, 25);
-            this.p1.TabIndex = 1;
+            this.topPanel.BackColor = System.Drawing.Color.White;
+            this.topPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.topPanel.Controls.Add(this.p4);
+            this.topPanel.Controls.Add(this.p);
+            this.topPanel.Controls.Add(this.p3);
+            this.topPanel.Controls.Add(this.O);
+            this.topPanel.Controls.Add(this.newTabButton);
+            this.topPanel.Controls.Add(this.closeTabButton);
+            this.topPanel.Controls.Add(this.fo);
+            this.topPanel.Controls.Add(this.b);
+            this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.topPanel.Location = new System.Drawing.Point(0, 0);
+            this.topPanel.Name = "topPanel";
+            this.topPanel.Size = new System.Drawing.Size(968, 25);
+            this.topPanel.TabIndex = 1;
             // 
             // p4
             // 
@@ -302,7 +302,7 @@ namespace renlelia
             this.p3.BackColor = System.Drawing.Color.Transparent;
             this.p3.Controls.Add(this.vo);
             this.p3.Controls.Add(this.up);
-            this.p3.Controls.Add(this.b10);
+            this.p3.Controls.Add(this.menuButton);
             this.p3.Dock = System.Windows.Forms.DockStyle.Right;
             this.p3.Location = new System.Drawing.Point(796, 0);
             this.p3.Margin = new System.Windows.Forms.Padding(2);
@@ -340,20 +340,20 @@ namespace renlelia
             this.up.UseVisualStyleBackColor = false;
             this.up.MouseDown += new System.Windows.Forms.MouseEventHandler(this.up_);
             // 
-            // b10
+            // menuButton
             // 
-            this.b10.BackColor = System.Drawing.Color.White;
-            this.b10.BackgroundImage = global::renlelia.Properties.Resources.e;
-            this.b10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.b10.Dock = System.Windows.Forms.DockStyle.Right;
-            this.b10.FlatAppearance.BorderSize = 0;
-            this.b10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.b10.Location = new System.Drawing.Point(135, 0);
-            this.b10.Name = "b10";
-            this.b10.Size = new System.Drawing.Size(35, 23);
-            this.b10.TabIndex = 15;
-            this.b10.UseVisualStyleBackColor = false;
-            this.b10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.b10_);
+            this.menuButton.BackColor = System.Drawing.Color.White;
+            this.menuButton.BackgroundImage = global::renlelia.Properties.Resources.e;
+            this.menuButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.menuButton.Dock = System.Windows.Forms.DockStyle.Right;
+            this.menuButton.FlatAppearance.BorderSize = 0;
+            this.menuButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.menuButton.Location = new System.Drawing.Point(135, 0);
+            this.menuButton.Name = "menuButton";
+            this.menuButton.Size = new System.Drawing.Size(35, 23);
+            this.menuButton.TabIndex = 15;
+            this.menuButton.UseVisualStyleBackColor = false;
+            this.menuButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.menuButton_MouseDown);
             // 
             // O
             // 
@@ -370,36 +370,36 @@ namespace renlelia
             this.O.UseVisualStyleBackColor = false;
             this.O.MouseDown += new System.Windows.Forms.MouseEventHandler(this.O_);
             // 
-            // U
+            // newTabButton
             // 
-            this.U.BackColor = System.Drawing.Color.White;
-            this.U.BackgroundImage = global::renlelia.Properties.Resources.p;
-            this.U.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.U.Dock = System.Windows.Forms.DockStyle.Left;
-            this.U.FlatAppearance.BorderSize = 0;
-            this.U.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.U.Location = new System.Drawing.Point(105, 0);
-            this.U.Name = "U";
-            this.U.Size = new System.Drawing.Size(35, 23);
-            this.U.TabIndex = 5;
-            this.U.UseVisualStyleBackColor = false;
-            this.U.MouseDown += new System.Windows.Forms.MouseEventHandler(this.H);
+            this.newTabButton.BackColor = System.Drawing.Color.White;
+            this.newTabButton.BackgroundImage = global::renlelia.Properties.Resources.p;
+            this.newTabButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.newTabButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.newTabButton.FlatAppearance.BorderSize = 0;
+            this.newTabButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.newTabButton.Location = new System.Drawing.Point(105, 0);
+            this.newTabButton.Name = "newTabButton";
+            this.newTabButton.Size = new System.Drawing.Size(35, 23);
+            this.newTabButton.TabIndex = 5;
+            this.newTabButton.UseVisualStyleBackColor = false;
+            this.newTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.newTabButton_MouseDown);
             // 
-            // w
+            // closeTabButton
             // 
-            this.w.BackColor = System.Drawing.Color.White;
-            this.w.BackgroundImage = global::renlelia.Properties.Resources.m;
-            this.w.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.w.Dock = System.Windows.Forms.DockStyle.Left;
-            this.w.FlatAppearance.BorderSize = 0;
-            this.w.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.w.Location = new System.Drawing.Point(70, 0);
-            this.w.Name = "w";
-            this.w.Size = new System.Drawing.Size(35, 23);
-            this.w.TabIndex = 6;
-            this.w.UseVisualStyleBackColor = false;
-            this.w.Visible = false;
-            this.w.MouseDown += new System.Windows.Forms.MouseEventHandler(this.E);
+            this.closeTabButton.BackColor = System.Drawing.Color.White;
+            this.closeTabButton.BackgroundImage = global::renlelia.Properties.Resources.m;
+            this.closeTabButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.closeTabButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.closeTabButton.FlatAppearance.BorderSize = 0;
+            this.closeTabButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.closeTabButton.Location = new System.Drawing.Point(70, 0);
+            this.closeTabButton.Name = "closeTabButton";
+            this.closeTabButton.Size = new System.Drawing.Size(35, 23);
+            this.closeTabButton.TabIndex = 6;
+            this.closeTabButton.UseVisualStyleBackColor = false;
+            this.closeTabButton.Visible = false;
+            this.closeTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.closeTabButton_MouseDown);
             // 
             // fo
             // 
@@ -431,17 +431,17 @@ namespace renlelia
             this.b.UseVisualStyleBackColor = false;
             this.b.MouseDown += new System.Windows.Forms.MouseEventHandler(this.b_);
             // 
-            // p2
+            // mainPanel
             // 
-            this.p2.Controls.Add(this.t);
-            this.p2.Controls.Add(this.p1);
-            this.p2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.p2.Location = new System.Drawing.Point(0, 0);
-            this.p2.Name = "p2";
-            this.p2.Size = new System.Drawing.Size(968, 595);
-            this.p2.TabIndex = 2;
-            this.p2.Visible = false;
-            this.p2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.p2_);
+            this.mainPanel.Controls.Add(this.tabControl);
+            this.mainPanel.Controls.Add(this.topPanel);
+            this.mainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.mainPanel.Location = new System.Drawing.Point(0, 0);
+            this.mainPanel.Name = "mainPanel";
+            this.mainPanel.Size = new System.Drawing.Size(968, 595);
+            this.mainPanel.TabIndex = 2;
+            this.mainPanel.Visible = false;
+            this.mainPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainPanel_MouseDown);
             // 
             // c2
             // 
@@ -449,118 +449,118 @@ namespace renlelia
             this.c2.DropShadowEnabled = false;
             this.c2.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.c2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Lan,
-            this.en,
-            this.cn,
-            this.su,
-            this.dd,
-            this.fr});
+            this.languagesHeader,
+            this.englishItem,
+            this.chineseItem,
+            this.russianItem,
+            this.germanItem,
+            this.frenchItem});
             this.c2.Name = "c1";
             this.c2.ShowImageMargin = false;
             this.c2.Size = new System.Drawing.Size(127, 148);
             // 
-            // Lan
+            // languagesHeader
             // 
-            this.Lan.Enabled = false;
-            this.Lan.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.Lan.Name = "Lan";
-            this.Lan.Size = new System.Drawing.Size(126, 24);
-            this.Lan.Text = "    LANGUAGES";
+            this.languagesHeader.Enabled = false;
+            this.languagesHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.languagesHeader.Name = "languagesHeader";
+            this.languagesHeader.Size = new System.Drawing.Size(126, 24);
+            this.languagesHeader.Text = "    LANGUAGES";
             // 
-            // en
+            // englishItem
             // 
-            this.en.Enabled = false;
-            this.en.Name = "en";
-            this.en.Size = new System.Drawing.Size(126, 24);
-            this.en.Text = "English";
-            this.en.Click += new System.EventHandler(this.en_);
+            this.englishItem.Enabled = false;
+            this.englishItem.Name = "englishItem";
+            this.englishItem.Size = new System.Drawing.Size(126, 24);
+            this.englishItem.Text = "English";
+            this.englishItem.Click += new System.EventHandler(this.englishItem_Click);
             // 
-            // cn
+            // chineseItem
             // 
-            this.cn.Name = "cn";
-            this.cn.Size = new System.Drawing.Size(126, 24);
-            this.cn.Text = "简体中文版";
-            this.cn.Click += new System.EventHandler(this.cn_);
+            this.chineseItem.Name = "chineseItem";
+            this.chineseItem.Size = new System.Drawing.Size(126, 24);
+            this.chineseItem.Text = "简体中文版";
+            this.chineseItem.Click += new System.EventHandler(this.chineseItem_Click);
             // 
-            // su
+            // russianItem
             // 
-            this.su.Name = "su";
-            this.su.Size = new System.Drawing.Size(126, 24);
-            this.su.Text = "Русский";
-            this.su.Click += new System.EventHandler(this.su_);
+            this.russianItem.Name = "russianItem";
+            this.russianItem.Size = new System.Drawing.Size(126, 24);
+            this.russianItem.Text = "Русский";
+            this.russianItem.Click += new System.EventHandler(this.russianItem_Click);
             // 
-            // dd
+            // germanItem
             // 
-            this.dd.Name = "dd";
-            this.dd.Size = new System.Drawing.Size(126, 24);
-            this.dd.Text = "Deutsch";
-            this.dd.Click += new System.EventHandler(this.dd_);
+            this.germanItem.Name = "germanItem";
+            this.germanItem.Size = new System.Drawing.Size(126, 24);
+            this.germanItem.Text = "Deutsch";
+            this.germanItem.Click += new System.EventHandler(this.germanItem_Click);
             // 
-            // fr
+            // frenchItem
             // 
-            this.fr.Name = "fr";
-            this.fr.Size = new System.Drawing.Size(126, 24);
-            this.fr.Text = "Français";
-            this.fr.Click += new System.EventHandler(this.fr_);
+            this.frenchItem.Name = "frenchItem";
+            this.frenchItem.Size = new System.Drawing.Size(126, 24);
+            this.frenchItem.Text = "Français";
+            this.frenchItem.Click += new System.EventHandler(this.frenchItem_Click);
             // 
-            // c0
+            // actionMenu
             // 
-            this.c0.BackColor = System.Drawing.Color.White;
-            this.c0.DropShadowEnabled = false;
-            this.c0.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c0.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Aero,
-            this.tab,
-            this.ta});
-            this.c0.Name = "c1";
-            this.c0.ShowImageMargin = false;
-            this.c0.Size = new System.Drawing.Size(45, 70);
+            this.actionMenu.BackColor = System.Drawing.Color.White;
+            this.actionMenu.DropShadowEnabled = false;
+            this.actionMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.actionMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aeroItem,
+            this.newTabItem,
+            this.updateTabItem});
+            this.actionMenu.Name = "actionMenu";
+            this.actionMenu.ShowImageMargin = false;
+            this.actionMenu.Size = new System.Drawing.Size(45, 70);
             // 
-            // Aero
+            // aeroItem
             // 
-            this.Aero.Name = "Aero";
-            this.Aero.Size = new System.Drawing.Size(44, 22);
-            this.Aero.Click += new System.EventHandler(this.Aero_);
+            this.aeroItem.Name = "aeroItem";
+            this.aeroItem.Size = new System.Drawing.Size(44, 22);
+            this.aeroItem.Click += new System.EventHandler(this.aeroItem_Click);
             // 
-            // tab
+            // newTabItem
             // 
-            this.tab.Name = "tab";
-            this.tab.Size = new System.Drawing.Size(44, 22);
-            this.tab.Click += new System.EventHandler(this.tab_);
+            this.newTabItem.Name = "newTabItem";
+            this.newTabItem.Size = new System.Drawing.Size(44, 22);
+            this.newTabItem.Click += new System.EventHandler(this.newTabItem_Click);
             // 
-            // ta
+            // updateTabItem
             // 
-            this.ta.Name = "ta";
-            this.ta.Size = new System.Drawing.Size(44, 22);
-            this.ta.Click += new System.EventHandler(this.ta_);
+            this.updateTabItem.Name = "updateTabItem";
+            this.updateTabItem.Size = new System.Drawing.Size(44, 22);
+            this.updateTabItem.Click += new System.EventHandler(this.updateTabItem_Click);
             // 
             // ti
             // 
             this.ti.Tick += new System.EventHandler(this.ti_);
             // 
-            // c6
+            // toolsMenu
             // 
-            this.c6.BackColor = System.Drawing.Color.White;
-            this.c6.DropShadowEnabled = false;
-            this.c6.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c6.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tool,
+            this.toolsMenu.BackColor = System.Drawing.Color.White;
+            this.toolsMenu.DropShadowEnabled = false;
+            this.toolsMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.toolsMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsHeader,
             this.ec2,
             this.ec1,
             this.ec5,
             this.ec3,
             this.ec4});
-            this.c6.Name = "c1";
-            this.c6.ShowImageMargin = false;
-            this.c6.Size = new System.Drawing.Size(103, 148);
+            this.toolsMenu.Name = "toolsMenu";
+            this.toolsMenu.ShowImageMargin = false;
+            this.toolsMenu.Size = new System.Drawing.Size(103, 148);
             // 
-            // tool
+            // toolsHeader
             // 
-            this.tool.Enabled = false;
-            this.tool.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.tool.Name = "tool";
-            this.tool.Size = new System.Drawing.Size(102, 24);
-            this.tool.Text = "    TOOLS";
+            this.toolsHeader.Enabled = false;
+            this.toolsHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.toolsHeader.Name = "toolsHeader";
+            this.toolsHeader.Size = new System.Drawing.Size(102, 24);
+            this.toolsHeader.Text = "    TOOLS";
             // 
             // ec2
             // 
@@ -612,26 +612,26 @@ namespace renlelia
             this.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(968, 595);
-            this.Controls.Add(this.p2);
+            this.Controls.Add(this.mainPanel);
             this.DoubleBuffered = true;
             this.MinimumSize = new System.Drawing.Size(664, 454);
             this.Name = "MainForm";
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ecran media";
-            this.Load += new System.EventHandler(this.I);
-            this.c1.ResumeLayout(false);
-            this.p1.ResumeLayout(false);
+            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.mainMenu.ResumeLayout(false);
+            this.topPanel.ResumeLayout(false);
             this.p4.ResumeLayout(false);
             this.p4.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tr)).EndInit();
             this.p3.ResumeLayout(false);
             this.p3.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.vo)).EndInit();
-            this.p2.ResumeLayout(false);
+            this.mainPanel.ResumeLayout(false);
             this.c2.ResumeLayout(false);
-            this.c0.ResumeLayout(false);
-            this.c6.ResumeLayout(false);
+            this.actionMenu.ResumeLayout(false);
+            this.toolsMenu.ResumeLayout(false);
             this.ResumeLayout(false);
 
         }

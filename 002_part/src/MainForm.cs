@@ -82,26 +82,26 @@ namespace renlelia
         }
 
 
-        TabPage T { get { return t.SelectedTab; } }
-        AxWindowsMediaPlayer W { get { return (AxWindowsMediaPlayer)T.Controls[0]; } }
-        int i = 1; 
-        void I(object s, EventArgs e)//initialisation
+        TabPage CurrentTab { get { return tabControl.SelectedTab; } }
+        AxWindowsMediaPlayer W { get { return (AxWindowsMediaPlayer)CurrentTab.Controls[0]; } }
+        int nextTab = 1; 
+        void MainForm_Load(object s, EventArgs e)//initialisation
         {
             AxWindowsMediaPlayer axWindowsMediaPlayer = new AxWindowsMediaPlayer();
-            t.TabPages.Add("New Tab"); t.SelectTab(i-1); t.SelectedTab.BackColor = Color.White;
+            tabControl.TabPages.Add("New Tab"); tabControl.SelectTab(nextTab-1); tabControl.SelectedTab.BackColor = Color.White;
             axWindowsMediaPlayer.Dock = DockStyle.Fill;
             axWindowsMediaPlayer.PlayStateChange += l;
-            T.Controls.Add(axWindowsMediaPlayer);
-            i++;ta.PerformClick();p2.Show();
-            if(Environment.OSVersion.Version.Build>= 7000) { Aero.PerformClick(); }
-            else { p1.BackColor = Color.White;p1.BorderStyle = BorderStyle.None; }
+            CurrentTab.Controls.Add(axWindowsMediaPlayer);
+            nextTab++;updateTabItem.PerformClick();mainPanel.Show();
+            if(Environment.OSVersion.Version.Build>= 7000) { aeroItem.PerformClick(); }
+            else { topPanel.BackColor = Color.White;topPanel.BorderStyle = BorderStyle.None; }
            
             WindowState = FormWindowState.Maximized;
             W.stretchToFit = true; W.uiMode = "none";
             b.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
             W.Select();
         }
-        private void t_(object s, EventArgs e)//tab switch
+        private void tabControl_SelectedIndexChanged(object s, EventArgs e)//tab switch
         {
             try
             {
@@ -111,7 +111,7 @@ namespace renlelia
                 l(s, null); W.Select();
             }
             catch { }
-            ta.PerformClick();
+            updateTabItem.PerformClick();
         }
         private void p_(object s, MouseEventArgs e)//play button
         {
@@ -126,11 +126,11 @@ namespace renlelia
         {
             bool g = W.playState == WMPPlayState.wmppsPlaying;
             ti.Enabled = g; ti_(s, null);
-            if (!en.Enabled) { p.Text = g ? "Pause" : "Play"; }
-            if (!cn.Enabled) { p.Text = g ? "暂停" : "玩"; }
-            if (!su.Enabled) { p.Text = g ? "Пауза" : "Играть"; }
-            if (!dd.Enabled) { p.Text = g ? "Pause" : "Abspielen"; }
-            if (!fr.Enabled) { p.Text = g ? "Pause" : "Jouer"; }
+            if (!englishItem.Enabled) { p.Text = g ? "Pause" : "Play"; }
+            if (!chineseItem.Enabled) { p.Text = g ? "暂停" : "玩"; }
+            if (!russianItem.Enabled) { p.Text = g ? "Пауза" : "Играть"; }
+            if (!germanItem.Enabled) { p.Text = g ? "Pause" : "Abspielen"; }
+            if (!frenchItem.Enabled) { p.Text = g ? "Pause" : "Jouer"; }
         }
         private void ti_(object s, EventArgs e)//timer tick
         {
@@ -141,59 +141,59 @@ namespace renlelia
             }
             catch { tr.Value = 0; nu.Text = "00:00"; }
         }
-        private void en_(object s, EventArgs e)//English
+        private void englishItem_Click(object s, EventArgs e)//English
         {
-            en.Enabled = false; cn.Enabled = true; su.Enabled = true; dd.Enabled = true; fr.Enabled = true;
-            lang.Text = "English";
-            if (W.URL == "" && t.SelectedTab.Text != "New Tab") { t.SelectedTab.Text = "New Tab"; }
-            ta.PerformClick();
-            Lan.Text = "    LANGUAGES"; op.Text = "    OPTIONS"; sea.Text = "    SETTINGS"; Wi.Text = "New Window"; F.Text = "Full Screen Interface";
-            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Exit Full Screen"; }
-            FV.Text = "Full Screen Video"; N.Text = "Info"; tools.Text = "Tools"; tool.Text = "    TOOLS"; O.Text = "Open";
+            englishItem.Enabled = false; chineseItem.Enabled = true; russianItem.Enabled = true; germanItem.Enabled = true; frenchItem.Enabled = true;
+            languageItem.Text = "English";
+            if (W.URL == "" && tabControl.SelectedTab.Text != "New Tab") { tabControl.SelectedTab.Text = "New Tab"; }
+            updateTabItem.PerformClick();
+            languagesHeader.Text = "    LANGUAGES"; optionsHeader.Text = "    OPTIONS"; settingsHeader.Text = "    SETTINGS"; newWindowItem.Text = "New Window"; fullScreenItem.Text = "Full Screen Interface";
+            if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Exit Full Screen"; }
+            FV.Text = "Full Screen Video"; infoItem.Text = "Info"; toolsItem.Text = "Tools"; toolsHeader.Text = "    TOOLS"; O.Text = "Open";
             l(s, null); W.Select();
         }
-        private void cn_(object s, EventArgs e)//简体中文版
+        private void chineseItem_Click(object s, EventArgs e)//简体中文版
         {
-            en.Enabled = true; cn.Enabled = false; su.Enabled = true; dd.Enabled = true; fr.Enabled = true;
-            lang.Text = "简体中文版";
-            if (W.URL == "" && t.SelectedTab.Text != "新标签页") { t.SelectedTab.Text = "新标签页"; }
-            ta.PerformClick();
-            Lan.Text = "    语言"; op.Text = "    选项"; sea.Text = "    首选项"; Wi.Text = "新窗口"; F.Text = "全屏 (接口)";
-            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "退出全屏"; }
-            FV.Text = "全屏 (视频)"; N.Text = "信息"; tools.Text = "工具"; tool.Text = "    工具"; O.Text = "打开";
+            englishItem.Enabled = true; chineseItem.Enabled = false; russianItem.Enabled = true; germanItem.Enabled = true; frenchItem.Enabled = true;
+            languageItem.Text = "简体中文版";
+            if (W.URL == "" && tabControl.SelectedTab.Text != "新标签页") { tabControl.SelectedTab.Text = "新标签页"; }
+            updateTabItem.PerformClick();
+            languagesHeader.Text = "    语言"; optionsHeader.Text = "    选项"; settingsHeader.Text = "    首选项"; newWindowItem.Text = "新窗口"; fullScreenItem.Text = "全屏 (接口)";
+            if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "退出全屏"; }
+            FV.Text = "全屏 (视频)"; infoItem.Text = "信息"; toolsItem.Text = "工具"; toolsHeader.Text = "    工具"; O.Text = "打开";
             l(s, null); W.Select();
         }
-        private void su_(object s, EventArgs e)//Русский
+        private void russianItem_Click(object s, EventArgs e)//Русский
         {
-            en.Enabled = true; cn.Enabled = true; su.Enabled = false; dd.Enabled = true; fr.Enabled = true;
-            lang.Text = "Русский";
-            if (W.URL == "" && t.SelectedTab.Text != "Новая Вкладка") { t.SelectedTab.Text = "Новая Вкладка"; }
-            ta.PerformClick();
-            Lan.Text = "    ЯЗЫКИ"; op.Text = "    ОПЦИИ"; sea.Text = "    НАСТРОЙКИ"; Wi.Text = "Новое Окно"; F.Text = "Большой Интерфейс";
-            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Небольшой"; }
-            FV.Text = "Большое Видео"; N.Text = "Информация"; tools.Text = "Инструменты"; tool.Text = "    ИНСТРУМЕНТЫ"; O.Text = "Открыть";
+            englishItem.Enabled = true; chineseItem.Enabled = true; russianItem.Enabled = false; germanItem.Enabled = true; frenchItem.Enabled = true;
+            languageItem.Text = "Русский";
+            if (W.URL == "" && tabControl.SelectedTab.Text != "Новая Вкладка") { tabControl.SelectedTab.Text = "Новая Вкладка"; }
+            updateTabItem.PerformClick();
+            languagesHeader.Text = "    ЯЗЫКИ"; optionsHeader.Text = "    ОПЦИИ"; settingsHeader.Text = "    НАСТРОЙКИ"; newWindowItem.Text = "Новое Окно"; fullScreenItem.Text = "Большой Интерфейс";
+            if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Небольшой"; }
+            FV.Text = "Большое Видео"; infoItem.Text = "Информация"; toolsItem.Text = "Инструменты"; toolsHeader.Text = "    ИНСТРУМЕНТЫ"; O.Text = "Открыть";
             l(s, null); W.Select();
         }
-        private void dd_(object s, EventArgs e)//Deutsch
+        private void germanItem_Click(object s, EventArgs e)//Deutsch
         {
-            en.Enabled = true; cn.Enabled = true; su.Enabled = true; dd.Enabled = false; fr.Enabled = true;
-            lang.Text = "Deutsch";
-            if (W.URL == "" && t.SelectedTab.Text != "Neuer Tab") { t.SelectedTab.Text = "Neuer Tab"; }
-            ta.PerformClick();
-            Lan.Text = "    SPRACHEN"; op.Text = "    OPTIONEN"; sea.Text = "    EINSTELLUNGEN"; Wi.Text = "Neues Fenster"; F.Text = "Vollbild Interface";
-            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Vollbild verlassen"; }
-            FV.Text = "Vollbild Video"; N.Text = "Info"; tools.Text = "Werkzeuge"; tool.Text = "    WERKZEUGE"; O.Text = "Öffnen";
+            englishItem.Enabled = true; chineseItem.Enabled = true; russianItem.Enabled = true; germanItem.Enabled = false; frenchItem.Enabled = true;
+            languageItem.Text = "Deutsch";
+            if (W.URL == "" && tabControl.SelectedTab.Text != "Neuer Tab") { tabControl.SelectedTab.Text = "Neuer Tab"; }
+            updateTabItem.PerformClick();
+            languagesHeader.Text = "    SPRACHEN"; optionsHeader.Text = "    OPTIONEN"; settingsHeader.Text = "    EINSTELLUNGEN"; newWindowItem.Text = "Neues Fenster"; fullScreenItem.Text = "Vollbild Interface";
+            if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Vollbild verlassen"; }
+            FV.Text = "Vollbild Video"; infoItem.Text = "Info"; toolsItem.Text = "Werkzeuge"; toolsHeader.Text = "    WERKZEUGE"; O.Text = "Öffnen";
             l(s, null); W.Select();
         }
-        private void fr_(object s, EventArgs e)//Français
+        private void frenchItem_Click(object s, EventArgs e)//Français
         {
-            en.Enabled = true; cn.Enabled = true; su.Enabled = true; dd.Enabled = true; fr.Enabled = false;
-            lang.Text = "Français";
-            if (W.URL == "" && t.SelectedTab.Text != "Nouvel onglet") { t.SelectedTab.Text = "Nouvel onglet"; }
-            ta.PerformClick();
-            Lan.Text = "    LANGUES"; op.Text = "    OPTIONS"; sea.Text = "    REGLAGES"; Wi.Text = "Nouvelle fenêtre"; F.Text = "Plein écran (interface)";
-            if (FormBorderStyle == FormBorderStyle.None) { F.Text = "Écran normal"; }
-            FV.Text = "Plein écran (vidéo)"; N.Text = "Info"; tools.Text = "Outils"; tool.Text = "    OUTILS"; O.Text = "Ouvrir";
+            englishItem.Enabled = true; chineseItem.Enabled = true; russianItem.Enabled = true; germanItem.Enabled = true; frenchItem.Enabled = false;
+            languageItem.Text = "Français";
+            if (W.URL == "" && tabControl.SelectedTab.Text != "Nouvel onglet") { tabControl.SelectedTab.Text = "Nouvel onglet"; }
+            updateTabItem.PerformClick();
+            languagesHeader.Text = "    LANGUES"; optionsHeader.Text = "    OPTIONS"; settingsHeader.Text = "    REGLAGES"; newWindowItem.Text = "Nouvelle fenêtre"; fullScreenItem.Text = "Plein écran (interface)";
+            if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Écran normal"; }
+            FV.Text = "Plein écran (vidéo)"; infoItem.Text = "Info"; toolsItem.Text = "Outils"; toolsHeader.Text = "    OUTILS"; O.Text = "Ouvrir";
             l(s, null); W.Select();
         }
         private void O_(object s, MouseEventArgs e)//open button
@@ -205,69 +205,69 @@ namespace renlelia
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
                     W.URL = openFileDialog1.FileName;
-                    t.SelectedTab.Text = openFileDialog1.SafeFileName;
-                    ta.PerformClick();p.Enabled = true;
+                    tabControl.SelectedTab.Text = openFileDialog1.SafeFileName;
+                    updateTabItem.PerformClick();p.Enabled = true;
                     tr.Enabled = true;
                     }
             }
         }
-        private void  H(object s, MouseEventArgs e)//handle button
+        private void  newTabButton_MouseDown(object s, MouseEventArgs e)//handle button
         {
             if (e.Button == MouseButtons.Left)
             {
-                tab.PerformClick();
+                newTabItem.PerformClick();
             }
         }
-        private void E(object s, MouseEventArgs e)//exit button
+        private void closeTabButton_MouseDown(object s, MouseEventArgs e)//exit button
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (t.TabPages.Count > 1)
+                if (tabControl.TabPages.Count > 1)
                 {
-                  t.SelectedTab.Dispose();t.SelectedIndex = -1;t.SelectTab(t.TabPages.Count - 1);i--;W.Select();
+                  tabControl.SelectedTab.Dispose();tabControl.SelectedIndex = -1;tabControl.SelectTab(tabControl.TabPages.Count - 1);nextTab--;W.Select();
                 }
-                if (t.TabPages.Count == 1)
+                if (tabControl.TabPages.Count == 1)
                 {
-                    w.Hide();
+                    closeTabButton.Hide();
                 }
             }
         }
-        private void tab_(object s, EventArgs e)//new tab
+        private void newTabItem_Click(object s, EventArgs e)//new tab
         {
             AxWindowsMediaPlayer axWindowsMediaPlayer = new AxWindowsMediaPlayer();
-            if (!en.Enabled){t.TabPages.Add("New Tab");}
-            if (!cn.Enabled) { t.TabPages.Add("新标签页"); }
-            if (!su.Enabled) { t.TabPages.Add("Новая Вкладка"); }
-            if (!dd.Enabled) { t.TabPages.Add("Neuer Tab"); }
-            if (!fr.Enabled) { t.TabPages.Add("Nouvel onglet"); }
-            t.SelectTab(i -1); t.SelectedTab.BackColor = Color.White;
+            if (!englishItem.Enabled){tabControl.TabPages.Add("New Tab");}
+            if (!chineseItem.Enabled) { tabControl.TabPages.Add("新标签页"); }
+            if (!russianItem.Enabled) { tabControl.TabPages.Add("Новая Вкладка"); }
+            if (!germanItem.Enabled) { tabControl.TabPages.Add("Neuer Tab"); }
+            if (!frenchItem.Enabled) { tabControl.TabPages.Add("Nouvel onglet"); }
+            tabControl.SelectTab(nextTab -1); tabControl.SelectedTab.BackColor = Color.White;
             axWindowsMediaPlayer.Dock = DockStyle.Fill;
             axWindowsMediaPlayer.PlayStateChange += l;
-            T.Controls.Add(axWindowsMediaPlayer);
-            i++;ta.PerformClick();p2.Show();
+            CurrentTab.Controls.Add(axWindowsMediaPlayer);
+            nextTab++;updateTabItem.PerformClick();mainPanel.Show();
             W.stretchToFit = true; W.uiMode = "none"; W.Select();
             vo.Value = 50;tr.Enabled = false;tr.Value = 0;nu.Text = "00:00";p.Enabled = false;
-            if (!en.Enabled) { p.Text = "Play"; }
-            if (!cn.Enabled) { p.Text = "玩"; }
-            if (!su.Enabled) { p.Text = "Играть"; }
-            if (!dd.Enabled) { p.Text = "Abspielen"; }
-            if (!fr.Enabled) { p.Text = "Jouer"; }
-            w.Show();
+            if (!englishItem.Enabled) { p.Text = "Play"; }
+            if (!chineseItem.Enabled) { p.Text = "玩"; }
+            if (!russianItem.Enabled) { p.Text = "Играть"; }
+            if (!germanItem.Enabled) { p.Text = "Abspielen"; }
+            if (!frenchItem.Enabled) { p.Text = "Jouer"; }
+            closeTabButton.Show();
         }
-        private void ta_(object s, EventArgs e)//tick
+        private void updateTabItem_Click(object s, EventArgs e)//tick
         {
             try
             {
-                if (lang.Text == "English" && W.URL == "" && t.SelectedTab.Text != "New Tab")
-                { t.SelectedTab.Text = "New Tab"; }
-                if (lang.Text == "简体中文版" && W.URL == "" && t.SelectedTab.Text != "新标签页")
-                { t.SelectedTab.Text = "新标签页"; }
-                if (lang.Text == "Русский" && W.URL == "" && t.SelectedTab.Text != "Новая Вкладка")
-                { t.SelectedTab.Text = "Новая Вкладка"; }
-                if (lang.Text == "Deutsch" && W.URL == "" && t.SelectedTab.Text != "Neuer Tab")
-                { t.SelectedTab.Text = "Neuer Tab"; }
-                if (lang.Text == "Français" && W.URL == "" && t.SelectedTab.Text != "Nouvel onglet")
-                { t.SelectedTab.Text = "Nouvel onglet"; }
+                if (languageItem.Text == "English" && W.URL == "" && tabControl.SelectedTab.Text != "New Tab")
+                { tabControl.SelectedTab.Text = "New Tab"; }
+                if (languageItem.Text == "简体中文版" && W.URL == "" && tabControl.SelectedTab.Text != "新标签页")
+                { tabControl.SelectedTab.Text = "新标签页"; }
+                if (languageItem.Text == "Русский" && W.URL == "" && tabControl.SelectedTab.Text != "Новая Вкладка")
+                { tabControl.SelectedTab.Text = "Новая Вкладка"; }
+                if (languageItem.Text == "Deutsch" && W.URL == "" && tabControl.SelectedTab.Text != "Neuer Tab")
+                { tabControl.SelectedTab.Text = "Neuer Tab"; }
+                if (languageItem.Text == "Français" && W.URL == "" && tabControl.SelectedTab.Text != "Nouvel onglet")
+                { tabControl.SelectedTab.Text = "Nouvel onglet"; }
 
             }
             catch { }
@@ -280,44 +280,44 @@ namespace renlelia
             Graphics g = this.CreateGraphics();
             if (g.DpiX < 120)
             {
-                t.ItemSize = new Size(245, 22);
+                tabControl.ItemSize = new Size(245, 22);
             }
             else if (g.DpiX >= 120 && g.DpiX < 144)
             {
-                t.ItemSize = new Size(329, 28);
+                tabControl.ItemSize = new Size(329, 28);
             }
             else if (g.DpiX == 144)
             {
                 if (g.DpiX > 144)
                 {
-                    t.ItemSize = new Size(494, 44);
+                    tabControl.ItemSize = new Size(494, 44);
                 }
                 else
                 {
-                    t.ItemSize = new Size(368, 33);
+                    tabControl.ItemSize = new Size(368, 33);
                 }
             }
-            else { t.ItemSize = new Size(494, 44); }
+            else { tabControl.ItemSize = new Size(494, 44); }
             g.Dispose();
         }
-        private void Aero_(object s, EventArgs e)
+        private void aeroItem_Click(object s, EventArgs e)
         {
             if (DwmInterop.DwmIsCompositionEnabled())
             {
                 Color c = Color.FromArgb(255, 221, 220, 220);
                 this.TransparencyKey = c;
-                this.p1.BackColor = c;
-                this.p2.BackColor = c;
+                this.topPanel.BackColor = c;
+                this.mainPanel.BackColor = c;
                 MARGINS M = new MARGINS();
                 M.Top= 1800;
                 IntPtr h = this.Handle;
                 DwmExtendFrameIntoClientArea(h, ref M );
-                p1.BorderStyle = BorderStyle.FixedSingle;
+                topPanel.BorderStyle = BorderStyle.FixedSingle;
                 
             }
-            else { p1.BackColor = Color.White;p1.BorderStyle = BorderStyle.None; }
+            else { topPanel.BackColor = Color.White;topPanel.BorderStyle = BorderStyle.None; }
         }
-        private void p2_(object s, MouseEventArgs e)//drag in fullscreen
+        private void mainPanel_MouseDown(object s, MouseEventArgs e)//drag in fullscreen
         {
             if (this.FormBorderStyle == FormBorderStyle.Sizable)
             {
@@ -329,11 +329,11 @@ namespace renlelia
             }
         }
 
-        private void t_(object s, MouseEventArgs e)
+        private void tabControl_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (t.TabPages.Count > 1)
+                if (tabControl.TabPages.Count > 1)
                 {
                     DragStartPosition = new Point(e.X, e.Y);
                 }
@@ -345,7 +345,7 @@ namespace renlelia
             }
         }
 
-        private void Wi_(object s, EventArgs e)//new window
+        private void newWindowItem_Click(object s, EventArgs e)//new window
         {
             try
             {
@@ -354,33 +354,33 @@ namespace renlelia
             catch { MessageBox.Show("ecran media.exe is missing."); }
         }
 
-        private void f(object s, EventArgs e)//full screen
+        private void fullScreenItem_Click(object s, EventArgs e)//full screen
         {
             if (FormBorderStyle != FormBorderStyle.None) 
             {
                 FormBorderStyle = FormBorderStyle.None;
                 WindowState = FormWindowState.Normal;
                 WindowState = FormWindowState.Maximized;
-                p2.BackColor = Color.White;p1.BorderStyle = BorderStyle.None;
-                TopMost = true;Wi.Visible = false;N.Visible = false;tools.Visible = false;
-                if(!en.Enabled) { F.Text = "Exit Full Screen"; }
-                if (!cn.Enabled) { F.Text = "退出全屏"; }
-                if (!su.Enabled) { F.Text = "Небольшой"; }
-                if (!dd.Enabled) { F.Text = "Vollbild verlassen"; }
-                if (!fr.Enabled) { F.Text = "Écran normal"; }
+                mainPanel.BackColor = Color.White;topPanel.BorderStyle = BorderStyle.None;
+                TopMost = true;newWindowItem.Visible = false;infoItem.Visible = false;toolsItem.Visible = false;
+                if(!englishItem.Enabled) { fullScreenItem.Text = "Exit Full Screen"; }
+                if (!chineseItem.Enabled) { fullScreenItem.Text = "退出全屏"; }
+                if (!russianItem.Enabled) { fullScreenItem.Text = "Небольшой"; }
+                if (!germanItem.Enabled) { fullScreenItem.Text = "Vollbild verlassen"; }
+                if (!frenchItem.Enabled) { fullScreenItem.Text = "Écran normal"; }
 
             }
             else 
             {
                 FormBorderStyle = FormBorderStyle.Sizable;
-                if (Environment.OSVersion.Version.Build >= 7000) { Aero.PerformClick(); }else 
-                { p1.BackColor = Color.White; p2.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
-                TopMost = false;Wi.Visible = true;N.Visible = true;tools.Visible = true;
-              if(!en.Enabled) {F.Text = "Full Screen Interface"; }
-                if (!cn.Enabled) { F.Text = "全屏 (接口)"; }
-                if (!su.Enabled) { F.Text = "Большой Интерфейс"; }
-                if (!dd.Enabled) { F.Text = "Vollbild Interface"; }
-                if (!fr.Enabled) { F.Text = "Plein écran (interface)"; }
+                if (Environment.OSVersion.Version.Build >= 7000) { aeroItem.PerformClick(); }else 
+                { topPanel.BackColor = Color.White; mainPanel.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
+                TopMost = false;newWindowItem.Visible = true;infoItem.Visible = true;toolsItem.Visible = true;
+              if(!englishItem.Enabled) {fullScreenItem.Text = "Full Screen Interface"; }
+                if (!chineseItem.Enabled) { fullScreenItem.Text = "全屏 (接口)"; }
+                if (!russianItem.Enabled) { fullScreenItem.Text = "Большой Интерфейс"; }
+                if (!germanItem.Enabled) { fullScreenItem.Text = "Vollbild Interface"; }
+                if (!frenchItem.Enabled) { fullScreenItem.Text = "Plein écran (interface)"; }
             }
 
 
@@ -391,17 +391,17 @@ namespace renlelia
             try { W.fullScreen=true; } catch { }
         }
          
-        private void Z(object s, EventArgs e)//info
+        private void infoItem_Click(object s, EventArgs e)//info
         {
-           if(!cn.Enabled) { MessageBox.Show("ecran media 18","",MessageBoxButtons.OK,MessageBoxIcon.None); }
+           if(!chineseItem.Enabled) { MessageBox.Show("ecran media 18","",MessageBoxButtons.OK,MessageBoxIcon.None); }
            else
-           {F f = new F(); f.Show();}
+           {InfoForm f = new InfoForm(); f.Show();}
         }
-        private void b10_(object s, MouseEventArgs e)
+        private void menuButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                c1.Show(b10, new Point(0,b10.Height));
+                mainMenu.Show(menuButton, new Point(0,menuButton.Height));
                 W.Select();
             }
 
@@ -409,19 +409,19 @@ namespace renlelia
         }
         protected override void OnFormClosing(FormClosingEventArgs e)//close
         {
-            if (t.TabPages.Count > 1)
+            if (tabControl.TabPages.Count > 1)
             {
-                if (!en.Enabled && !ConfirmCloseAllEn())
+                if (!englishItem.Enabled && !ConfirmCloseAllEn())
                 {
                     e.Cancel = true;
                 }
-                if (!cn.Enabled && !ConfirmCloseAllZh())
+                if (!chineseItem.Enabled && !ConfirmCloseAllZh())
                 {
                     e.Cancel = true;
                 }
-                if (!su.Enabled && !ConfirmCloseAllRu()) { e.Cancel = true; }
-                if (!dd.Enabled && !ConfirmCloseAllDe()) { e.Cancel = true; }
-                if (!fr.Enabled && !ConfirmCloseAllFr()) { e.Cancel = true; }
+                if (!russianItem.Enabled && !ConfirmCloseAllRu()) { e.Cancel = true; }
+                if (!germanItem.Enabled && !ConfirmCloseAllDe()) { e.Cancel = true; }
+                if (!frenchItem.Enabled && !ConfirmCloseAllFr()) { e.Cancel = true; }
             }
         }
         public static bool ConfirmCloseAllEn()
@@ -471,9 +471,9 @@ namespace renlelia
         }
 
 
-        private void lang_(object s, EventArgs e)
+        private void languageItem_Click(object s, EventArgs e)
         {
-            c2.Show(b10, new Point(0, b10.Height));
+            c2.Show(menuButton, new Point(0, menuButton.Height));
 
         }
         private void b_(object s, MouseEventArgs e)//minus 10 second
@@ -575,18 +575,18 @@ namespace renlelia
         
         
         private Point DragStartPosition = Point.Empty;
-        private void t_Move(object s, MouseEventArgs e)
+        private void tabControl_MouseMove(object s, MouseEventArgs e)
         {if (e.Button != MouseButtons.Left) return;
             Rectangle drag = new Rectangle(DragStartPosition, Size.Empty);
             drag.Inflate(SystemInformation.DragSize);
             TabPage tab = Hover();
             if (tab != null && !drag.Contains(e.X, e.Y))
             {
-                t.DoDragDrop(tab, DragDropEffects.All);
+                tabControl.DoDragDrop(tab, DragDropEffects.All);
                 DragStartPosition = Point.Empty;
             }
         }
-        private void t_Drag(object s, DragEventArgs e)
+        private void tabControl_DragOver(object s, DragEventArgs e)
         {
             // Find the tab under the mouse.
             TabPage over = Hover();
@@ -610,38 +610,38 @@ namespace renlelia
                 // If the source and the target are different,
                 // move the source to the target and swaps
                 // their positions.
-                Rectangle bounds = t.GetTabRect(t.TabPages.IndexOf(over));
+                Rectangle bounds = tabControl.GetTabRect(tabControl.TabPages.IndexOf(over));
                 bounds.Inflate(-3, -3);
                 if (bounds.Contains(
-                   t.PointToClient(new Point(e.X, e.Y))))
+                   tabControl.PointToClient(new Point(e.X, e.Y))))
                 {
                     Swap(source, over);
-                    t.SelectedTab = source;
+                    tabControl.SelectedTab = source;
                 }
             }
         }
         private TabPage Hover()
         {
-            for (int index = 0; index <= t.TabCount - 1; index++)
+            for (int index = 0; index <= tabControl.TabCount - 1; index++)
             {
-                if (t.GetTabRect(index).Contains(t.PointToClient(Cursor.Position)))
+                if (tabControl.GetTabRect(index).Contains(tabControl.PointToClient(Cursor.Position)))
                 {
-                    return t.TabPages[index];
+                    return tabControl.TabPages[index];
                 }
             }
             return null;
         }
         private void Swap(TabPage tp1, TabPage tp2)
         {
-            int index1 = t.TabPages.IndexOf(tp1);
-            int index2 = t.TabPages.IndexOf(tp2);
-            t.SelectedIndex = -1;
-            t.TabPages.Remove(tp1); t.TabPages.Insert(index2, tp1);
-            t.TabPages.Remove(tp2); t.TabPages.Insert(index1, tp2);
+            int index1 = tabControl.TabPages.IndexOf(tp1);
+            int index2 = tabControl.TabPages.IndexOf(tp2);
+            tabControl.SelectedIndex = -1;
+            tabControl.TabPages.Remove(tp1); tabControl.TabPages.Insert(index2, tp1);
+            tabControl.TabPages.Remove(tp2); tabControl.TabPages.Insert(index1, tp2);
         }
-        private void tools_(object s, EventArgs e)
+        private void toolsItem_Click(object s, EventArgs e)
         {
-            c6.Show(b10, new Point(0, b10.Height));
+            toolsMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
         private void ec2_(object s, EventArgs e)
         {

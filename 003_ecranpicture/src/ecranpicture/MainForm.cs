@@ -9,9 +9,9 @@ using System.Media;
 
 namespace renlelia
 {
-	public class F1 : Form 
+	public class MainForm : Form 
 	{
-		public F1()
+		public MainForm()
 		{
 			InitializeComponent();
 		}
@@ -21,33 +21,33 @@ namespace renlelia
 		[DllImport("user32.dll")]public static extern int SendMessage(IntPtr h,int M,int w,int l);
 		[DllImport("user32.dll")]public static extern bool ReleaseCapture();
 		[DllImport("dwmapi.dll")]public static extern int DwmExtendFrameIntoClientArea(IntPtr h,ref MARGINS p);
-		public struct MARGINS{public int L;public int R;public int T;public int B;}
+		public struct MARGINS{public int Left;public int Right;public int Top;public int Bottom;}
 		
-		public DWM.MARGINS M;
+		public DWM.MARGINS frameMargins;
 		
 		protected override void OnLoad(EventArgs e) {
             if (DWM.DwmIsCompositionEnabled()) {
-                this.M = default(DWM.MARGINS);
-                 DWM.DwmExtendFrameIntoClientArea(this.Handle, ref this.M);
+                this.frameMargins = default(DWM.MARGINS);
+                 DWM.DwmExtendFrameIntoClientArea(this.Handle, ref this.frameMargins);
                  DWM.WTA_OPTIONS a;
                 a = default(DWM.WTA_OPTIONS);
-                a.F = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
-                a.M = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
+                a.Flags = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
+                a.Mask = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
                 DWM.SetWindowThemeAttribute(this.Handle, DWM.WindowThemeAttributeType.WTA_NONCLIENT, ref a, (uint)System.Runtime.InteropServices.Marshal.SizeOf(typeof(DWM.WTA_OPTIONS)));
 			}
             base.OnLoad(e);
 		}
-		TabPage T {get{return t.SelectedTab;}}
-		PictureBox W{get{return (PictureBox)T.Controls[0];}}
-		int i=1;
+		TabPage CurrentTab {get{return tabControl.SelectedTab;}}
+		PictureBox W{get{return (PictureBox)CurrentTab.Controls[0];}}
+		int nextTab=1;
 		
-		void I(object s,EventArgs e) {
+		void MainForm_Load(object s,EventArgs e) {
 			PictureBox p=new PictureBox();
-			t.TabPages.Add("New Tab");t.SelectTab(i-1);
-			p.BackColor=Color.White;p.SizeMode=PictureBoxSizeMode.Zoom;p.Dock=DockStyle.Fill;T.Controls.Add(p);
-			i++;ta.PerformClick();p2.Show();
-			if(Environment.OSVersion.Version.Build>=7000) {Aero.PerformClick();}
-			else{p1.BackColor=Color.White;p2.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;}
+			tabControl.TabPages.Add("New Tab");tabControl.SelectTab(nextTab-1);
+			p.BackColor=Color.White;p.SizeMode=PictureBoxSizeMode.Zoom;p.Dock=DockStyle.Fill;CurrentTab.Controls.Add(p);
+			nextTab++;updateTabItem.PerformClick();mainPanel.Show();
+			if(Environment.OSVersion.Version.Build>=7000) {aeroItem.PerformClick();}
+			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;}
 			Graphics g=this.CreateGraphics();
 			if(g.DpiX < 120F)
             {
@@ -83,10 +83,10 @@ namespace renlelia
 		}
 		
 		void O_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {W.Select();try{o1.FileName="";
-							if(o1.ShowDialog()==DialogResult.OK){W.Load(o1.FileName);t.SelectedTab.Text=o1.SafeFileName;ta.PerformClick();}}catch(Exception r){MessageBox.Show(r.Message);}}}
-		void H(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {tab.PerformClick();}}
-		void E(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(t.TabPages.Count>1){t.SelectedTab.Dispose();t.SelectedIndex=-1;t.SelectTab(t.TabPages.Count-1);i--;W.Select();}
-			if(t.TabPages.Count==1){w.Hide();Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
+							if(o1.ShowDialog()==DialogResult.OK){W.Load(o1.FileName);tabControl.SelectedTab.Text=o1.SafeFileName;updateTabItem.PerformClick();}}catch(Exception r){MessageBox.Show(r.Message);}}}
+		void newTabButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {newTabItem.PerformClick();}}
+		void closeTabButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(tabControl.TabPages.Count>1){tabControl.SelectedTab.Dispose();tabControl.SelectedIndex=-1;tabControl.SelectTab(tabControl.TabPages.Count-1);nextTab--;W.Select();}
+			if(tabControl.TabPages.Count==1){closeTabButton.Hide();Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
                 p3.Size = new Size(249, 25);
             }
@@ -115,17 +115,17 @@ namespace renlelia
                     }
                 }
             }g.Dispose();}}}
-		void tab_(object s,EventArgs e) {
+		void newTabItem_Click(object s,EventArgs e) {
 			PictureBox p=new PictureBox();
-			if(!en.Enabled){t.TabPages.Add("New Tab");}
-			if(!cn.Enabled){t.TabPages.Add("新标签页");}
-			if(!su.Enabled){t.TabPages.Add("Новая Вкладка");}
-			if(!dd.Enabled){t.TabPages.Add("Neuer Tab");}
-			if(!fr.Enabled){t.TabPages.Add("Nouvel onglet");}
-			t.SelectTab(i-1);
-			p.BackColor=Color.White;p.SizeMode=PictureBoxSizeMode.Zoom;p.Dock=DockStyle.Fill;T.Controls.Add(p);i++;
+			if(!englishItem.Enabled){tabControl.TabPages.Add("New Tab");}
+			if(!chineseItem.Enabled){tabControl.TabPages.Add("新标签页");}
+			if(!russianItem.Enabled){tabControl.TabPages.Add("Новая Вкладка");}
+			if(!germanItem.Enabled){tabControl.TabPages.Add("Neuer Tab");}
+			if(!frenchItem.Enabled){tabControl.TabPages.Add("Nouvel onglet");}
+			tabControl.SelectTab(nextTab-1);
+			p.BackColor=Color.White;p.SizeMode=PictureBoxSizeMode.Zoom;p.Dock=DockStyle.Fill;CurrentTab.Controls.Add(p);nextTab++;
 			co.BackColor=Color.White;z1.Enabled=true;z2.Enabled=true;z3.Enabled=false;z4.Enabled=true;z1.BackColor=Color.White;z2.BackColor=Color.White;
-			z3.BackColor=SystemColors.ControlLight;z4.BackColor=Color.White;w.Show();p1.Select();
+			z3.BackColor=SystemColors.ControlLight;z4.BackColor=Color.White;closeTabButton.Show();topPanel.Select();
 			Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
                 p3.Size = new Size(285, 25);
@@ -157,21 +157,21 @@ namespace renlelia
             }
 			g.Dispose();
 		}
-		void ta_(object s,EventArgs e) {
-			try{if(lang.Text=="English"){if(W.Image==null && t.SelectedTab.Text!="New Tab"){t.SelectedTab.Text="New Tab";}}
-				if(lang.Text=="简体中文版"){if(W.Image==null && t.SelectedTab.Text!="新标签页"){t.SelectedTab.Text="新标签页";}}
-				if(lang.Text=="Русский"){if(W.Image==null && t.SelectedTab.Text!="Новая Вкладка"){t.SelectedTab.Text="Новая Вкладка";}}
-				if(lang.Text=="Deutsch"){if(W.Image==null && t.SelectedTab.Text!="Neuer Tab"){t.SelectedTab.Text="Neuer Tab";}}
-				if(lang.Text=="Français"){if(W.Image==null && t.SelectedTab.Text!="Nouvel onglet"){t.SelectedTab.Text="Nouvel onglet";}}}catch{}
+		void updateTabItem_Click(object s,EventArgs e) {
+			try{if(languageItem.Text=="English"){if(W.Image==null && tabControl.SelectedTab.Text!="New Tab"){tabControl.SelectedTab.Text="New Tab";}}
+				if(languageItem.Text=="简体中文版"){if(W.Image==null && tabControl.SelectedTab.Text!="新标签页"){tabControl.SelectedTab.Text="新标签页";}}
+				if(languageItem.Text=="Русский"){if(W.Image==null && tabControl.SelectedTab.Text!="Новая Вкладка"){tabControl.SelectedTab.Text="Новая Вкладка";}}
+				if(languageItem.Text=="Deutsch"){if(W.Image==null && tabControl.SelectedTab.Text!="Neuer Tab"){tabControl.SelectedTab.Text="Neuer Tab";}}
+				if(languageItem.Text=="Français"){if(W.Image==null && tabControl.SelectedTab.Text!="Nouvel onglet"){tabControl.SelectedTab.Text="Nouvel onglet";}}}catch{}
 			Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
-                t.ItemSize = new Size(245, 22);
+                tabControl.ItemSize = new Size(245, 22);
             }
             else
             {
                 if (g.DpiX >= 120F && g.DpiX < 144F)
                 {
-                    t.ItemSize = new System.Drawing.Size(329, 28);
+                    tabControl.ItemSize = new System.Drawing.Size(329, 28);
                 }
                 else
                 {
@@ -179,112 +179,112 @@ namespace renlelia
                     {
                         if (g.DpiX > 144F)
                         {
-                            t.ItemSize = new System.Drawing.Size(494, 44);
+                            tabControl.ItemSize = new System.Drawing.Size(494, 44);
                         }
                         else
                         {
-                            t.ItemSize = new System.Drawing.Size(368, 33);
+                            tabControl.ItemSize = new System.Drawing.Size(368, 33);
                         }
                     }
                     else
                     {
-                        t.ItemSize = new System.Drawing.Size(494, 44);
+                        tabControl.ItemSize = new System.Drawing.Size(494, 44);
                     }
                 }
             }
 			g.Dispose();
 		}
-		void Aero_(object s,EventArgs e) {if(DWM.DwmIsCompositionEnabled()){Color c=Color.FromArgb(255,221,220,220);this.TransparencyKey=c;p1.BackColor=c;p2.BackColor=c;
-				F1.MARGINS m;m=default(F1.MARGINS);m.T=1800;IntPtr x=this.Handle;DwmExtendFrameIntoClientArea(x,ref m);p3.BorderStyle=BorderStyle.FixedSingle;p4.BorderStyle=BorderStyle.FixedSingle;}
-			else{p1.BackColor=Color.White;p2.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;}
+		void aeroItem_Click(object s,EventArgs e) {if(DWM.DwmIsCompositionEnabled()){Color c=Color.FromArgb(255,221,220,220);this.TransparencyKey=c;topPanel.BackColor=c;mainPanel.BackColor=c;
+				MainForm.MARGINS m;m=default(MainForm.MARGINS);m.Top=1800;IntPtr x=this.Handle;DwmExtendFrameIntoClientArea(x,ref m);p3.BorderStyle=BorderStyle.FixedSingle;p4.BorderStyle=BorderStyle.FixedSingle;}
+			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;}
 		}
 		
-		void p1_(object s,MouseEventArgs e) {if((FormBorderStyle==FormBorderStyle.Sizable)&& e.Button == MouseButtons.Left){
+		void topPanel_MouseDown(object s,MouseEventArgs e) {if((FormBorderStyle==FormBorderStyle.Sizable)&& e.Button == MouseButtons.Left){
 				ReleaseCapture();SendMessage(this.Handle,WM_NCLBUTTONDOWN,HT_CAPTION,0);}}
-		void p2_(object s,MouseEventArgs e) {if((FormBorderStyle==FormBorderStyle.Sizable)&& e.Button == MouseButtons.Left){
+		void mainPanel_MouseDown(object s,MouseEventArgs e) {if((FormBorderStyle==FormBorderStyle.Sizable)&& e.Button == MouseButtons.Left){
 				ReleaseCapture();SendMessage(this.Handle,WM_NCLBUTTONDOWN,HT_CAPTION,0);}}
-		void t_(object s,MouseEventArgs e) {if((e.Button == MouseButtons.Left)){if(t.TabPages.Count>1){DragStartPosition = new Point(e.X,e.Y);}
+		void tabControl_MouseDown(object s,MouseEventArgs e) {if((e.Button == MouseButtons.Left)){if(tabControl.TabPages.Count>1){DragStartPosition = new Point(e.X,e.Y);}
 				else{if(FormBorderStyle==FormBorderStyle.Sizable){ReleaseCapture();SendMessage(this.Handle,WM_NCLBUTTONDOWN,HT_CAPTION,0);}}}}
 
-        void Wi_(object s, EventArgs e)
+        void newWindowItem_Click(object s, EventArgs e)
         {try
             {
                 System.Diagnostics.Process.Start("ecran picture.exe");
             }
             catch { MessageBox.Show("ecran picture.exe is missing."); }
         }
-        void f(object s,EventArgs e){
+        void fullScreenItem_Click(object s,EventArgs e){
 			if(FormBorderStyle!=FormBorderStyle.None){
 				FormBorderStyle=FormBorderStyle.None;WindowState=FormWindowState.Normal;WindowState=FormWindowState.Maximized;
-				p1.BackColor=Color.White;p2.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;
-				TopMost=true;Wi.Visible=false;N.Visible = false;tools.Visible = false;
-				if(!en.Enabled){F.Text="Exit Full Screen";}
-				if(!cn.Enabled){F.Text="退出全屏";}
-				if(!su.Enabled){F.Text="Небольшой";}
-				if(!dd.Enabled){F.Text="Vollbild verlassen";}
-				if(!fr.Enabled){F.Text="Écran normal";}
+				topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;
+				TopMost=true;newWindowItem.Visible=false;infoItem.Visible = false;toolsItem.Visible = false;
+				if(!englishItem.Enabled){fullScreenItem.Text="Exit Full Screen";}
+				if(!chineseItem.Enabled){fullScreenItem.Text="退出全屏";}
+				if(!russianItem.Enabled){fullScreenItem.Text="Небольшой";}
+				if(!germanItem.Enabled){fullScreenItem.Text="Vollbild verlassen";}
+				if(!frenchItem.Enabled){fullScreenItem.Text="Écran normal";}
 			}
 			else{FormBorderStyle=FormBorderStyle.Sizable;
-                if (Environment.OSVersion.Version.Build >= 7000) { Aero.PerformClick(); }
-                else { p1.BackColor = Color.White; p2.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
-				TopMost=false;Wi.Visible=true;N.Visible = true;tools.Visible = true;
-				if(!en.Enabled){F.Text="Full Screen";}
-				if(!cn.Enabled){F.Text="全屏";}
-                if (!su.Enabled) { F.Text = "Большой"; }
-				if(!dd.Enabled){F.Text="Vollbild";}
-				if(!fr.Enabled){F.Text="Plein écran";}}}
-		void Z(object s,EventArgs e){if(!cn.Enabled){MessageBox.Show("ecran picture 18","",MessageBoxButtons.OK,MessageBoxIcon.None);}else{F f=new F();f.Show();}}
+                if (Environment.OSVersion.Version.Build >= 7000) { aeroItem.PerformClick(); }
+                else { topPanel.BackColor = Color.White; mainPanel.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
+				TopMost=false;newWindowItem.Visible=true;infoItem.Visible = true;toolsItem.Visible = true;
+				if(!englishItem.Enabled){fullScreenItem.Text="Full Screen";}
+				if(!chineseItem.Enabled){fullScreenItem.Text="全屏";}
+                if (!russianItem.Enabled) { fullScreenItem.Text = "Большой"; }
+				if(!germanItem.Enabled){fullScreenItem.Text="Vollbild";}
+				if(!frenchItem.Enabled){fullScreenItem.Text="Plein écran";}}}
+		void infoItem_Click(object s,EventArgs e){if(!chineseItem.Enabled){MessageBox.Show("ecran picture 18","",MessageBoxButtons.OK,MessageBoxIcon.None);}else{InfoForm f=new InfoForm();f.Show();}}
 		
 		protected override bool ProcessCmdKey(ref Message m, Keys y) {
-			if (y==(Keys.T|Keys.Control)) {tab.PerformClick();return true;}//t
-			if (y==(Keys.N|Keys.Control)) {Wi.PerformClick();return true;}//n
-			if (y==Keys.F11) {F.PerformClick();}
+			if (y==(Keys.T|Keys.Control)) {newTabItem.PerformClick();return true;}//t
+			if (y==(Keys.N|Keys.Control)) {newWindowItem.PerformClick();return true;}//n
+			if (y==Keys.F11) {fullScreenItem.PerformClick();}
 			return base.ProcessCmdKey(ref m, y);
 		}
-		void b10_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {c1.Show(b10,new Point(0,b10.Height));W.Select();}}
+		void menuButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {mainMenu.Show(menuButton,new Point(0,menuButton.Height));W.Select();}}
 		protected override void OnFormClosing(FormClosingEventArgs e) {
-			if(t.TabPages.Count>1){
-				if(!en.Enabled && !(Cl())){e.Cancel=true;}
-				if(!cn.Enabled && !(Cl2())){e.Cancel=true;}
-				if(!su.Enabled && !(Cl3())){e.Cancel=true;}
-				if(!dd.Enabled && !(Cl4())){e.Cancel=true;}
-				if(!fr.Enabled && !(Cl5())){e.Cancel=true;}}}
-		public static bool Cl(){
+			if(tabControl.TabPages.Count>1){
+				if(!englishItem.Enabled && !(ConfirmCloseAllEn())){e.Cancel=true;}
+				if(!chineseItem.Enabled && !(ConfirmCloseAllZh())){e.Cancel=true;}
+				if(!russianItem.Enabled && !(ConfirmCloseAllRu())){e.Cancel=true;}
+				if(!germanItem.Enabled && !(ConfirmCloseAllDe())){e.Cancel=true;}
+				if(!frenchItem.Enabled && !(ConfirmCloseAllFr())){e.Cancel=true;}}}
+		public static bool ConfirmCloseAllEn(){
 			DialogResult x=MessageBox.Show("Close all tabs?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
-		public static bool Cl2(){
+		public static bool ConfirmCloseAllZh(){
 			DialogResult x=MessageBox.Show("关闭所有标签吗？","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
-		public static bool Cl3(){
+		public static bool ConfirmCloseAllRu(){
 			DialogResult x=MessageBox.Show("Закрыть все вкладки?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
-		public static bool Cl4(){
+		public static bool ConfirmCloseAllDe(){
 			DialogResult x=MessageBox.Show("Alle Tabs schließen?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
-		public static bool Cl5(){
+		public static bool ConfirmCloseAllFr(){
 			DialogResult x=MessageBox.Show("Fermer tous les onglets?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
-		void lang_(object s,EventArgs e) {c2.Show(b10,new Point(0,b10.Height));}
-		void en_(object s,EventArgs e) {en.Enabled=false;cn.Enabled=true;su.Enabled=true;dd.Enabled=true;fr.Enabled=true;
-			O.Text="Open";z0.Text="Screen";z1.Text="Normal";z2.Text="Center";z3.Text="Zoom";z4.Text="Stretch";lang.Text="English";
-			if(W.Image==null && t.SelectedTab.Text!="New Tab"){t.SelectedTab.Text="New Tab";}
-			ta.PerformClick();Lan.Text="    LANGUAGES";op.Text="    OPTIONS";sea.Text="    SETTINGS";Wi.Text="New Window";F.Text="Full Screen";N.Text="Info";tools.Text="Tools";tool.Text="    TOOLS";
-			if(this.FormBorderStyle==FormBorderStyle.None){F.Text="Exit Full Screen";}W.Select();}
-		void cn_(object s,EventArgs e) {en.Enabled=true;cn.Enabled=false;su.Enabled=true;dd.Enabled=true;fr.Enabled=true;
-			O.Text="打开";z0.Text="屏幕";z1.Text="正常";z2.Text="中心";z3.Text="放大";z4.Text="伸展";lang.Text="简体中文版";
-			if(W.Image==null && t.SelectedTab.Text!="新标签页"){t.SelectedTab.Text="新标签页";}
-			ta.PerformClick();Lan.Text="    语言";op.Text="    选项";sea.Text="    首选项";Wi.Text="新窗口";F.Text="全屏";N.Text="信息";tools.Text="工具";tool.Text="    工具";
-			if(this.FormBorderStyle==FormBorderStyle.None){F.Text="退出全屏";}W.Select();}
-		void su_(object s,EventArgs e) {en.Enabled=true;cn.Enabled=true;su.Enabled=false;dd.Enabled=true;fr.Enabled=true;
-			O.Text="Открыть";z0.Text="Экран";z1.Text="Обычный";z2.Text="Центр";z3.Text="Большой";z4.Text="Тянуться";lang.Text="Русский";
-			if(W.Image==null && t.SelectedTab.Text!="Новая Вкладка"){t.SelectedTab.Text="Новая Вкладка";}
-			ta.PerformClick();Lan.Text="    ЯЗЫКИ";op.Text="    ОПЦИИ";sea.Text="    НАСТРОЙКИ";Wi.Text="Новое Окно";F.Text="Большой";N.Text="Информация";tools.Text="Инструменты";tool.Text="    ИНСТРУМЕНТЫ";
-			if(this.FormBorderStyle==FormBorderStyle.None){F.Text="Небольшой";}W.Select();}
-		void dd_(object s,EventArgs e) {en.Enabled=true;cn.Enabled=true;su.Enabled=true;dd.Enabled=false;fr.Enabled=true;
-			O.Text="Öffnen";z0.Text="Bildschirm";z1.Text="Normal";z2.Text="Zentrieren";z3.Text="Zoom";z4.Text="Stretchen";lang.Text="Deutsch";
-			if(W.Image==null && t.SelectedTab.Text!="Neuer Tab"){t.SelectedTab.Text="Neuer Tab";}
-			ta.PerformClick();Lan.Text="    SPRACHEN";op.Text="    OPTIONEN";sea.Text="    EINSTELLUNGEN";Wi.Text="Neues Fenster";F.Text="Vollbild";N.Text="Info";tools.Text="Werkzeuge";tool.Text="    WERKZEUGE";
-			if(this.FormBorderStyle==FormBorderStyle.None){F.Text="Vollbild verlassen";}W.Select();}
-		void fr_(object s,EventArgs e) {en.Enabled=true;cn.Enabled=true;su.Enabled=true;dd.Enabled=true;fr.Enabled=false;
-			O.Text="Ouvrir";z0.Text="Écran";z1.Text="Normale";z2.Text="Centre";z3.Text="Zoom";z4.Text="Étirez";lang.Text="Français";
-			if(W.Image==null && t.SelectedTab.Text!="Nouvel onglet"){t.SelectedTab.Text="Nouvel onglet";}
-			ta.PerformClick();Lan.Text="    LANGUES";op.Text="    OPTIONS";sea.Text="    REGLAGES";Wi.Text="Nouvelle fenêtre";F.Text="Plein écran";N.Text="Info";tools.Text="Outils";tool.Text="    OUTILS";
-			if(this.FormBorderStyle==FormBorderStyle.None){F.Text="Écran normal";}W.Select();}
+		void languageItem_Click(object s,EventArgs e) {c2.Show(menuButton,new Point(0,menuButton.Height));}
+		void englishItem_Click(object s,EventArgs e) {englishItem.Enabled=false;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=true;
+			O.Text="Open";z0.Text="Screen";z1.Text="Normal";z2.Text="Center";z3.Text="Zoom";z4.Text="Stretch";languageItem.Text="English";
+			if(W.Image==null && tabControl.SelectedTab.Text!="New Tab"){tabControl.SelectedTab.Text="New Tab";}
+			updateTabItem.PerformClick();languagesHeader.Text="    LANGUAGES";optionsHeader.Text="    OPTIONS";settingsHeader.Text="    SETTINGS";newWindowItem.Text="New Window";fullScreenItem.Text="Full Screen";infoItem.Text="Info";toolsItem.Text="Tools";toolsHeader.Text="    TOOLS";
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Exit Full Screen";}W.Select();}
+		void chineseItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=false;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=true;
+			O.Text="打开";z0.Text="屏幕";z1.Text="正常";z2.Text="中心";z3.Text="放大";z4.Text="伸展";languageItem.Text="简体中文版";
+			if(W.Image==null && tabControl.SelectedTab.Text!="新标签页"){tabControl.SelectedTab.Text="新标签页";}
+			updateTabItem.PerformClick();languagesHeader.Text="    语言";optionsHeader.Text="    选项";settingsHeader.Text="    首选项";newWindowItem.Text="新窗口";fullScreenItem.Text="全屏";infoItem.Text="信息";toolsItem.Text="工具";toolsHeader.Text="    工具";
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="退出全屏";}W.Select();}
+		void russianItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=true;russianItem.Enabled=false;germanItem.Enabled=true;frenchItem.Enabled=true;
+			O.Text="Открыть";z0.Text="Экран";z1.Text="Обычный";z2.Text="Центр";z3.Text="Большой";z4.Text="Тянуться";languageItem.Text="Русский";
+			if(W.Image==null && tabControl.SelectedTab.Text!="Новая Вкладка"){tabControl.SelectedTab.Text="Новая Вкладка";}
+			updateTabItem.PerformClick();languagesHeader.Text="    ЯЗЫКИ";optionsHeader.Text="    ОПЦИИ";settingsHeader.Text="    НАСТРОЙКИ";newWindowItem.Text="Новое Окно";fullScreenItem.Text="Большой";infoItem.Text="Информация";toolsItem.Text="Инструменты";toolsHeader.Text="    ИНСТРУМЕНТЫ";
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Небольшой";}W.Select();}
+		void germanItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=false;frenchItem.Enabled=true;
+			O.Text="Öffnen";z0.Text="Bildschirm";z1.Text="Normal";z2.Text="Zentrieren";z3.Text="Zoom";z4.Text="Stretchen";languageItem.Text="Deutsch";
+			if(W.Image==null && tabControl.SelectedTab.Text!="Neuer Tab"){tabControl.SelectedTab.Text="Neuer Tab";}
+			updateTabItem.PerformClick();languagesHeader.Text="    SPRACHEN";optionsHeader.Text="    OPTIONEN";settingsHeader.Text="    EINSTELLUNGEN";newWindowItem.Text="Neues Fenster";fullScreenItem.Text="Vollbild";infoItem.Text="Info";toolsItem.Text="Werkzeuge";toolsHeader.Text="    WERKZEUGE";
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Vollbild verlassen";}W.Select();}
+		void frenchItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=false;
+			O.Text="Ouvrir";z0.Text="Écran";z1.Text="Normale";z2.Text="Centre";z3.Text="Zoom";z4.Text="Étirez";languageItem.Text="Français";
+			if(W.Image==null && tabControl.SelectedTab.Text!="Nouvel onglet"){tabControl.SelectedTab.Text="Nouvel onglet";}
+			updateTabItem.PerformClick();languagesHeader.Text="    LANGUES";optionsHeader.Text="    OPTIONS";settingsHeader.Text="    REGLAGES";newWindowItem.Text="Nouvelle fenêtre";fullScreenItem.Text="Plein écran";infoItem.Text="Info";toolsItem.Text="Outils";toolsHeader.Text="    OUTILS";
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Écran normal";}W.Select();}
 		public Bitmap bmp { get; set; }
 		public Graphics gfx { get; set; }
 		
@@ -292,7 +292,7 @@ namespace renlelia
 				bmp = new Bitmap(Screen.PrimaryScreen.Bounds.Width,Screen.PrimaryScreen.Bounds.Height,PixelFormat.Format24bppRgb);
 				gfx = Graphics.FromImage(bmp);gfx.CopyFromScreen(Screen.PrimaryScreen.Bounds.X,Screen.PrimaryScreen.Bounds.Y,0,0,Screen.PrimaryScreen.Bounds.Size,CopyPixelOperation.SourceCopy);gfx.Dispose();
 				SaveFileDialog o=new SaveFileDialog();W.Select();o.ShowDialog();if(o.FileName!=""){bmp.Save(o.FileName+".png");W.Image=bmp;
-					t.SelectedTab.Text=o.FileName+".png";ta.PerformClick();}o.Dispose();}catch(Exception r){MessageBox.Show(r.Message);W.Select();}}}
+					tabControl.SelectedTab.Text=o.FileName+".png";updateTabItem.PerformClick();}o.Dispose();}catch(Exception r){MessageBox.Show(r.Message);W.Select();}}}
 
 		void z1_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
 			z1.Enabled=false;z2.Enabled=true;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Normal;
@@ -311,7 +311,7 @@ namespace renlelia
 		void ro_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left){try{Image i=W.Image;i.RotateFlip(RotateFlipType.Rotate90FlipNone);W.Image=i;W.Select();}
 				catch{W.Select();;}}}
 		
-		void t_(object s, EventArgs e) {try{co.BackColor=W.BackColor;
+		void tabControl_SelectedIndexChanged(object s, EventArgs e) {try{co.BackColor=W.BackColor;
 			if(W.SizeMode==PictureBoxSizeMode.Normal){z1.Enabled=false;z2.Enabled=true;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Normal;
 				z1.BackColor=SystemColors.ControlLight;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=Color.White;}
 			if(W.SizeMode==PictureBoxSizeMode.CenterImage){z1.Enabled=true;z2.Enabled=false;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.CenterImage;
@@ -319,20 +319,20 @@ namespace renlelia
 			if(W.SizeMode==PictureBoxSizeMode.Zoom){z1.Enabled=true;z2.Enabled=true;z3.Enabled=false;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Zoom;
 				z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=SystemColors.ControlLight;z4.BackColor=Color.White;}
 			if(W.SizeMode==PictureBoxSizeMode.StretchImage){z1.Enabled=true;z2.Enabled=true;z3.Enabled=true;z4.Enabled=false;W.SizeMode=PictureBoxSizeMode.StretchImage;
-				z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=SystemColors.ControlLight;}W.Select();}catch{}ta.PerformClick();}
+				z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=SystemColors.ControlLight;}W.Select();}catch{}updateTabItem.PerformClick();}
 		Point DragStartPosition = Point.Empty;
-		void t_Move(object s, MouseEventArgs e) {
+		void tabControl_MouseMove(object s, MouseEventArgs e) {
 			if (e.Button != MouseButtons.Left)
 				return;
 			Rectangle r = new Rectangle(DragStartPosition, Size.Empty);
 			r.Inflate(SystemInformation.DragSize);
 			TabPage t = Hover();
 			if (t != null && !r.Contains(e.X, e.Y)) {
-				this.t.DoDragDrop(t, DragDropEffects.All);
+				this.tabControl.DoDragDrop(t, DragDropEffects.All);
 				DragStartPosition = Point.Empty;
 			}
 		}
-		void t_Drag(object s, DragEventArgs e) {
+		void tabControl_DragOver(object s, DragEventArgs e) {
 			TabPage t = Hover();
 			if (t == null) {
 				e.Effect = DragDropEffects.None;
@@ -343,30 +343,30 @@ namespace renlelia
 				TabPage data = (TabPage)e.Data.GetData(typeof(TabPage));
 				if ((object)t == (object)data)
 					return;
-				Rectangle r = this.t.GetTabRect(this.t.TabPages.IndexOf(t));
+				Rectangle r = this.tabControl.GetTabRect(this.tabControl.TabPages.IndexOf(t));
 				r.Inflate(-3, -3);
-				if (r.Contains(this.t.PointToClient(new Point(e.X, e.Y)))) {
+				if (r.Contains(this.tabControl.PointToClient(new Point(e.X, e.Y)))) {
 					Swap(data, t);
-					this.t.SelectedTab = data;
+					this.tabControl.SelectedTab = data;
 				}
 			}
 		}
 		TabPage Hover() {
-			for (int i = 0; i <= t.TabCount - 1; i++) {
-				if (t.GetTabRect(i).Contains(t.PointToClient(Cursor.Position)))
-					return t.TabPages[i];
+			for (int i = 0; i <= tabControl.TabCount - 1; i++) {
+				if (tabControl.GetTabRect(i).Contains(tabControl.PointToClient(Cursor.Position)))
+					return tabControl.TabPages[i];
 			}
 			return null;
 		}
 		void Swap(TabPage tp1, TabPage tp2) {
-			int index = t.TabPages.IndexOf(tp1);
-			int index2 = t.TabPages.IndexOf(tp2);
-			t.SelectedIndex = -1;
-			t.TabPages.Remove(tp1);t.TabPages.Insert(index2, tp1);
-			t.TabPages.Remove(tp2);t.TabPages.Insert(index, tp2);
+			int index = tabControl.TabPages.IndexOf(tp1);
+			int index2 = tabControl.TabPages.IndexOf(tp2);
+			tabControl.SelectedIndex = -1;
+			tabControl.TabPages.Remove(tp1);tabControl.TabPages.Insert(index2, tp1);
+			tabControl.TabPages.Remove(tp2);tabControl.TabPages.Insert(index, tp2);
 		}
 		
-		void tools_(object s, EventArgs e) {c6.Show(b10, new Point(0, b10.Height));}
+		void toolsItem_Click(object s, EventArgs e) {toolsMenu.Show(menuButton, new Point(0, menuButton.Height));}
 		void ec2_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran internet.exe");} catch {MessageBox.Show("ecran internet.exe is missing.");}}
 		void ec1_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran engine.exe");} catch {MessageBox.Show("ecran engine.exe is missing.");}}
 		void ec4_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran explorer.exe");} catch {MessageBox.Show("ecran explorer.exe is missing.");}}
@@ -381,27 +381,27 @@ namespace renlelia
 			public static uint WTNCA_NODRAWICON = 2;
 			public static uint WTNCA_NOSYSMENU = 4;
 			public static uint WTNCA_NOMIRRORHELP = 8;
-			public struct MARGINS {public int L;public int R;public int T;public int B;}
-			public struct WTA_OPTIONS {public uint F;public uint M;}
+			public struct MARGINS {public int Left;public int Right;public int Top;public int Bottom;}
+			public struct WTA_OPTIONS {public uint Flags;public uint Mask;}
 			public enum WindowThemeAttributeType : int {WTA_NONCLIENT = 1}
 		}
 		
 		void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.t = new System.Windows.Forms.TabControl();
-			this.c1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.op = new System.Windows.Forms.ToolStripMenuItem();
-			this.Wi = new System.Windows.Forms.ToolStripMenuItem();
-			this.F = new System.Windows.Forms.ToolStripMenuItem();
-			this.tools = new System.Windows.Forms.ToolStripMenuItem();
-			this.N = new System.Windows.Forms.ToolStripMenuItem();
-			this.sea = new System.Windows.Forms.ToolStripMenuItem();
-			this.lang = new System.Windows.Forms.ToolStripMenuItem();
-			this.p1 = new System.Windows.Forms.Panel();
+			this.tabControl = new System.Windows.Forms.TabControl();
+			this.mainMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.optionsHeader = new System.Windows.Forms.ToolStripMenuItem();
+			this.newWindowItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.fullScreenItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolsItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.infoItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.settingsHeader = new System.Windows.Forms.ToolStripMenuItem();
+			this.languageItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.topPanel = new System.Windows.Forms.Panel();
 			this.p3 = new System.Windows.Forms.Panel();
-			this.U = new System.Windows.Forms.Button();
-			this.w = new System.Windows.Forms.Button();
+			this.newTabButton = new System.Windows.Forms.Button();
+			this.closeTabButton = new System.Windows.Forms.Button();
 			this.ro = new System.Windows.Forms.Button();
 			this.co = new System.Windows.Forms.Button();
 			this.z0 = new System.Windows.Forms.Button();
@@ -411,143 +411,143 @@ namespace renlelia
 			this.z2 = new System.Windows.Forms.Button();
 			this.z3 = new System.Windows.Forms.Button();
 			this.z4 = new System.Windows.Forms.Button();
-			this.b10 = new System.Windows.Forms.Button();
-			this.p2 = new System.Windows.Forms.Panel();
+			this.menuButton = new System.Windows.Forms.Button();
+			this.mainPanel = new System.Windows.Forms.Panel();
 			this.c2 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.Lan = new System.Windows.Forms.ToolStripMenuItem();
-			this.en = new System.Windows.Forms.ToolStripMenuItem();
-			this.cn = new System.Windows.Forms.ToolStripMenuItem();
-			this.su = new System.Windows.Forms.ToolStripMenuItem();
-			this.dd = new System.Windows.Forms.ToolStripMenuItem();
-			this.fr = new System.Windows.Forms.ToolStripMenuItem();
-			this.c0 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.Aero = new System.Windows.Forms.ToolStripMenuItem();
-			this.tab = new System.Windows.Forms.ToolStripMenuItem();
-			this.ta = new System.Windows.Forms.ToolStripMenuItem();
+			this.languagesHeader = new System.Windows.Forms.ToolStripMenuItem();
+			this.englishItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.chineseItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.russianItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.germanItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.frenchItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.actionMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.aeroItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.newTabItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.updateTabItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.o1 = new System.Windows.Forms.OpenFileDialog();
 			this.d1 = new System.Windows.Forms.ColorDialog();
-			this.c6 = new System.Windows.Forms.ContextMenuStrip(this.components);
-			this.tool = new System.Windows.Forms.ToolStripMenuItem();
+			this.toolsMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.toolsHeader = new System.Windows.Forms.ToolStripMenuItem();
 			this.ec2 = new System.Windows.Forms.ToolStripMenuItem();
 			this.ec1 = new System.Windows.Forms.ToolStripMenuItem();
 			this.ec4 = new System.Windows.Forms.ToolStripMenuItem();
 			this.ec3 = new System.Windows.Forms.ToolStripMenuItem();
 			this.ec5 = new System.Windows.Forms.ToolStripMenuItem();
-			this.c1.SuspendLayout();
-			this.p1.SuspendLayout();
+			this.mainMenu.SuspendLayout();
+			this.topPanel.SuspendLayout();
 			this.p3.SuspendLayout();
 			this.p4.SuspendLayout();
-			this.p2.SuspendLayout();
+			this.mainPanel.SuspendLayout();
 			this.c2.SuspendLayout();
-			this.c0.SuspendLayout();
-			this.c6.SuspendLayout();
+			this.actionMenu.SuspendLayout();
+			this.toolsMenu.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// t
+			// tabControl
 			// 
-			this.t.AllowDrop = true;
-			this.t.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.t.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-			this.t.ImeMode = System.Windows.Forms.ImeMode.On;
-			this.t.ItemSize = new System.Drawing.Size(245, 22);
-			this.t.Location = new System.Drawing.Point(0, 25);
-			this.t.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.t.Name = "t";
-			this.t.SelectedIndex = 0;
-			this.t.Size = new System.Drawing.Size(968, 570);
-			this.t.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
-			this.t.TabIndex = 0;
-			this.t.SelectedIndexChanged += new System.EventHandler(this.t_);
-			this.t.DragOver += new System.Windows.Forms.DragEventHandler(this.t_Drag);
-			this.t.MouseDown += new System.Windows.Forms.MouseEventHandler(this.t_);
-			this.t.MouseMove += new System.Windows.Forms.MouseEventHandler(this.t_Move);
+			this.tabControl.AllowDrop = true;
+			this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tabControl.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+			this.tabControl.ImeMode = System.Windows.Forms.ImeMode.On;
+			this.tabControl.ItemSize = new System.Drawing.Size(245, 22);
+			this.tabControl.Location = new System.Drawing.Point(0, 25);
+			this.tabControl.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.tabControl.Name = "tabControl";
+			this.tabControl.SelectedIndex = 0;
+			this.tabControl.Size = new System.Drawing.Size(968, 570);
+			this.tabControl.SizeMode = System.Windows.Forms.TabSizeMode.Fixed;
+			this.tabControl.TabIndex = 0;
+			this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
+			this.tabControl.DragOver += new System.Windows.Forms.DragEventHandler(this.tabControl_DragOver);
+			this.tabControl.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tabControl_MouseDown);
+			this.tabControl.MouseMove += new System.Windows.Forms.MouseEventHandler(this.tabControl_MouseMove);
 			// 
-			// c1
+			// mainMenu
 			// 
-			this.c1.BackColor = System.Drawing.Color.White;
-			this.c1.DropShadowEnabled = false;
-			this.c1.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.c1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.op,
-            this.Wi,
-            this.F,
-            this.tools,
-            this.N,
-            this.sea,
-            this.lang});
-			this.c1.Name = "c1";
-			this.c1.ShowImageMargin = false;
-			this.c1.Size = new System.Drawing.Size(135, 172);
+			this.mainMenu.BackColor = System.Drawing.Color.White;
+			this.mainMenu.DropShadowEnabled = false;
+			this.mainMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.mainMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.optionsHeader,
+            this.newWindowItem,
+            this.fullScreenItem,
+            this.toolsItem,
+            this.infoItem,
+            this.settingsHeader,
+            this.languageItem});
+			this.mainMenu.Name = "mainMenu";
+			this.mainMenu.ShowImageMargin = false;
+			this.mainMenu.Size = new System.Drawing.Size(135, 172);
 			// 
-			// op
+			// optionsHeader
 			// 
-			this.op.Enabled = false;
-			this.op.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.op.Name = "op";
-			this.op.Size = new System.Drawing.Size(134, 24);
-			this.op.Text = "    OPTIONS";
+			this.optionsHeader.Enabled = false;
+			this.optionsHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.optionsHeader.Name = "optionsHeader";
+			this.optionsHeader.Size = new System.Drawing.Size(134, 24);
+			this.optionsHeader.Text = "    OPTIONS";
 			// 
-			// Wi
+			// newWindowItem
 			// 
-			this.Wi.Name = "Wi";
-			this.Wi.Size = new System.Drawing.Size(134, 24);
-			this.Wi.Text = "New Window";
-			this.Wi.Click += new System.EventHandler(this.Wi_);
+			this.newWindowItem.Name = "newWindowItem";
+			this.newWindowItem.Size = new System.Drawing.Size(134, 24);
+			this.newWindowItem.Text = "New Window";
+			this.newWindowItem.Click += new System.EventHandler(this.newWindowItem_Click);
 			// 
-			// F
+			// fullScreenItem
 			// 
-			this.F.Name = "F";
-			this.F.Size = new System.Drawing.Size(134, 24);
-			this.F.Text = "Full Screen";
-			this.F.Click += new System.EventHandler(this.f);
+			this.fullScreenItem.Name = "fullScreenItem";
+			this.fullScreenItem.Size = new System.Drawing.Size(134, 24);
+			this.fullScreenItem.Text = "Full Screen";
+			this.fullScreenItem.Click += new System.EventHandler(this.fullScreenItem_Click);
 			// 
-			// tools
+			// toolsItem
 			// 
-			this.tools.Name = "tools";
-			this.tools.Size = new System.Drawing.Size(134, 24);
-			this.tools.Text = "Tools";
-			this.tools.Click += new System.EventHandler(this.tools_);
+			this.toolsItem.Name = "toolsItem";
+			this.toolsItem.Size = new System.Drawing.Size(134, 24);
+			this.toolsItem.Text = "Tools";
+			this.toolsItem.Click += new System.EventHandler(this.toolsItem_Click);
 			// 
-			// N
+			// infoItem
 			// 
-			this.N.Name = "N";
-			this.N.Size = new System.Drawing.Size(134, 24);
-			this.N.Text = "Info";
-			this.N.Click += new System.EventHandler(this.Z);
+			this.infoItem.Name = "infoItem";
+			this.infoItem.Size = new System.Drawing.Size(134, 24);
+			this.infoItem.Text = "Info";
+			this.infoItem.Click += new System.EventHandler(this.infoItem_Click);
 			// 
-			// sea
+			// settingsHeader
 			// 
-			this.sea.Enabled = false;
-			this.sea.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.sea.Name = "sea";
-			this.sea.Size = new System.Drawing.Size(134, 24);
-			this.sea.Text = "     SETTINGS";
+			this.settingsHeader.Enabled = false;
+			this.settingsHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.settingsHeader.Name = "settingsHeader";
+			this.settingsHeader.Size = new System.Drawing.Size(134, 24);
+			this.settingsHeader.Text = "     SETTINGS";
 			// 
-			// lang
+			// languageItem
 			// 
-			this.lang.Name = "lang";
-			this.lang.Size = new System.Drawing.Size(134, 24);
-			this.lang.Text = "English";
-			this.lang.Click += new System.EventHandler(this.lang_);
+			this.languageItem.Name = "languageItem";
+			this.languageItem.Size = new System.Drawing.Size(134, 24);
+			this.languageItem.Text = "English";
+			this.languageItem.Click += new System.EventHandler(this.languageItem_Click);
 			// 
-			// p1
+			// topPanel
 			// 
-			this.p1.BackColor = System.Drawing.Color.White;
-			this.p1.Controls.Add(this.p3);
-			this.p1.Controls.Add(this.p4);
-			this.p1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.p1.Location = new System.Drawing.Point(0, 0);
-			this.p1.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.p1.Name = "p1";
-			this.p1.Size = new System.Drawing.Size(968, 25);
-			this.p1.TabIndex = 1;
-			this.p1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.p1_);
+			this.topPanel.BackColor = System.Drawing.Color.White;
+			this.topPanel.Controls.Add(this.p3);
+			this.topPanel.Controls.Add(this.p4);
+			this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
+			this.topPanel.Location = new System.Drawing.Point(0, 0);
+			this.topPanel.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.topPanel.Name = "topPanel";
+			this.topPanel.Size = new System.Drawing.Size(968, 25);
+			this.topPanel.TabIndex = 1;
+			this.topPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.topPanel_MouseDown);
 			// 
 			// p3
 			// 
 			this.p3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.p3.Controls.Add(this.U);
-			this.p3.Controls.Add(this.w);
+			this.p3.Controls.Add(this.newTabButton);
+			this.p3.Controls.Add(this.closeTabButton);
 			this.p3.Controls.Add(this.ro);
 			this.p3.Controls.Add(this.co);
 			this.p3.Controls.Add(this.z0);
@@ -559,38 +559,38 @@ namespace renlelia
 			this.p3.Size = new System.Drawing.Size(250, 25);
 			this.p3.TabIndex = 40;
 			// 
-			// U
+			// newTabButton
 			// 
-			this.U.BackColor = System.Drawing.Color.White;
-			this.U.BackgroundImage = global::renlelia.Properties.Resources.p;
-			this.U.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.U.Dock = System.Windows.Forms.DockStyle.Left;
-			this.U.FlatAppearance.BorderSize = 0;
-			this.U.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.U.Location = new System.Drawing.Point(249, 0);
-			this.U.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.U.Name = "U";
-			this.U.Size = new System.Drawing.Size(35, 23);
-			this.U.TabIndex = 5;
-			this.U.UseVisualStyleBackColor = false;
-			this.U.MouseDown += new System.Windows.Forms.MouseEventHandler(this.H);
+			this.newTabButton.BackColor = System.Drawing.Color.White;
+			this.newTabButton.BackgroundImage = global::renlelia.Properties.Resources.p;
+			this.newTabButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.newTabButton.Dock = System.Windows.Forms.DockStyle.Left;
+			this.newTabButton.FlatAppearance.BorderSize = 0;
+			this.newTabButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.newTabButton.Location = new System.Drawing.Point(249, 0);
+			this.newTabButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.newTabButton.Name = "newTabButton";
+			this.newTabButton.Size = new System.Drawing.Size(35, 23);
+			this.newTabButton.TabIndex = 5;
+			this.newTabButton.UseVisualStyleBackColor = false;
+			this.newTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.newTabButton_MouseDown);
 			// 
-			// w
+			// closeTabButton
 			// 
-			this.w.BackColor = System.Drawing.Color.White;
-			this.w.BackgroundImage = global::renlelia.Properties.Resources.m;
-			this.w.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.w.Dock = System.Windows.Forms.DockStyle.Left;
-			this.w.FlatAppearance.BorderSize = 0;
-			this.w.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.w.Location = new System.Drawing.Point(214, 0);
-			this.w.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.w.Name = "w";
-			this.w.Size = new System.Drawing.Size(35, 23);
-			this.w.TabIndex = 6;
-			this.w.UseVisualStyleBackColor = false;
-			this.w.Visible = false;
-			this.w.MouseDown += new System.Windows.Forms.MouseEventHandler(this.E);
+			this.closeTabButton.BackColor = System.Drawing.Color.White;
+			this.closeTabButton.BackgroundImage = global::renlelia.Properties.Resources.m;
+			this.closeTabButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.closeTabButton.Dock = System.Windows.Forms.DockStyle.Left;
+			this.closeTabButton.FlatAppearance.BorderSize = 0;
+			this.closeTabButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.closeTabButton.Location = new System.Drawing.Point(214, 0);
+			this.closeTabButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.closeTabButton.Name = "closeTabButton";
+			this.closeTabButton.Size = new System.Drawing.Size(35, 23);
+			this.closeTabButton.TabIndex = 6;
+			this.closeTabButton.UseVisualStyleBackColor = false;
+			this.closeTabButton.Visible = false;
+			this.closeTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.closeTabButton_MouseDown);
 			// 
 			// ro
 			// 
@@ -662,7 +662,7 @@ namespace renlelia
 			this.p4.Controls.Add(this.z2);
 			this.p4.Controls.Add(this.z3);
 			this.p4.Controls.Add(this.z4);
-			this.p4.Controls.Add(this.b10);
+			this.p4.Controls.Add(this.menuButton);
 			this.p4.Dock = System.Windows.Forms.DockStyle.Right;
 			this.p4.Location = new System.Drawing.Point(644, 0);
 			this.p4.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
@@ -735,34 +735,34 @@ namespace renlelia
 			this.z4.UseVisualStyleBackColor = false;
 			this.z4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.z4_);
 			// 
-			// b10
+			// menuButton
 			// 
-			this.b10.BackColor = System.Drawing.Color.White;
-			this.b10.BackgroundImage = global::renlelia.Properties.Resources.e;
-			this.b10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.b10.Dock = System.Windows.Forms.DockStyle.Right;
-			this.b10.FlatAppearance.BorderSize = 0;
-			this.b10.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.b10.Location = new System.Drawing.Point(287, 0);
-			this.b10.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.b10.Name = "b10";
-			this.b10.Size = new System.Drawing.Size(35, 23);
-			this.b10.TabIndex = 0;
-			this.b10.UseVisualStyleBackColor = false;
-			this.b10.MouseDown += new System.Windows.Forms.MouseEventHandler(this.b10_);
+			this.menuButton.BackColor = System.Drawing.Color.White;
+			this.menuButton.BackgroundImage = global::renlelia.Properties.Resources.e;
+			this.menuButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.menuButton.Dock = System.Windows.Forms.DockStyle.Right;
+			this.menuButton.FlatAppearance.BorderSize = 0;
+			this.menuButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.menuButton.Location = new System.Drawing.Point(287, 0);
+			this.menuButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.menuButton.Name = "menuButton";
+			this.menuButton.Size = new System.Drawing.Size(35, 23);
+			this.menuButton.TabIndex = 0;
+			this.menuButton.UseVisualStyleBackColor = false;
+			this.menuButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.menuButton_MouseDown);
 			// 
-			// p2
+			// mainPanel
 			// 
-			this.p2.Controls.Add(this.t);
-			this.p2.Controls.Add(this.p1);
-			this.p2.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.p2.Location = new System.Drawing.Point(0, 0);
-			this.p2.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.p2.Name = "p2";
-			this.p2.Size = new System.Drawing.Size(968, 595);
-			this.p2.TabIndex = 2;
-			this.p2.Visible = false;
-			this.p2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.p2_);
+			this.mainPanel.Controls.Add(this.tabControl);
+			this.mainPanel.Controls.Add(this.topPanel);
+			this.mainPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.mainPanel.Location = new System.Drawing.Point(0, 0);
+			this.mainPanel.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.mainPanel.Name = "mainPanel";
+			this.mainPanel.Size = new System.Drawing.Size(968, 595);
+			this.mainPanel.TabIndex = 2;
+			this.mainPanel.Visible = false;
+			this.mainPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainPanel_MouseDown);
 			// 
 			// c2
 			// 
@@ -770,118 +770,118 @@ namespace renlelia
 			this.c2.DropShadowEnabled = false;
 			this.c2.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 			this.c2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Lan,
-            this.en,
-            this.cn,
-            this.su,
-            this.dd,
-            this.fr});
+            this.languagesHeader,
+            this.englishItem,
+            this.chineseItem,
+            this.russianItem,
+            this.germanItem,
+            this.frenchItem});
 			this.c2.Name = "c1";
 			this.c2.ShowImageMargin = false;
 			this.c2.Size = new System.Drawing.Size(127, 148);
 			// 
-			// Lan
+			// languagesHeader
 			// 
-			this.Lan.Enabled = false;
-			this.Lan.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.Lan.Name = "Lan";
-			this.Lan.Size = new System.Drawing.Size(126, 24);
-			this.Lan.Text = "    LANGUAGES";
+			this.languagesHeader.Enabled = false;
+			this.languagesHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.languagesHeader.Name = "languagesHeader";
+			this.languagesHeader.Size = new System.Drawing.Size(126, 24);
+			this.languagesHeader.Text = "    LANGUAGES";
 			// 
-			// en
+			// englishItem
 			// 
-			this.en.Enabled = false;
-			this.en.Name = "en";
-			this.en.Size = new System.Drawing.Size(126, 24);
-			this.en.Text = "English";
-			this.en.Click += new System.EventHandler(this.en_);
+			this.englishItem.Enabled = false;
+			this.englishItem.Name = "englishItem";
+			this.englishItem.Size = new System.Drawing.Size(126, 24);
+			this.englishItem.Text = "English";
+			this.englishItem.Click += new System.EventHandler(this.englishItem_Click);
 			// 
-			// cn
+			// chineseItem
 			// 
-			this.cn.Name = "cn";
-			this.cn.Size = new System.Drawing.Size(126, 24);
-			this.cn.Text = "简体中文版";
-			this.cn.Click += new System.EventHandler(this.cn_);
+			this.chineseItem.Name = "chineseItem";
+			this.chineseItem.Size = new System.Drawing.Size(126, 24);
+			this.chineseItem.Text = "简体中文版";
+			this.chineseItem.Click += new System.EventHandler(this.chineseItem_Click);
 			// 
-			// su
+			// russianItem
 			// 
-			this.su.Name = "su";
-			this.su.Size = new System.Drawing.Size(126, 24);
-			this.su.Text = "Русский";
-			this.su.Click += new System.EventHandler(this.su_);
+			this.russianItem.Name = "russianItem";
+			this.russianItem.Size = new System.Drawing.Size(126, 24);
+			this.russianItem.Text = "Русский";
+			this.russianItem.Click += new System.EventHandler(this.russianItem_Click);
 			// 
-			// dd
+			// germanItem
 			// 
-			this.dd.Name = "dd";
-			this.dd.Size = new System.Drawing.Size(126, 24);
-			this.dd.Text = "Deutsch";
-			this.dd.Click += new System.EventHandler(this.dd_);
+			this.germanItem.Name = "germanItem";
+			this.germanItem.Size = new System.Drawing.Size(126, 24);
+			this.germanItem.Text = "Deutsch";
+			this.germanItem.Click += new System.EventHandler(this.germanItem_Click);
 			// 
-			// fr
+			// frenchItem
 			// 
-			this.fr.Name = "fr";
-			this.fr.Size = new System.Drawing.Size(126, 24);
-			this.fr.Text = "Français";
-			this.fr.Click += new System.EventHandler(this.fr_);
+			this.frenchItem.Name = "frenchItem";
+			this.frenchItem.Size = new System.Drawing.Size(126, 24);
+			this.frenchItem.Text = "Français";
+			this.frenchItem.Click += new System.EventHandler(this.frenchItem_Click);
 			// 
-			// c0
+			// actionMenu
 			// 
-			this.c0.BackColor = System.Drawing.Color.White;
-			this.c0.DropShadowEnabled = false;
-			this.c0.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.c0.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Aero,
-            this.tab,
-            this.ta});
-			this.c0.Name = "c1";
-			this.c0.ShowImageMargin = false;
-			this.c0.Size = new System.Drawing.Size(45, 70);
+			this.actionMenu.BackColor = System.Drawing.Color.White;
+			this.actionMenu.DropShadowEnabled = false;
+			this.actionMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.actionMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.aeroItem,
+            this.newTabItem,
+            this.updateTabItem});
+			this.actionMenu.Name = "actionMenu";
+			this.actionMenu.ShowImageMargin = false;
+			this.actionMenu.Size = new System.Drawing.Size(45, 70);
 			// 
-			// Aero
+			// aeroItem
 			// 
-			this.Aero.Name = "Aero";
-			this.Aero.Size = new System.Drawing.Size(44, 22);
-			this.Aero.Click += new System.EventHandler(this.Aero_);
+			this.aeroItem.Name = "aeroItem";
+			this.aeroItem.Size = new System.Drawing.Size(44, 22);
+			this.aeroItem.Click += new System.EventHandler(this.aeroItem_Click);
 			// 
-			// tab
+			// newTabItem
 			// 
-			this.tab.Name = "tab";
-			this.tab.Size = new System.Drawing.Size(44, 22);
-			this.tab.Click += new System.EventHandler(this.tab_);
+			this.newTabItem.Name = "newTabItem";
+			this.newTabItem.Size = new System.Drawing.Size(44, 22);
+			this.newTabItem.Click += new System.EventHandler(this.newTabItem_Click);
 			// 
-			// ta
+			// updateTabItem
 			// 
-			this.ta.Name = "ta";
-			this.ta.Size = new System.Drawing.Size(44, 22);
-			this.ta.Click += new System.EventHandler(this.ta_);
+			this.updateTabItem.Name = "updateTabItem";
+			this.updateTabItem.Size = new System.Drawing.Size(44, 22);
+			this.updateTabItem.Click += new System.EventHandler(this.updateTabItem_Click);
 			// 
 			// o1
 			// 
 			this.o1.FileName = "openFileDialog1";
 			// 
-			// c6
+			// toolsMenu
 			// 
-			this.c6.BackColor = System.Drawing.Color.White;
-			this.c6.DropShadowEnabled = false;
-			this.c6.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.c6.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.tool,
+			this.toolsMenu.BackColor = System.Drawing.Color.White;
+			this.toolsMenu.DropShadowEnabled = false;
+			this.toolsMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.toolsMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolsHeader,
             this.ec2,
             this.ec1,
             this.ec4,
             this.ec3,
             this.ec5});
-			this.c6.Name = "c1";
-			this.c6.ShowImageMargin = false;
-			this.c6.Size = new System.Drawing.Size(103, 148);
+			this.toolsMenu.Name = "toolsMenu";
+			this.toolsMenu.ShowImageMargin = false;
+			this.toolsMenu.Size = new System.Drawing.Size(103, 148);
 			// 
-			// tool
+			// toolsHeader
 			// 
-			this.tool.Enabled = false;
-			this.tool.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.tool.Name = "tool";
-			this.tool.Size = new System.Drawing.Size(102, 24);
-			this.tool.Text = "    TOOLS";
+			this.toolsHeader.Enabled = false;
+			this.toolsHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.toolsHeader.Name = "toolsHeader";
+			this.toolsHeader.Size = new System.Drawing.Size(102, 24);
+			this.toolsHeader.Text = "    TOOLS";
 			// 
 			// ec2
 			// 
@@ -918,7 +918,7 @@ namespace renlelia
 			this.ec5.Text = "Media";
 			this.ec5.Click += new System.EventHandler(this.ec5_);
 			// 
-			// F1
+			// MainForm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -926,51 +926,51 @@ namespace renlelia
 			this.AutoValidate = System.Windows.Forms.AutoValidate.Disable;
 			this.BackColor = System.Drawing.Color.White;
 			this.ClientSize = new System.Drawing.Size(968, 595);
-			this.Controls.Add(this.p2);
+			this.Controls.Add(this.mainPanel);
 			this.DoubleBuffered = true;
 			this.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
 			this.MinimumSize = new System.Drawing.Size(664, 454);
-			this.Name = "F1";
+			this.Name = "MainForm";
 			this.ShowIcon = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "ecran picture";
-			this.Load += new System.EventHandler(this.I);
-			this.c1.ResumeLayout(false);
-			this.p1.ResumeLayout(false);
+			this.Load += new System.EventHandler(this.MainForm_Load);
+			this.mainMenu.ResumeLayout(false);
+			this.topPanel.ResumeLayout(false);
 			this.p3.ResumeLayout(false);
 			this.p4.ResumeLayout(false);
-			this.p2.ResumeLayout(false);
+			this.mainPanel.ResumeLayout(false);
 			this.c2.ResumeLayout(false);
-			this.c0.ResumeLayout(false);
-			this.c6.ResumeLayout(false);
+			this.actionMenu.ResumeLayout(false);
+			this.toolsMenu.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}
-		private System.Windows.Forms.TabControl t;
-		private System.Windows.Forms.Panel p1;
-		private System.Windows.Forms.Button U;
-		private System.Windows.Forms.Button w;
-		private System.Windows.Forms.Panel p2;
-		private System.Windows.Forms.ContextMenuStrip c1;
-		private System.Windows.Forms.ToolStripMenuItem F;
-		private System.Windows.Forms.ToolStripMenuItem N;
+		private System.Windows.Forms.TabControl tabControl;
+		private System.Windows.Forms.Panel topPanel;
+		private System.Windows.Forms.Button newTabButton;
+		private System.Windows.Forms.Button closeTabButton;
+		private System.Windows.Forms.Panel mainPanel;
+		private System.Windows.Forms.ContextMenuStrip mainMenu;
+		private System.Windows.Forms.ToolStripMenuItem fullScreenItem;
+		private System.Windows.Forms.ToolStripMenuItem infoItem;
 		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.ToolStripMenuItem Wi;
-		private System.Windows.Forms.Button b10;
-		private System.Windows.Forms.ToolStripMenuItem op;
-		private System.Windows.Forms.ToolStripMenuItem sea;
-		private System.Windows.Forms.ToolStripMenuItem lang;
+		private System.Windows.Forms.ToolStripMenuItem newWindowItem;
+		private System.Windows.Forms.Button menuButton;
+		private System.Windows.Forms.ToolStripMenuItem optionsHeader;
+		private System.Windows.Forms.ToolStripMenuItem settingsHeader;
+		private System.Windows.Forms.ToolStripMenuItem languageItem;
 		private System.Windows.Forms.ContextMenuStrip c2;
-		private System.Windows.Forms.ToolStripMenuItem Lan;
-		private System.Windows.Forms.ToolStripMenuItem en;
-		private System.Windows.Forms.ToolStripMenuItem cn;
-		private System.Windows.Forms.ToolStripMenuItem su;
-		private System.Windows.Forms.ToolStripMenuItem dd;
-		private System.Windows.Forms.ToolStripMenuItem fr;
-		private System.Windows.Forms.ContextMenuStrip c0;
-		private System.Windows.Forms.ToolStripMenuItem ta;
-		private System.Windows.Forms.ToolStripMenuItem Aero;
-		private System.Windows.Forms.ToolStripMenuItem tab;
+		private System.Windows.Forms.ToolStripMenuItem languagesHeader;
+		private System.Windows.Forms.ToolStripMenuItem englishItem;
+		private System.Windows.Forms.ToolStripMenuItem chineseItem;
+		private System.Windows.Forms.ToolStripMenuItem russianItem;
+		private System.Windows.Forms.ToolStripMenuItem germanItem;
+		private System.Windows.Forms.ToolStripMenuItem frenchItem;
+		private System.Windows.Forms.ContextMenuStrip actionMenu;
+		private System.Windows.Forms.ToolStripMenuItem updateTabItem;
+		private System.Windows.Forms.ToolStripMenuItem aeroItem;
+		private System.Windows.Forms.ToolStripMenuItem newTabItem;
 		private System.Windows.Forms.Button O;
 		private System.Windows.Forms.OpenFileDialog o1;
 		private System.Windows.Forms.Button ro;
@@ -983,13 +983,13 @@ namespace renlelia
 		private System.Windows.Forms.ColorDialog d1;
 		private System.Windows.Forms.Panel p4;
 		private System.Windows.Forms.Panel p3;
-		private System.Windows.Forms.ToolStripMenuItem tools;
-		private System.Windows.Forms.ContextMenuStrip c6;
+		private System.Windows.Forms.ToolStripMenuItem toolsItem;
+		private System.Windows.Forms.ContextMenuStrip toolsMenu;
 		private System.Windows.Forms.ToolStripMenuItem ec2;
 		private System.Windows.Forms.ToolStripMenuItem ec1;
 		private System.Windows.Forms.ToolStripMenuItem ec4;
 		private System.Windows.Forms.ToolStripMenuItem ec3;
 		private System.Windows.Forms.ToolStripMenuItem ec5;
-		private System.Windows.Forms.ToolStripMenuItem tool;
+		private System.Windows.Forms.ToolStripMenuItem toolsHeader;
 	}
 }

@@ -9,7 +9,7 @@ using renlelia.Properties;
 
 namespace renlelia
 {
-    public class F1 : Form
+    public class MainForm : Form
     {
         public const int WM_NCLBUTTONDOWN = 0xA1;
         public const int HT_CAPTION = 0x2;
@@ -21,41 +21,41 @@ namespace renlelia
 
         public struct MARGINS
         {
-            public int L, R, T, B;
+            public int Left, Right, Top, Bottom;
         }
 
         [DllImport("dwmapi.dll")]
         public static extern int DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS p);
 
-        public F1.DWM.MARGINS M;
+        public MainForm.DWM.MARGINS frameMargins;
 
-        private Panel p1;
+        private Panel topPanel;
         private Button L;
         private Button V;
-        private Button U;
-        private Button w;
-        private Panel p2;
-        private ContextMenuStrip c1;
-        private ToolStripMenuItem F;
-        private ToolStripMenuItem N;
+        private Button newTabButton;
+        private Button closeTabButton;
+        private Panel mainPanel;
+        private ContextMenuStrip mainMenu;
+        private ToolStripMenuItem fullScreenItem;
+        private ToolStripMenuItem infoItem;
         private IContainer components;
-        private TabControl t;
-        private ToolStripMenuItem Wi;
-        private Button b10;
-        private ToolStripMenuItem op;
-        private ToolStripMenuItem sea;
-        private ToolStripMenuItem lang;
+        private TabControl tabControl;
+        private ToolStripMenuItem newWindowItem;
+        private Button menuButton;
+        private ToolStripMenuItem optionsHeader;
+        private ToolStripMenuItem settingsHeader;
+        private ToolStripMenuItem languageItem;
         private ContextMenuStrip c2;
-        private ToolStripMenuItem Lan;
-        private ToolStripMenuItem en;
-        private ToolStripMenuItem cn;
-        private ToolStripMenuItem su;
-        private ToolStripMenuItem dd;
-        private ToolStripMenuItem fr;
-        private ContextMenuStrip c0;
-        private ToolStripMenuItem ta;
-        private ToolStripMenuItem Aero;
-        private ToolStripMenuItem tab;
+        private ToolStripMenuItem languagesHeader;
+        private ToolStripMenuItem englishItem;
+        private ToolStripMenuItem chineseItem;
+        private ToolStripMenuItem russianItem;
+        private ToolStripMenuItem germanItem;
+        private ToolStripMenuItem frenchItem;
+        private ContextMenuStrip actionMenu;
+        private ToolStripMenuItem updateTabItem;
+        private ToolStripMenuItem aeroItem;
+        private ToolStripMenuItem newTabItem;
         private Button b1;
         private Button b9;
         private Button b12;
@@ -74,14 +74,14 @@ namespace renlelia
         private PrintDocument d1;
         private Panel p4;
         private Panel p3;
-        private ToolStripMenuItem tools;
-        private ContextMenuStrip c6;
+        private ToolStripMenuItem toolsItem;
+        private ContextMenuStrip toolsMenu;
         private ToolStripMenuItem ec2;
         private ToolStripMenuItem ec1;
         private ToolStripMenuItem ec3;
         private ToolStripMenuItem ec4;
         private ToolStripMenuItem ec5;
-        private ToolStripMenuItem tool;
+        private ToolStripMenuItem toolsHeader;
 
         public class DWM
         {
@@ -98,11 +98,11 @@ namespace renlelia
             public static uint WTNCA_NOMIRRORHELP = 0x00000008;
             public struct MARGINS
             {
-                public int L, R, T, B;
+                public int Left, Right, Top, Bottom;
             }
             public struct WTA_OPTIONS
             {
-                public uint F, M;
+                public uint Flags, Mask;
             }
             public enum WindowThemeAttributeType : int
             {
@@ -113,58 +113,58 @@ namespace renlelia
         {
             if (DWM.DwmIsCompositionEnabled())
             {
-                M = new DWM.MARGINS();
-                DWM.DwmExtendFrameIntoClientArea(Handle, ref M);
+                frameMargins = new DWM.MARGINS();
+                DWM.DwmExtendFrameIntoClientArea(Handle, ref frameMargins);
                 DWM.WTA_OPTIONS Y = new DWM.WTA_OPTIONS();
-                Y.F = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
-                Y.M = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
+                Y.Flags = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
+                Y.Mask = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
                 DWM.SetWindowThemeAttribute(Handle, DWM.WindowThemeAttributeType.WTA_NONCLIENT,
                     ref Y, (uint)Marshal.SizeOf(typeof(DWM.WTA_OPTIONS)));
             }
             base.OnLoad(e);
         }
 
-        private int i = 1;
-        public F1()
+        private int nextTab = 1;
+        public MainForm()
         {
             this.InitializeComponent();
         }
-        TabPage T
+        TabPage CurrentTab
         {
             get
             {
-                return this.t.SelectedTab;
+                return this.tabControl.SelectedTab;
             }
         }
         RichTextBox W
         {
             get
             {
-                return (RichTextBox)this.T.Controls[0];
+                return (RichTextBox)this.CurrentTab.Controls[0];
             }
         }
-        private void I(object s, EventArgs e)
+        private void MainForm_Load(object s, EventArgs e)
         {
             RichTextBox R = new RichTextBox();
-            this.t.TabPages.Add("Document");
-            this.t.SelectTab(this.i - 1);
-            this.t.SelectedTab.BackColor = Color.White;
+            this.tabControl.TabPages.Add("Document");
+            this.tabControl.SelectTab(this.nextTab - 1);
+            this.tabControl.SelectedTab.BackColor = Color.White;
             R.Dock = DockStyle.Fill;
             R.ContextMenuStrip = this.c3;
             R.Font = new Font("Microsoft Sans Serif", 11.25f);
-            this.T.Controls.Add(R);
-            this.i++;
-            this.ta.PerformClick();
-            this.p2.Show();
+            this.CurrentTab.Controls.Add(R);
+            this.nextTab++;
+            this.updateTabItem.PerformClick();
+            this.mainPanel.Show();
             this.V.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
             if (Environment.OSVersion.Version.Build >= 7000)
             {
-                this.Aero.PerformClick();
+                this.aeroItem.PerformClick();
             }
             else
             {
-                this.p1.BackColor = Color.White;
-                this.p2.BackColor = Color.White;
+                this.topPanel.BackColor = Color.White;
+                this.mainPanel.BackColor = Color.White;
                 this.p3.BorderStyle = BorderStyle.None;
                 this.p4.BorderStyle = BorderStyle.None;
             }
@@ -196,7 +196,7 @@ namespace renlelia
             this.WindowState = FormWindowState.Maximized;
             this.W.Select();
         }
-        private void t_(object s, EventArgs e)
+        private void tabControl_SelectedIndexChanged(object s, EventArgs e)
         {
             try
             {
@@ -206,7 +206,7 @@ namespace renlelia
             catch
             {
             }
-            this.ta.PerformClick();
+            this.updateTabItem.PerformClick();
         }
         private void k(object s, MouseEventArgs e)
         {
@@ -224,28 +224,28 @@ namespace renlelia
                 this.W.Select();
             }
         }
-        private void H(object s, MouseEventArgs e)
+        private void newTabButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.tab.PerformClick();
+                this.newTabItem.PerformClick();
             }
         }
-        private void E(object s, MouseEventArgs e)
+        private void closeTabButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (this.t.TabPages.Count > 1)
+                if (this.tabControl.TabPages.Count > 1)
                 {
-                    this.t.SelectedTab.Dispose();
-                    this.t.SelectedIndex = -1;
-                    this.t.SelectTab(this.t.TabPages.Count - 1);
-                    this.i--;
+                    this.tabControl.SelectedTab.Dispose();
+                    this.tabControl.SelectedIndex = -1;
+                    this.tabControl.SelectTab(this.tabControl.TabPages.Count - 1);
+                    this.nextTab--;
                     this.W.Select();
                 }
-                if (this.t.TabPages.Count == 1)
+                if (this.tabControl.TabPages.Count == 1)
                 {
-                    this.w.Hide();
+                    this.closeTabButton.Hide();
                     Graphics DPI = this.CreateGraphics();
                     if (DPI.DpiX < 120)
                     {
@@ -274,37 +274,37 @@ namespace renlelia
                 }
             }
         }
-        private void tab_(object s, EventArgs e)
+        private void newTabItem_Click(object s, EventArgs e)
         {
             RichTextBox R = new RichTextBox();
-            if (this.en.Enabled == false)
+            if (this.englishItem.Enabled == false)
             {
-                this.t.TabPages.Add("Document");
+                this.tabControl.TabPages.Add("Document");
             }
-            if (this.cn.Enabled == false)
+            if (this.chineseItem.Enabled == false)
             {
-                this.t.TabPages.Add("文件");
+                this.tabControl.TabPages.Add("文件");
             }
-            if (this.su.Enabled == false)
+            if (this.russianItem.Enabled == false)
             {
-                this.t.TabPages.Add("Документ");
+                this.tabControl.TabPages.Add("Документ");
             }
-            if (this.dd.Enabled == false)
+            if (this.germanItem.Enabled == false)
             {
-                this.t.TabPages.Add("Dokument");
+                this.tabControl.TabPages.Add("Dokument");
             }
-            if (this.fr.Enabled == false)
+            if (this.frenchItem.Enabled == false)
             {
-                this.t.TabPages.Add("Document");
+                this.tabControl.TabPages.Add("Document");
             }
-            this.t.SelectTab(this.i - 1);
-            this.t.SelectedTab.BackColor = Color.White;
+            this.tabControl.SelectTab(this.nextTab - 1);
+            this.tabControl.SelectedTab.BackColor = Color.White;
             R.Dock = DockStyle.Fill;
             R.ContextMenuStrip = this.c3;
             R.Font = new Font("Microsoft Sans Serif", 11.25f);
-            this.T.Controls.Add(R);
-            this.i++;
-            this.w.Show();
+            this.CurrentTab.Controls.Add(R);
+            this.nextTab++;
+            this.closeTabButton.Show();
             this.W.Select();
             Graphics DPI = this.CreateGraphics();
             if (DPI.DpiX < 120)
@@ -333,29 +333,29 @@ namespace renlelia
             DPI.Dispose();
             this.b9.BackColor = Color.Black;
         }
-        private void ta_(object s, EventArgs e)
+        private void updateTabItem_Click(object s, EventArgs e)
         {
             try
             {
-                if (this.lang.Text == "English" && string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Document")
+                if (this.languageItem.Text == "English" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
                 {
-                    this.t.SelectedTab.Text = "Document";
+                    this.tabControl.SelectedTab.Text = "Document";
                 }
-                if (this.lang.Text == "简体中文版" && string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "文件")
+                if (this.languageItem.Text == "简体中文版" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "文件")
                 {
-                    this.t.SelectedTab.Text = "文件";
+                    this.tabControl.SelectedTab.Text = "文件";
                 }
-                if (this.lang.Text == "Русский" && string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Документ")
+                if (this.languageItem.Text == "Русский" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Документ")
                 {
-                    this.t.SelectedTab.Text = "Документ";
+                    this.tabControl.SelectedTab.Text = "Документ";
                 }
-                if (this.lang.Text == "Deutsch" && string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Dokument")
+                if (this.languageItem.Text == "Deutsch" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Dokument")
                 {
-                    this.t.SelectedTab.Text = "Dokument";
+                    this.tabControl.SelectedTab.Text = "Dokument";
                 }
-                if (this.lang.Text == "Français" && string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Document")
+                if (this.languageItem.Text == "Français" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
                 {
-                    this.t.SelectedTab.Text = "Document";
+                    this.tabControl.SelectedTab.Text = "Document";
                 }
             }
             catch
@@ -364,39 +364,39 @@ namespace renlelia
             Graphics DPI = this.CreateGraphics();
             if (DPI.DpiX < 120)
             {
-                t.ItemSize = new Size(245, 22);
+                tabControl.ItemSize = new Size(245, 22);
             }
             else if (DPI.DpiX >= 120 && DPI.DpiX < 144)
             {
-                t.ItemSize = new Size(329, 28);
+                tabControl.ItemSize = new Size(329, 28);
             }
             else if (DPI.DpiX == 144)
             {
                 if (DPI.DpiX > 144)
                 {
-                    t.ItemSize = new Size(494, 44);
+                    tabControl.ItemSize = new Size(494, 44);
                 }
                 else
                 {
-                    t.ItemSize = new Size(368, 33);
+                    tabControl.ItemSize = new Size(368, 33);
                 }
             }
             else
             {
-                t.ItemSize = new Size(494, 44);
+                tabControl.ItemSize = new Size(494, 44);
             }
             DPI.Dispose();
         }
-        private void Aero_(object s, EventArgs e)
+        private void aeroItem_Click(object s, EventArgs e)
         {
             if (DWM.DwmIsCompositionEnabled())
             {
                 Color L = Color.FromArgb(255, 221, 220, 220);
                 TransparencyKey = L;
-                this.p1.BackColor = L;
-                this.p2.BackColor = L;
+                this.topPanel.BackColor = L;
+                this.mainPanel.BackColor = L;
                 MARGINS margins = new MARGINS();
-                margins.T = 1800;
+                margins.Top = 1800;
                 IntPtr hWnd = Handle;
                 DwmExtendFrameIntoClientArea(hWnd, ref margins);
                 this.p3.BorderStyle = BorderStyle.FixedSingle;
@@ -404,13 +404,13 @@ namespace renlelia
             }
             else
             {
-                this.p1.BackColor = Color.White;
-                this.p2.BackColor = Color.White;
+                this.topPanel.BackColor = Color.White;
+                this.mainPanel.BackColor = Color.White;
                 this.p3.BorderStyle = BorderStyle.None;
                 this.p4.BorderStyle = BorderStyle.None;
             }
         }
-        private void p1_(object s, MouseEventArgs e)
+        private void topPanel_MouseDown(object s, MouseEventArgs e)
         {
             if (this.FormBorderStyle == FormBorderStyle.Sizable && e.Button == MouseButtons.Left)
             {
@@ -418,7 +418,7 @@ namespace renlelia
                 SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
-        private void p2_(object s, MouseEventArgs e)
+        private void mainPanel_MouseDown(object s, MouseEventArgs e)
         {
             if (this.FormBorderStyle == FormBorderStyle.Sizable && e.Button == MouseButtons.Left)
             {
@@ -427,11 +427,11 @@ namespace renlelia
             }
         }
         private Point DragStartPosition = Point.Empty;
-        private void t_(object s, MouseEventArgs e)
+        private void tabControl_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (this.t.TabPages.Count > 1)
+                if (this.tabControl.TabPages.Count > 1)
                 {
                     this.DragStartPosition = new Point(e.X, e.Y);
                 }
@@ -442,7 +442,7 @@ namespace renlelia
                 }
             }
         }
-        private void Wi_(object s, EventArgs e)
+        private void newWindowItem_Click(object s, EventArgs e)
         {
             try
             {
@@ -453,40 +453,40 @@ namespace renlelia
                 MessageBox.Show("ecran text.exe is missing.");
             }
         }
-        private void f(object s, EventArgs e)
+        private void fullScreenItem_Click(object s, EventArgs e)
         {
             if (this.FormBorderStyle != FormBorderStyle.None)
             {
                 this.FormBorderStyle = FormBorderStyle.None;
                 this.WindowState = FormWindowState.Normal;
                 this.WindowState = FormWindowState.Maximized;
-                this.p1.BackColor = Color.White;
-                this.p2.BackColor = Color.White;
+                this.topPanel.BackColor = Color.White;
+                this.mainPanel.BackColor = Color.White;
                 this.p3.BorderStyle = BorderStyle.None;
                 this.p4.BorderStyle = BorderStyle.None;
                 this.TopMost = true;
-                this.Wi.Visible = false;
-                this.N.Visible = false;
-                this.tools.Visible = false;
-                if(this.en.Enabled==false)
+                this.newWindowItem.Visible = false;
+                this.infoItem.Visible = false;
+                this.toolsItem.Visible = false;
+                if(this.englishItem.Enabled==false)
                 {
-                    this.F.Text = "Exit Full Screen";
+                    this.fullScreenItem.Text = "Exit Full Screen";
                 }
-                if (this.cn.Enabled == false)
+                if (this.chineseItem.Enabled == false)
                 {
-                    this.F.Text = "退出全屏";
+                    this.fullScreenItem.Text = "退出全屏";
                 }
-                if (this.su.Enabled == false)
+                if (this.russianItem.Enabled == false)
                 {
-                    this.F.Text = "Небольшой";
+                    this.fullScreenItem.Text = "Небольшой";
                 }
-                if (this.dd.Enabled == false)
+                if (this.germanItem.Enabled == false)
                 {
-                    this.F.Text = "Vollbild verlassen";
+                    this.fullScreenItem.Text = "Vollbild verlassen";
                 }
-                if (this.fr.Enabled == false)
+                if (this.frenchItem.Enabled == false)
                 {
-                    this.F.Text = "Écran normal";
+                    this.fullScreenItem.Text = "Écran normal";
                 }
             }
             else
@@ -494,104 +494,104 @@ namespace renlelia
                 this.FormBorderStyle = FormBorderStyle.Sizable;
                 if (Environment.OSVersion.Version.Build >= 7000)
                 {
-                    this.Aero.PerformClick();
+                    this.aeroItem.PerformClick();
                 }
                 else
                 {
-                    this.p1.BackColor = Color.White;
-                    this.p2.BackColor = Color.White;
+                    this.topPanel.BackColor = Color.White;
+                    this.mainPanel.BackColor = Color.White;
                     this.p3.BorderStyle = BorderStyle.None;
                     this.p4.BorderStyle = BorderStyle.None;
                 }
                 this.TopMost = false;
-                this.Wi.Visible = true;
-                this.N.Visible = true;
-                this.tools.Visible = true;
-                if (this.en.Enabled == false)
+                this.newWindowItem.Visible = true;
+                this.infoItem.Visible = true;
+                this.toolsItem.Visible = true;
+                if (this.englishItem.Enabled == false)
                 {
-                    this.F.Text = "Full Screen";
+                    this.fullScreenItem.Text = "Full Screen";
                 }
-                if (this.cn.Enabled == false)
+                if (this.chineseItem.Enabled == false)
                 {
-                    this.F.Text = "全屏";
+                    this.fullScreenItem.Text = "全屏";
                 }
-                if (this.su.Enabled == false)
+                if (this.russianItem.Enabled == false)
                 {
-                    this.F.Text = "Большой";
+                    this.fullScreenItem.Text = "Большой";
                 }
-                if (this.dd.Enabled == false)
+                if (this.germanItem.Enabled == false)
                 {
-                    this.F.Text = "Vollbild";
+                    this.fullScreenItem.Text = "Vollbild";
                 }
-                if (this.fr.Enabled == false)
+                if (this.frenchItem.Enabled == false)
                 {
-                    this.F.Text = "Plein écran";
+                    this.fullScreenItem.Text = "Plein écran";
                 }
             }
         }
-        private void Z(object s, EventArgs e)
+        private void infoItem_Click(object s, EventArgs e)
         {
-            if (this.cn.Enabled == false)
+            if (this.chineseItem.Enabled == false)
             {
                 MessageBox.Show("ecran text 23", "", MessageBoxButtons.OK, MessageBoxIcon.None);
                 return;
             }
-            F F = new F();
-            F.Show();
+            InfoForm f = new InfoForm();
+            f.Show();
         }
         protected override bool ProcessCmdKey(ref Message m, Keys y)
         {
             if (y == (Keys.Control | Keys.T))
             {
-                this.tab.PerformClick();
+                this.newTabItem.PerformClick();
                 return true;
             }
             if (y == (Keys.Control | Keys.N))
             {
-                this.Wi.PerformClick();
+                this.newWindowItem.PerformClick();
                 return true;
             }
             if (y == Keys.F11)
             {
-                this.F.PerformClick();
+                this.fullScreenItem.PerformClick();
             }
             return base.ProcessCmdKey(ref m, y);
         }
-        private void b10_(object s, MouseEventArgs e)
+        private void menuButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.c1.Show(this.b10, new Point(0, this.b10.Height));
+                this.mainMenu.Show(this.menuButton, new Point(0, this.menuButton.Height));
                 this.W.Select();
             }
         }
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
-            if (this.t.TabPages.Count > 1)
+            if (this.tabControl.TabPages.Count > 1)
             {
-                if (this.en.Enabled == false && !Cl())
+                if (this.englishItem.Enabled == false && !ConfirmCloseAllEn())
                 {
                     e.Cancel = true;
                 }
-                if (this.cn.Enabled == false && !Cl2())
+                if (this.chineseItem.Enabled == false && !ConfirmCloseAllZh())
                 {
                     e.Cancel = true;
                 }
-                if (this.su.Enabled == false && !Cl3())
+                if (this.russianItem.Enabled == false && !ConfirmCloseAllRu())
                 {
                     e.Cancel = true;
                 }
-                if (this.dd.Enabled == false && !Cl4())
+                if (this.germanItem.Enabled == false && !ConfirmCloseAllDe())
                 {
                     e.Cancel = true;
                 }
-                if (this.fr.Enabled == false && !Cl5())
+                if (this.frenchItem.Enabled == false && !ConfirmCloseAllFr())
                 {
                     e.Cancel = true;
                 }
             }
         }
-        public static bool Cl()
+        public static bool ConfirmCloseAllEn()
         {
             DialogResult D = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);
             if (D == DialogResult.Yes)
@@ -600,7 +600,7 @@ namespace renlelia
             }
             return false;
         }
-        public static bool Cl2()
+        public static bool ConfirmCloseAllZh()
         {
             DialogResult D = MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo);
             if (D == DialogResult.Yes)
@@ -609,7 +609,7 @@ namespace renlelia
             }
             return false;
         }
-        public static bool Cl3()
+        public static bool ConfirmCloseAllRu()
         {
             DialogResult D = MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo);
             if (D == DialogResult.Yes)
@@ -618,7 +618,7 @@ namespace renlelia
             }
             return false;
         }
-        public static bool Cl4()
+        public static bool ConfirmCloseAllDe()
         {
             DialogResult D = MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo);
             if (D == DialogResult.Yes)
@@ -627,7 +627,7 @@ namespace renlelia
             }
             return false;
         }
-        public static bool Cl5()
+        public static bool ConfirmCloseAllFr()
         {
             DialogResult D = MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo);
             if (D == DialogResult.Yes)
@@ -637,29 +637,29 @@ namespace renlelia
             return false;
         }
 
-        private void lang_(object s, EventArgs e)
+        private void languageItem_Click(object s, EventArgs e)
         {
-            this.c2.Show(this.b10, new Point(0, this.b10.Height));
+            this.c2.Show(this.menuButton, new Point(0, this.menuButton.Height));
         }
-        private void en_(object s, EventArgs e)
+        private void englishItem_Click(object s, EventArgs e)
         {
-            this.en.Enabled = false;
-            this.cn.Enabled = true;
-            this.su.Enabled = true;
-            this.dd.Enabled = true;
-            this.fr.Enabled = true;
-            this.lang.Text = "English";
-            if (string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Document")
+            this.englishItem.Enabled = false;
+            this.chineseItem.Enabled = true;
+            this.russianItem.Enabled = true;
+            this.germanItem.Enabled = true;
+            this.frenchItem.Enabled = true;
+            this.languageItem.Text = "English";
+            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
             {
-                this.t.SelectedTab.Text = "Document";
+                this.tabControl.SelectedTab.Text = "Document";
             }
-            this.ta.PerformClick();
-            Lan.Text = "    LANGUAGES";
-            op.Text = "    OPTIONS";
-            sea.Text = "    SETTINGS";
-            Wi.Text = "New Window";
-            F.Text = "Full Screen";
-            N.Text = "Info";
+            this.updateTabItem.PerformClick();
+            languagesHeader.Text = "    LANGUAGES";
+            optionsHeader.Text = "    OPTIONS";
+            settingsHeader.Text = "    SETTINGS";
+            newWindowItem.Text = "New Window";
+            fullScreenItem.Text = "Full Screen";
+            infoItem.Text = "Info";
             b2.Text = "Open";
             b11.Text = "Save";
             b1.Text = "Font";
@@ -668,33 +668,33 @@ namespace renlelia
             co.Text = "Copy";
             p.Text = "Paste";
             se.Text = "Select";
-            tools.Text = "Tools";
-            tool.Text = "    TOOLS";
+            toolsItem.Text = "Tools";
+            toolsHeader.Text = "    TOOLS";
             if(this.FormBorderStyle==FormBorderStyle.None)
             {
-                this.F.Text = "Exit Full Screen";
+                this.fullScreenItem.Text = "Exit Full Screen";
             }
             this.W.Select();
         }
-        private void cn_(object s, EventArgs e)
+        private void chineseItem_Click(object s, EventArgs e)
         {
-            this.en.Enabled = true;
-            this.cn.Enabled = false;
-            this.su.Enabled = true;
-            this.dd.Enabled = true;
-            this.fr.Enabled = true;
-            this.lang.Text = "简体中文版";
-            if (string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "文件")
+            this.englishItem.Enabled = true;
+            this.chineseItem.Enabled = false;
+            this.russianItem.Enabled = true;
+            this.germanItem.Enabled = true;
+            this.frenchItem.Enabled = true;
+            this.languageItem.Text = "简体中文版";
+            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "文件")
             {
-                this.t.SelectedTab.Text = "文件";
+                this.tabControl.SelectedTab.Text = "文件";
             }
-            this.ta.PerformClick();
-            this.Lan.Text = "    语言";
-            this.op.Text = "    选项";
-            this.sea.Text = "    首选项";
-            this.Wi.Text = "新窗口";
-            this.F.Text = "全屏";
-            this.N.Text = "信息";
+            this.updateTabItem.PerformClick();
+            this.languagesHeader.Text = "    语言";
+            this.optionsHeader.Text = "    选项";
+            this.settingsHeader.Text = "    首选项";
+            this.newWindowItem.Text = "新窗口";
+            this.fullScreenItem.Text = "全屏";
+            this.infoItem.Text = "信息";
             this.b2.Text = "打开";
             this.b11.Text = "节省";
             this.b1.Text = "字形";
@@ -703,33 +703,33 @@ namespace renlelia
             this.co.Text = "复制";
             this.p.Text = "贴";
             this.se.Text = "选择";
-            this.tools.Text = "工具";
-            this.tool.Text = "    工具";
+            this.toolsItem.Text = "工具";
+            this.toolsHeader.Text = "    工具";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
-                this.F.Text = "退出全屏";
+                this.fullScreenItem.Text = "退出全屏";
             }
             this.W.Select();
         }
-        private void su_(object s, EventArgs e)
+        private void russianItem_Click(object s, EventArgs e)
         {
-            this.en.Enabled = true;
-            this.cn.Enabled = true;
-            this.su.Enabled = false;
-            this.dd.Enabled = true;
-            this.fr.Enabled = true;
-            this.lang.Text = "Русский";
-            if (string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Документ")
+            this.englishItem.Enabled = true;
+            this.chineseItem.Enabled = true;
+            this.russianItem.Enabled = false;
+            this.germanItem.Enabled = true;
+            this.frenchItem.Enabled = true;
+            this.languageItem.Text = "Русский";
+            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Документ")
             {
-                this.t.SelectedTab.Text = "Документ";
+                this.tabControl.SelectedTab.Text = "Документ";
             }
-            this.ta.PerformClick();
-            this.Lan.Text = "    ЯЗЫКИ";
-            this.op.Text = "    ОПЦИИ";
-            this.sea.Text = "    НАСТРОЙКИ";
-            this.Wi.Text = "Новое Окно";
-            this.F.Text = "Большой";
-            this.N.Text = "Информация";
+            this.updateTabItem.PerformClick();
+            this.languagesHeader.Text = "    ЯЗЫКИ";
+            this.optionsHeader.Text = "    ОПЦИИ";
+            this.settingsHeader.Text = "    НАСТРОЙКИ";
+            this.newWindowItem.Text = "Новое Окно";
+            this.fullScreenItem.Text = "Большой";
+            this.infoItem.Text = "Информация";
             this.b2.Text = "Открыть";
             this.b11.Text = "Спасать";
             this.b1.Text = "Шрифт";
@@ -738,33 +738,33 @@ namespace renlelia
             this.co.Text = "Скопируйте";
             this.p.Text = "Паста";
             this.se.Text = "Выбирать";
-            this.tools.Text = "Инструменты";
-            this.tool.Text = "    ИНСТРУМЕНТЫ";
+            this.toolsItem.Text = "Инструменты";
+            this.toolsHeader.Text = "    ИНСТРУМЕНТЫ";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
-                this.F.Text = "Небольшой";
+                this.fullScreenItem.Text = "Небольшой";
             }
             this.W.Select();
         }
-        private void dd_(object s, EventArgs e)
+        private void germanItem_Click(object s, EventArgs e)
         {
-            this.en.Enabled = true;
-            this.cn.Enabled = true;
-            this.su.Enabled = true;
-            this.dd.Enabled = false;
-            this.fr.Enabled = true;
-            this.lang.Text = "Deutsch";
-            if (string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Dokument")
+            this.englishItem.Enabled = true;
+            this.chineseItem.Enabled = true;
+            this.russianItem.Enabled = true;
+            this.germanItem.Enabled = false;
+            this.frenchItem.Enabled = true;
+            this.languageItem.Text = "Deutsch";
+            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Dokument")
             {
-                this.t.SelectedTab.Text = "Dokument";
+                this.tabControl.SelectedTab.Text = "Dokument";
             }
-            this.ta.PerformClick();
-            this.Lan.Text = "    SPRACHEN";
-            this.op.Text = "    OPTIONEN";
-            this.sea.Text = "    EINSTELLUNGEN";
-            this.Wi.Text = "Neues Fenster";
-            this.F.Text = "Vollbild";
-            this.N.Text = "Info";
+            this.updateTabItem.PerformClick();
+            this.languagesHeader.Text = "    SPRACHEN";
+            this.optionsHeader.Text = "    OPTIONEN";
+            this.settingsHeader.Text = "    EINSTELLUNGEN";
+            this.newWindowItem.Text = "Neues Fenster";
+            this.fullScreenItem.Text = "Vollbild";
+            this.infoItem.Text = "Info";
             this.b2.Text = "Öffnen";
             this.b11.Text = "Speichern";
             this.b1.Text = "Schriftart";
@@ -773,33 +773,33 @@ namespace renlelia
             this.co.Text = "Kopieren";
             this.p.Text = "Einfügen";
             this.se.Text = "Selektieren";
-            this.tools.Text = "Werkzeuge";
-            this.tool.Text = "    WERKZEUGE";
+            this.toolsItem.Text = "Werkzeuge";
+            this.toolsHeader.Text = "    WERKZEUGE";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
-                this.F.Text = "Vollbild verlassen";
+                this.fullScreenItem.Text = "Vollbild verlassen";
             }
             this.W.Select();
         }
-        private void fr_(object s, EventArgs e)
+        private void frenchItem_Click(object s, EventArgs e)
         {
-            this.en.Enabled = true;
-            this.cn.Enabled = true;
-            this.su.Enabled = true;
-            this.dd.Enabled = true;
-            this.fr.Enabled = false;
-            this.lang.Text = "Français";
-            if (string.IsNullOrEmpty(this.W.Text) && this.t.SelectedTab.Text != "Document")
+            this.englishItem.Enabled = true;
+            this.chineseItem.Enabled = true;
+            this.russianItem.Enabled = true;
+            this.germanItem.Enabled = true;
+            this.frenchItem.Enabled = false;
+            this.languageItem.Text = "Français";
+            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
             {
-                this.t.SelectedTab.Text = "Document";
+                this.tabControl.SelectedTab.Text = "Document";
             }
-            this.ta.PerformClick();
-            this.Lan.Text = "    LANGUES";
-            this.op.Text = "    OPTIONS";
-            this.sea.Text = "    REGLAGES";
-            this.Wi.Text = "Nouvelle fenêtre";
-            this.F.Text = "Plein écran";
-            this.N.Text = "Info";
+            this.updateTabItem.PerformClick();
+            this.languagesHeader.Text = "    LANGUES";
+            this.optionsHeader.Text = "    OPTIONS";
+            this.settingsHeader.Text = "    REGLAGES";
+            this.newWindowItem.Text = "Nouvelle fenêtre";
+            this.fullScreenItem.Text = "Plein écran";
+            this.infoItem.Text = "Info";
             this.b2.Text = "Ouvrir";
             this.b11.Text = "Sauver";
             this.b1.Text = "TypeFace";
@@ -808,11 +808,11 @@ namespace renlelia
             this.co.Text = "Copier";
             this.p.Text = "Coller";
             this.se.Text = "Sélectionner";
-            this.tools.Text = "Outils";
-            this.tool.Text = "    OUTILS";
+            this.toolsItem.Text = "Outils";
+            this.toolsHeader.Text = "    OUTILS";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
-                this.F.Text = "Écran normal";
+                this.fullScreenItem.Text = "Écran normal";
             }
             this.W.Select();
         }
@@ -837,14 +837,14 @@ namespace renlelia
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.t.SelectedTab.Select();
+                this.tabControl.SelectedTab.Select();
                 this.o1.Filter = "Text (*.txt) | *.txt";
                 this.o1.FileName = "";
                 if (this.o1.ShowDialog() == DialogResult.OK)
                 {
                     this.W.LoadFile(this.o1.FileName, RichTextBoxStreamType.PlainText);
-                    this.t.SelectedTab.Text = this.o1.FileName;
-                    this.ta.PerformClick();
+                    this.tabControl.SelectedTab.Text = this.o1.FileName;
+                    this.updateTabItem.PerformClick();
                 }
             }
         }
@@ -854,12 +854,12 @@ namespace renlelia
             {
                 this.W.Select();
                 this.s1.Filter = "Text (*.txt) | *.txt";
-                this.s1.FileName = this.t.SelectedTab.Text;
+                this.s1.FileName = this.tabControl.SelectedTab.Text;
                 if (this.s1.ShowDialog() == DialogResult.OK)
                 {
                     this.W.SaveFile(this.s1.FileName, RichTextBoxStreamType.PlainText);
-                    this.t.SelectedTab.Text = this.s1.FileName;
-                    this.ta.PerformClick();
+                    this.tabControl.SelectedTab.Text = this.s1.FileName;
+                    this.updateTabItem.PerformClick();
                 }
             }
         }
@@ -925,7 +925,7 @@ namespace renlelia
             if (!e.HasMorePages) this.d1p = 0;
         }
 
-        private void t_Move(object s, MouseEventArgs e)
+        private void tabControl_MouseMove(object s, MouseEventArgs e)
         {
             if (e.Button != MouseButtons.Left) return;
             Rectangle DragRect = new Rectangle(this.DragStartPosition, Size.Empty);
@@ -933,11 +933,11 @@ namespace renlelia
             TabPage TP = this.Hover();
             if (TP != null && !DragRect.Contains(e.X, e.Y))
             {
-                this.t.DoDragDrop(TP, DragDropEffects.All);
+                this.tabControl.DoDragDrop(TP, DragDropEffects.All);
                 this.DragStartPosition = Point.Empty;
             }
         }
-        private void t_Drag(object s, DragEventArgs e)
+        private void tabControl_DragOver(object s, DragEventArgs e)
         {
             TabPage TP = this.Hover();
             if (TP == null)
@@ -950,40 +950,40 @@ namespace renlelia
                 e.Effect = DragDropEffects.Move;
                 TabPage Source = (TabPage)e.Data.GetData(typeof(TabPage));
                 if (TP == Source) return;
-                Rectangle TRect = this.t.GetTabRect(this.t.TabPages.IndexOf(TP));
+                Rectangle TRect = this.tabControl.GetTabRect(this.tabControl.TabPages.IndexOf(TP));
                 TRect.Inflate(-3, -3);
-                if (TRect.Contains(this.t.PointToClient(new Point(e.X, e.Y))))
+                if (TRect.Contains(this.tabControl.PointToClient(new Point(e.X, e.Y))))
                 {
                     this.Swap(Source, TP);
-                    this.t.SelectedTab = Source;
+                    this.tabControl.SelectedTab = Source;
                 }
             }
         }
         private TabPage Hover()
         {
-            for (int i = 0; i <= this.t.TabCount - 1; i++)
+            for (int i = 0; i <= this.tabControl.TabCount - 1; i++)
             {
-                if (this.t.GetTabRect(i).Contains(this.t.PointToClient(Cursor.Position)))
+                if (this.tabControl.GetTabRect(i).Contains(this.tabControl.PointToClient(Cursor.Position)))
                 {
-                    return this.t.TabPages[i];
+                    return this.tabControl.TabPages[i];
                 }
             }
             return null;
         }
         private void Swap(TabPage tp1, TabPage tp2)
         {
-            int I1 = this.t.TabPages.IndexOf(tp1);
-            int I2 = this.t.TabPages.IndexOf(tp2);
-            this.t.SelectedIndex = -1;
-            this.t.TabPages.Remove(tp1);
-            this.t.TabPages.Insert(I2, tp1);
-            this.t.TabPages.Remove(tp2);
-            this.t.TabPages.Insert(I1, tp2);
+            int I1 = this.tabControl.TabPages.IndexOf(tp1);
+            int I2 = this.tabControl.TabPages.IndexOf(tp2);
+            this.tabControl.SelectedIndex = -1;
+            this.tabControl.TabPages.Remove(tp1);
+            this.tabControl.TabPages.Insert(I2, tp1);
+            this.tabControl.TabPages.Remove(tp2);
+            this.tabControl.TabPages.Insert(I1, tp2);
         }
 
-        private void tools_(object s, EventArgs e)
+        private void toolsItem_Click(object s, EventArgs e)
         {
-            this.c6.Show(this.b10, new Point(0, this.b10.Height));   
+            this.toolsMenu.Show(this.menuButton, new Point(0, this.menuButton.Height));   
         }
         private void ec2_(object s, EventArgs e)
         {
@@ -1044,40 +1044,40 @@ namespace renlelia
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.t = new TabControl();
-            this.c1 = new ContextMenuStrip(this.components);
-            this.op = new ToolStripMenuItem();
-            this.Wi = new ToolStripMenuItem();
-            this.F = new ToolStripMenuItem();
-            this.tools = new ToolStripMenuItem();
-            this.N = new ToolStripMenuItem();
-            this.sea = new ToolStripMenuItem();
-            this.lang = new ToolStripMenuItem();
-            this.p1 = new Panel();
+            this.tabControl = new TabControl();
+            this.mainMenu = new ContextMenuStrip(this.components);
+            this.optionsHeader = new ToolStripMenuItem();
+            this.newWindowItem = new ToolStripMenuItem();
+            this.fullScreenItem = new ToolStripMenuItem();
+            this.toolsItem = new ToolStripMenuItem();
+            this.infoItem = new ToolStripMenuItem();
+            this.settingsHeader = new ToolStripMenuItem();
+            this.languageItem = new ToolStripMenuItem();
+            this.topPanel = new Panel();
             this.p3 = new Panel();
             this.b11 = new Button();
             this.b2 = new Button();
-            this.U = new Button();
-            this.w = new Button();
+            this.newTabButton = new Button();
+            this.closeTabButton = new Button();
             this.L = new Button();
             this.V = new Button();
             this.p4 = new Panel();
             this.b1 = new Button();
             this.b9 = new Button();
             this.b12 = new Button();
-            this.b10 = new Button();
-            this.p2 = new Panel();
+            this.menuButton = new Button();
+            this.mainPanel = new Panel();
             this.c2 = new ContextMenuStrip(this.components);
-            this.Lan = new ToolStripMenuItem();
-            this.en = new ToolStripMenuItem();
-            this.cn = new ToolStripMenuItem();
-            this.su = new ToolStripMenuItem();
-            this.dd = new ToolStripMenuItem();
-            this.fr = new ToolStripMenuItem();
-            this.c0 = new ContextMenuStrip(this.components);
-            this.Aero = new ToolStripMenuItem();
-            this.tab = new ToolStripMenuItem();
-            this.ta = new ToolStripMenuItem();
+            this.languagesHeader = new ToolStripMenuItem();
+            this.englishItem = new ToolStripMenuItem();
+            this.chineseItem = new ToolStripMenuItem();
+            this.russianItem = new ToolStripMenuItem();
+            this.germanItem = new ToolStripMenuItem();
+            this.frenchItem = new ToolStripMenuItem();
+            this.actionMenu = new ContextMenuStrip(this.components);
+            this.aeroItem = new ToolStripMenuItem();
+            this.newTabItem = new ToolStripMenuItem();
+            this.updateTabItem = new ToolStripMenuItem();
             this.c3 = new ContextMenuStrip(this.components);
             this.cu = new ToolStripMenuItem();
             this.co = new ToolStripMenuItem();
@@ -1089,107 +1089,107 @@ namespace renlelia
             this.l1 = new ColorDialog();
             this.r1 = new PrintDialog();
             this.d1 = new PrintDocument();
-            this.c6 = new ContextMenuStrip(this.components);
-            this.tool = new ToolStripMenuItem();
+            this.toolsMenu = new ContextMenuStrip(this.components);
+            this.toolsHeader = new ToolStripMenuItem();
             this.ec2 = new ToolStripMenuItem();
             this.ec1 = new ToolStripMenuItem();
             this.ec3 = new ToolStripMenuItem();
             this.ec4 = new ToolStripMenuItem();
             this.ec5 = new ToolStripMenuItem();
-            this.c1.SuspendLayout();
-            this.p1.SuspendLayout();
+            this.mainMenu.SuspendLayout();
+            this.topPanel.SuspendLayout();
             this.p3.SuspendLayout();
             this.p4.SuspendLayout();
-            this.p2.SuspendLayout();
+            this.mainPanel.SuspendLayout();
             this.c2.SuspendLayout();
-            this.c0.SuspendLayout();
+            this.actionMenu.SuspendLayout();
             this.c3.SuspendLayout();
-            this.c6.SuspendLayout();
+            this.toolsMenu.SuspendLayout();
             this.SuspendLayout();
-            // t
-            this.t.AllowDrop = true;
-            this.t.Dock = DockStyle.Fill;
-            this.t.Font = new Font("Microsoft Sans Serif", 9.75F);
-            this.t.ImeMode = ImeMode.On;
-            this.t.ItemSize = new Size(245, 22);
-            this.t.Location = new Point(0, 25);
-            this.t.Name = "t";
-            this.t.SelectedIndex = 0;
-            this.t.Size = new Size(968, 570);
-            this.t.SizeMode = TabSizeMode.Fixed;
-            this.t.TabIndex = 0;
-            this.t.SelectedIndexChanged += new EventHandler(this.t_);
-            this.t.DragOver += new DragEventHandler(this.t_Drag);
-            this.t.MouseDown += new MouseEventHandler(this.t_);
-            this.t.MouseMove += new MouseEventHandler(this.t_Move);
-            // c1
-            this.c1.BackColor = Color.White;
-            this.c1.DropShadowEnabled = false;
-            this.c1.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.c1.Items.AddRange(new ToolStripItem[] {
-                this.op,
-                this.Wi,
-                this.F,
-                this.tools,
-                this.N,
-                this.sea,
-                this.lang});
-            this.c1.Name = "c1";
-            this.c1.ShowImageMargin = false;
-            this.c1.Size = new Size(135, 172);
-            // op
-            this.op.Enabled = false;
-            this.op.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.op.Name = "op";
-            this.op.Size = new Size(134, 24);
-            this.op.Text = "    OPTIONS";
-            // Wi
-            this.Wi.Name = "Wi";
-            this.Wi.Size = new Size(134, 24);
-            this.Wi.Text = "New Window";
-            this.Wi.Click += new EventHandler(this.Wi_);
-            // F
-            this.F.Name = "F";
-            this.F.Size = new Size(134, 24);
-            this.F.Text = "Full Screen";
-            this.F.Click += new EventHandler(this.f);
-            // tools
-            this.tools.Name = "tools";
-            this.tools.Size = new Size(134, 24);
-            this.tools.Text = "Tools";
-            this.tools.Click += new EventHandler(this.tools_);
-            // N
-            this.N.Name = "N";
-            this.N.Size = new Size(134, 24);
-            this.N.Text = "Info";
-            this.N.Click += new EventHandler(this.Z);
-            // sea
-            this.sea.Enabled = false;
-            this.sea.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.sea.Name = "sea";
-            this.sea.Size = new Size(134, 24);
-            this.sea.Text = "     SETTINGS";
-            // lang
-            this.lang.Name = "lang";
-            this.lang.Size = new Size(134, 24);
-            this.lang.Text = "English";
-            this.lang.Click += new EventHandler(this.lang_);
-            // p1
-            this.p1.BackColor = Color.White;
-            this.p1.Controls.Add(this.p3);
-            this.p1.Controls.Add(this.p4);
-            this.p1.Dock = DockStyle.Top;
-            this.p1.Location = new Point(0, 0);
-            this.p1.Name = "p1";
-            this.p1.Size = new Size(968, 25);
-            this.p1.TabIndex = 1;
-            this.p1.MouseDown += new MouseEventHandler(this.p1_);
+            // tabControl
+            this.tabControl.AllowDrop = true;
+            this.tabControl.Dock = DockStyle.Fill;
+            this.tabControl.Font = new Font("Microsoft Sans Serif", 9.75F);
+            this.tabControl.ImeMode = ImeMode.On;
+            this.tabControl.ItemSize = new Size(245, 22);
+            this.tabControl.Location = new Point(0, 25);
+            this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndex = 0;
+            this.tabControl.Size = new Size(968, 570);
+            this.tabControl.SizeMode = TabSizeMode.Fixed;
+            this.tabControl.TabIndex = 0;
+            this.tabControl.SelectedIndexChanged += new EventHandler(this.tabControl_SelectedIndexChanged);
+            this.tabControl.DragOver += new DragEventHandler(this.tabControl_DragOver);
+            this.tabControl.MouseDown += new MouseEventHandler(this.tabControl_MouseDown);
+            this.tabControl.MouseMove += new MouseEventHandler(this.tabControl_MouseMove);
+            // mainMenu
+            this.mainMenu.BackColor = Color.White;
+            this.mainMenu.DropShadowEnabled = false;
+            this.mainMenu.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.mainMenu.Items.AddRange(new ToolStripItem[] {
+                this.optionsHeader,
+                this.newWindowItem,
+                this.fullScreenItem,
+                this.toolsItem,
+                this.infoItem,
+                this.settingsHeader,
+                this.languageItem});
+            this.mainMenu.Name = "mainMenu";
+            this.mainMenu.ShowImageMargin = false;
+            this.mainMenu.Size = new Size(135, 172);
+            // optionsHeader
+            this.optionsHeader.Enabled = false;
+            this.optionsHeader.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.optionsHeader.Name = "optionsHeader";
+            this.optionsHeader.Size = new Size(134, 24);
+            this.optionsHeader.Text = "    OPTIONS";
+            // newWindowItem
+            this.newWindowItem.Name = "newWindowItem";
+            this.newWindowItem.Size = new Size(134, 24);
+            this.newWindowItem.Text = "New Window";
+            this.newWindowItem.Click += new EventHandler(this.newWindowItem_Click);
+            // fullScreenItem
+            this.fullScreenItem.Name = "fullScreenItem";
+            this.fullScreenItem.Size = new Size(134, 24);
+            this.fullScreenItem.Text = "Full Screen";
+            this.fullScreenItem.Click += new EventHandler(this.fullScreenItem_Click);
+            // toolsItem
+            this.toolsItem.Name = "toolsItem";
+            this.toolsItem.Size = new Size(134, 24);
+            this.toolsItem.Text = "Tools";
+            this.toolsItem.Click += new EventHandler(this.toolsItem_Click);
+            // infoItem
+            this.infoItem.Name = "infoItem";
+            this.infoItem.Size = new Size(134, 24);
+            this.infoItem.Text = "Info";
+            this.infoItem.Click += new EventHandler(this.infoItem_Click);
+            // settingsHeader
+            this.settingsHeader.Enabled = false;
+            this.settingsHeader.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.settingsHeader.Name = "settingsHeader";
+            this.settingsHeader.Size = new Size(134, 24);
+            this.settingsHeader.Text = "     SETTINGS";
+            // languageItem
+            this.languageItem.Name = "languageItem";
+            this.languageItem.Size = new Size(134, 24);
+            this.languageItem.Text = "English";
+            this.languageItem.Click += new EventHandler(this.languageItem_Click);
+            // topPanel
+            this.topPanel.BackColor = Color.White;
+            this.topPanel.Controls.Add(this.p3);
+            this.topPanel.Controls.Add(this.p4);
+            this.topPanel.Dock = DockStyle.Top;
+            this.topPanel.Location = new Point(0, 0);
+            this.topPanel.Name = "topPanel";
+            this.topPanel.Size = new Size(968, 25);
+            this.topPanel.TabIndex = 1;
+            this.topPanel.MouseDown += new MouseEventHandler(this.topPanel_MouseDown);
             // p3
             this.p3.BorderStyle = BorderStyle.FixedSingle;
             this.p3.Controls.Add(this.b11);
             this.p3.Controls.Add(this.b2);
-            this.p3.Controls.Add(this.U);
-            this.p3.Controls.Add(this.w);
+            this.p3.Controls.Add(this.newTabButton);
+            this.p3.Controls.Add(this.closeTabButton);
             this.p3.Controls.Add(this.L);
             this.p3.Controls.Add(this.V);
             this.p3.Dock = DockStyle.Left;
@@ -1224,34 +1224,34 @@ namespace renlelia
             this.b2.Text = "Open";
             this.b2.UseVisualStyleBackColor = false;
             this.b2.MouseDown += new MouseEventHandler(this.b2_);
-            // U
-            this.U.BackColor = Color.White;
-            this.U.BackgroundImage = Resources.p;
-            this.U.BackgroundImageLayout = ImageLayout.Zoom;
-            this.U.Dock = DockStyle.Left;
-            this.U.FlatAppearance.BorderSize = 0;
-            this.U.FlatStyle = FlatStyle.Flat;
-            this.U.Location = new Point(105, 0);
-            this.U.Name = "U";
-            this.U.Size = new Size(35, 23);
-            this.U.TabIndex = 5;
-            this.U.UseVisualStyleBackColor = false;
-            this.U.MouseDown += new MouseEventHandler(this.H);
-            // w
-            this.w.BackColor = Color.White;
-            this.w.BackgroundImage = Resources.m;
-            this.w.BackgroundImageLayout = ImageLayout.Zoom;
-            this.w.Dock = DockStyle.Left;
-            this.w.FlatAppearance.BorderSize = 0;
-            this.w.FlatStyle = FlatStyle.Flat;
-            this.w.Location = new Point(70, 0);
-            this.w.Name = "w";
-            this.w.Size = new Size(35, 23);
-            this.w.TabIndex = 6;
-            this.w.UseVisualStyleBackColor = false;
-            this.w.Visible = false;
-            this.w.MouseDown += new MouseEventHandler(this.E);
-            // L
+            // newTabButton
+            this.newTabButton.BackColor = Color.White;
+            this.newTabButton.BackgroundImage = Resources.p;
+            this.newTabButton.BackgroundImageLayout = ImageLayout.Zoom;
+            this.newTabButton.Dock = DockStyle.Left;
+            this.newTabButton.FlatAppearance.BorderSize = 0;
+            this.newTabButton.FlatStyle = FlatStyle.Flat;
+            this.newTabButton.Location = new Point(105, 0);
+            this.newTabButton.Name = "newTabButton";
+            this.newTabButton.Size = new Size(35, 23);
+            this.newTabButton.TabIndex = 5;
+            this.newTabButton.UseVisualStyleBackColor = false;
+            this.newTabButton.MouseDown += new MouseEventHandler(this.newTabButton_MouseDown);
+            // closeTabButton
+            this.closeTabButton.BackColor = Color.White;
+            this.closeTabButton.BackgroundImage = Resources.m;
+            this.closeTabButton.BackgroundImageLayout = ImageLayout.Zoom;
+            this.closeTabButton.Dock = DockStyle.Left;
+            this.closeTabButton.FlatAppearance.BorderSize = 0;
+            this.closeTabButton.FlatStyle = FlatStyle.Flat;
+            this.closeTabButton.Location = new Point(70, 0);
+            this.closeTabButton.Name = "closeTabButton";
+            this.closeTabButton.Size = new Size(35, 23);
+            this.closeTabButton.TabIndex = 6;
+            this.closeTabButton.UseVisualStyleBackColor = false;
+            this.closeTabButton.Visible = false;
+            this.closeTabButton.MouseDown += new MouseEventHandler(this.closeTabButton_MouseDown);
+            // Left
             this.L.BackColor = Color.White;
             this.L.BackgroundImage = Resources.f;
             this.L.BackgroundImageLayout = ImageLayout.Zoom;
@@ -1284,7 +1284,7 @@ namespace renlelia
             this.p4.Controls.Add(this.b1);
             this.p4.Controls.Add(this.b9);
             this.p4.Controls.Add(this.b12);
-            this.p4.Controls.Add(this.b10);
+            this.p4.Controls.Add(this.menuButton);
             this.p4.Dock = DockStyle.Right;
             this.p4.Location = new Point(753, 0);
             this.p4.Margin = new Padding(2);
@@ -1329,98 +1329,98 @@ namespace renlelia
             this.b12.Text = "Print";
             this.b12.UseVisualStyleBackColor = false;
             this.b12.MouseDown += new MouseEventHandler(this.b12_);
-            // b10
-            this.b10.BackColor = Color.White;
-            this.b10.BackgroundImage = Resources.e;
-            this.b10.BackgroundImageLayout = ImageLayout.Zoom;
-            this.b10.Dock = DockStyle.Right;
-            this.b10.FlatAppearance.BorderSize = 0;
-            this.b10.FlatStyle = FlatStyle.Flat;
-            this.b10.Location = new Point(178, 0);
-            this.b10.Name = "b10";
-            this.b10.Size = new Size(35, 23);
-            this.b10.TabIndex = 0;
-            this.b10.UseVisualStyleBackColor = false;
-            this.b10.MouseDown += new MouseEventHandler(this.b10_);
-            // p2
-            this.p2.Controls.Add(this.t);
-            this.p2.Controls.Add(this.p1);
-            this.p2.Dock = DockStyle.Fill;
-            this.p2.Location = new Point(0, 0);
-            this.p2.Name = "p2";
-            this.p2.Size = new Size(968, 595);
-            this.p2.TabIndex = 2;
-            this.p2.Visible = false;
-            this.p2.MouseDown += new MouseEventHandler(this.p2_);
+            // menuButton
+            this.menuButton.BackColor = Color.White;
+            this.menuButton.BackgroundImage = Resources.e;
+            this.menuButton.BackgroundImageLayout = ImageLayout.Zoom;
+            this.menuButton.Dock = DockStyle.Right;
+            this.menuButton.FlatAppearance.BorderSize = 0;
+            this.menuButton.FlatStyle = FlatStyle.Flat;
+            this.menuButton.Location = new Point(178, 0);
+            this.menuButton.Name = "menuButton";
+            this.menuButton.Size = new Size(35, 23);
+            this.menuButton.TabIndex = 0;
+            this.menuButton.UseVisualStyleBackColor = false;
+            this.menuButton.MouseDown += new MouseEventHandler(this.menuButton_MouseDown);
+            // mainPanel
+            this.mainPanel.Controls.Add(this.tabControl);
+            this.mainPanel.Controls.Add(this.topPanel);
+            this.mainPanel.Dock = DockStyle.Fill;
+            this.mainPanel.Location = new Point(0, 0);
+            this.mainPanel.Name = "mainPanel";
+            this.mainPanel.Size = new Size(968, 595);
+            this.mainPanel.TabIndex = 2;
+            this.mainPanel.Visible = false;
+            this.mainPanel.MouseDown += new MouseEventHandler(this.mainPanel_MouseDown);
             // c2
             this.c2.BackColor = Color.White;
             this.c2.DropShadowEnabled = false;
             this.c2.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
             this.c2.Items.AddRange(new ToolStripItem[] {
-                this.Lan,
-                this.en,
-                this.cn,
-                this.su,
-                this.dd,
-                this.fr});
+                this.languagesHeader,
+                this.englishItem,
+                this.chineseItem,
+                this.russianItem,
+                this.germanItem,
+                this.frenchItem});
             this.c2.Name = "c1";
             this.c2.ShowImageMargin = false;
             this.c2.Size = new Size(127, 148);
-            // Lan
-            this.Lan.Enabled = false;
-            this.Lan.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.Lan.Name = "Lan";
-            this.Lan.Size = new Size(126, 24);
-            this.Lan.Text = "    LANGUAGES";
-            // en
-            this.en.Enabled = false;
-            this.en.Name = "en";
-            this.en.Size = new Size(126, 24);
-            this.en.Text = "English";
-            this.en.Click += new EventHandler(this.en_);
-            // cn
-            this.cn.Name = "cn";
-            this.cn.Size = new Size(126, 24);
-            this.cn.Text = "简体中文版";
-            this.cn.Click += new EventHandler(this.cn_);
-            // su
-            this.su.Name = "su";
-            this.su.Size = new Size(126, 24);
-            this.su.Text = "Русский";
-            this.su.Click += new EventHandler(this.su_);
-            // dd
-            this.dd.Name = "dd";
-            this.dd.Size = new Size(126, 24);
-            this.dd.Text = "Deutsch";
-            this.dd.Click += new EventHandler(this.dd_);
-            // fr
-            this.fr.Name = "fr";
-            this.fr.Size = new Size(126, 24);
-            this.fr.Text = "Français";
-            this.fr.Click += new EventHandler(this.fr_);
-            // c0
-            this.c0.BackColor = Color.White;
-            this.c0.DropShadowEnabled = false;
-            this.c0.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.c0.Items.AddRange(new ToolStripItem[] {
-                this.Aero,
-                this.tab,
-                this.ta});
-            this.c0.Name = "c1";
-            this.c0.ShowImageMargin = false;
-            this.c0.Size = new Size(45, 70);
-            // Aero
-            this.Aero.Name = "Aero";
-            this.Aero.Size = new Size(44, 22);
-            this.Aero.Click += new EventHandler(this.Aero_);
-            // tab
-            this.tab.Name = "tab";
-            this.tab.Size = new Size(44, 22);
-            this.tab.Click += new EventHandler(this.tab_);
-            // ta
-            this.ta.Name = "ta";
-            this.ta.Size = new Size(44, 22);
-            this.ta.Click += new EventHandler(this.ta_);
+            // languagesHeader
+            this.languagesHeader.Enabled = false;
+            this.languagesHeader.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.languagesHeader.Name = "languagesHeader";
+            this.languagesHeader.Size = new Size(126, 24);
+            this.languagesHeader.Text = "    LANGUAGES";
+            // englishItem
+            this.englishItem.Enabled = false;
+            this.englishItem.Name = "englishItem";
+            this.englishItem.Size = new Size(126, 24);
+            this.englishItem.Text = "English";
+            this.englishItem.Click += new EventHandler(this.englishItem_Click);
+            // chineseItem
+            this.chineseItem.Name = "chineseItem";
+            this.chineseItem.Size = new Size(126, 24);
+            this.chineseItem.Text = "简体中文版";
+            this.chineseItem.Click += new EventHandler(this.chineseItem_Click);
+            // russianItem
+            this.russianItem.Name = "russianItem";
+            this.russianItem.Size = new Size(126, 24);
+            this.russianItem.Text = "Русский";
+            this.russianItem.Click += new EventHandler(this.russianItem_Click);
+            // germanItem
+            this.germanItem.Name = "germanItem";
+            this.germanItem.Size = new Size(126, 24);
+            this.germanItem.Text = "Deutsch";
+            this.germanItem.Click += new EventHandler(this.germanItem_Click);
+            // frenchItem
+            this.frenchItem.Name = "frenchItem";
+            this.frenchItem.Size = new Size(126, 24);
+            this.frenchItem.Text = "Français";
+            this.frenchItem.Click += new EventHandler(this.frenchItem_Click);
+            // actionMenu
+            this.actionMenu.BackColor = Color.White;
+            this.actionMenu.DropShadowEnabled = false;
+            this.actionMenu.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.actionMenu.Items.AddRange(new ToolStripItem[] {
+                this.aeroItem,
+                this.newTabItem,
+                this.updateTabItem});
+            this.actionMenu.Name = "actionMenu";
+            this.actionMenu.ShowImageMargin = false;
+            this.actionMenu.Size = new Size(45, 70);
+            // aeroItem
+            this.aeroItem.Name = "aeroItem";
+            this.aeroItem.Size = new Size(44, 22);
+            this.aeroItem.Click += new EventHandler(this.aeroItem_Click);
+            // newTabItem
+            this.newTabItem.Name = "newTabItem";
+            this.newTabItem.Size = new Size(44, 22);
+            this.newTabItem.Click += new EventHandler(this.newTabItem_Click);
+            // updateTabItem
+            this.updateTabItem.Name = "updateTabItem";
+            this.updateTabItem.Size = new Size(44, 22);
+            this.updateTabItem.Click += new EventHandler(this.updateTabItem_Click);
             // c3
             this.c3.BackColor = Color.White;
             this.c3.DropShadowEnabled = false;
@@ -1459,26 +1459,26 @@ namespace renlelia
             this.r1.UseEXDialog = true;
             this.r1.Document = this.d1;
             this.d1.PrintPage += new PrintPageEventHandler(this.d1_);
-            // c6
-            this.c6.BackColor = Color.White;
-            this.c6.DropShadowEnabled = false;
-            this.c6.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.c6.Items.AddRange(new ToolStripItem[] {
-                this.tool,
+            // toolsMenu
+            this.toolsMenu.BackColor = Color.White;
+            this.toolsMenu.DropShadowEnabled = false;
+            this.toolsMenu.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.toolsMenu.Items.AddRange(new ToolStripItem[] {
+                this.toolsHeader,
                 this.ec2,
                 this.ec1,
                 this.ec3,
                 this.ec4,
                 this.ec5});
-            this.c6.Name = "c1";
-            this.c6.ShowImageMargin = false;
-            this.c6.Size = new Size(103, 148);
-            // tool
-            this.tool.Enabled = false;
-            this.tool.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.tool.Name = "tool";
-            this.tool.Size = new Size(102, 24);
-            this.tool.Text = "    TOOLS";
+            this.toolsMenu.Name = "toolsMenu";
+            this.toolsMenu.ShowImageMargin = false;
+            this.toolsMenu.Size = new Size(103, 148);
+            // toolsHeader
+            this.toolsHeader.Enabled = false;
+            this.toolsHeader.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.toolsHeader.Name = "toolsHeader";
+            this.toolsHeader.Size = new Size(102, 24);
+            this.toolsHeader.Text = "    TOOLS";
             // ec2
             this.ec2.Name = "ec2";
             this.ec2.Size = new Size(102, 24);
@@ -1504,30 +1504,30 @@ namespace renlelia
             this.ec5.Size = new Size(102, 24);
             this.ec5.Text = "Media";
             this.ec5.Click += new EventHandler(this.ec5_);
-            // F1
+            // MainForm
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.AutoSize = true;
             this.AutoValidate = AutoValidate.Disable;
             this.BackColor = Color.White;
             this.ClientSize = new Size(968, 595);
-            this.Controls.Add(this.p2);
+            this.Controls.Add(this.mainPanel);
             this.DoubleBuffered = true;
             this.MinimumSize = new Size(664, 454);
-            this.Name = "F1";
+            this.Name = "MainForm";
             this.ShowIcon = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "ecran text";
-            this.Load += new EventHandler(this.I);
-            this.c1.ResumeLayout(false);
-            this.p1.ResumeLayout(false);
+            this.Load += new EventHandler(this.MainForm_Load);
+            this.mainMenu.ResumeLayout(false);
+            this.topPanel.ResumeLayout(false);
             this.p3.ResumeLayout(false);
             this.p4.ResumeLayout(false);
-            this.p2.ResumeLayout(false);
+            this.mainPanel.ResumeLayout(false);
             this.c2.ResumeLayout(false);
-            this.c0.ResumeLayout(false);
+            this.actionMenu.ResumeLayout(false);
             this.c3.ResumeLayout(false);
-            this.c6.ResumeLayout(false);
+            this.toolsMenu.ResumeLayout(false);
             this.ResumeLayout(false);
         }
     }

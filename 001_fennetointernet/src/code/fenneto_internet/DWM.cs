@@ -2,7 +2,7 @@ using System.Runtime.InteropServices;
 using System;
 
 namespace renlelia {
-    public partial class F1 {
+    public partial class MainForm {
         public class DWM {
             [DllImport("dwmapi.dll", PreserveSig = false)]
             public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
@@ -19,15 +19,15 @@ namespace renlelia {
             public static uint WTNCA_NOMIRRORHELP = 0x8;
 
             public struct MARGINS {
-                public int L;
-                public int R;
-                public int T;
-                public int B;
+                public int Left;
+                public int Right;
+                public int Top;
+                public int Bottom;
             }
 
             public struct WTA_OPTIONS {
-                public uint F;
-                public uint M;
+                public uint Flags;
+                public uint Mask;
             }
 
             public enum WindowThemeAttributeType {

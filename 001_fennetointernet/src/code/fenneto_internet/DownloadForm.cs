@@ -6,13 +6,13 @@ using System.Windows.Forms;
 
 namespace renlelia {
     // The Download window: fetches the address typed into it and saves it where the user chooses.
-    public class F0 : Form {
+    public class DownloadForm : Form {
         public ToolStripMenuItem Cut, Copy, Paste, SelectA;
         private TextBox q;
         private Button b;
         private ContextMenuStrip c;
 
-        public F0() {
+        public DownloadForm() {
             q = new TextBox();
             b = new Button();
             c = new ContextMenuStrip();
@@ -35,7 +35,7 @@ namespace renlelia {
             Controls.Add(b);
             BackColor = Color.White;
             ClientSize = new Size(500, 28);
-            Name = "F0";
+            Name = "DownloadForm";
             ShowIcon = false;
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Download";

@@ -1,10 +1,10 @@
 namespace renlelia {
-    public partial class F1 {
+    public partial class MainForm {
         public struct MARGINS {
-            public int L;
-            public int R;
-            public int T;
-            public int B;
+            public int Left;
+            public int Right;
+            public int Top;
+            public int Bottom;
         }
     }
 }

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using Gecko;
 
 namespace renlelia {
-    public partial class F1 : Form {
-        private int i = 1;
+    public partial class MainForm : Form {
+        private int nextTab = 1;
 
         [DllImport("user32.dll")]
         public static extern int SendMessage(IntPtr h, int M, int w, int l);
@@ -18,50 +18,50 @@ namespace renlelia {
 
         public const int HT_CAPTION = 0x2;
 
-        public DWM.MARGINS M;
+        public DWM.MARGINS frameMargins;
 
         [DllImport("dwmapi.dll")]
         public static extern int DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS p);
 
-        public F1() {
+        public MainForm() {
             InitializeComponent();
         }
 
         protected override void OnLoad(EventArgs e) {
             if (DWM.DwmIsCompositionEnabled()) {
-                M = new DWM.MARGINS();
-                DWM.DwmExtendFrameIntoClientArea(Handle, ref M);
+                frameMargins = new DWM.MARGINS();
+                DWM.DwmExtendFrameIntoClientArea(Handle, ref frameMargins);
 
                 var Options = new DWM.WTA_OPTIONS();
-                Options.F = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
-                Options.M = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
+                Options.Flags = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
+                Options.Mask = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
                 DWM.SetWindowThemeAttribute(Handle, DWM.WindowThemeAttributeType.WTA_NONCLIENT, ref Options, (uint)Marshal.SizeOf(typeof(DWM.WTA_OPTIONS)));
             }
             base.OnLoad(e);
         }
 
-        private TabPage T {
+        private TabPage CurrentTab {
             get {
-                return t.SelectedTab;
+                return tabControl.SelectedTab;
             }
         }
 
         private GeckoWebBrowser W {
             get {
-                return (GeckoWebBrowser)T.Controls[0];
+                return (GeckoWebBrowser)CurrentTab.Controls[0];
             }
         }
 
-        private void I(object s, EventArgs e) {
+        private void MainForm_Load(object s, EventArgs e) {
             var browser = new GeckoWebBrowser();
-            t.TabPages.Add("New Tab");
+            tabControl.TabPages.Add("New Tab");
 
-            t.SelectTab(i - 1);
-            t.SelectedTab.BackColor = Color.White;
+            tabControl.SelectTab(nextTab - 1);
+            tabControl.SelectedTab.BackColor = Color.White;
             browser.Dock = DockStyle.Fill;
 
-            T.Controls.Add(browser);
-            i++;
+            CurrentTab.Controls.Add(browser);
+            nextTab++;
 
             try {
                 browser.DocumentCompleted += l;
@@ -71,28 +71,28 @@ namespace renlelia {
 
             var g = CreateGraphics();
             if (g.DpiX < 120) {
-                t.ItemSize = new Size(245, 22);
+                tabControl.ItemSize = new Size(245, 22);
                 q.Font = new Font("Microsoft Sans Serif", 13.75f);
             } else if (g.DpiX >= 120 && g.DpiX < 144) {
-                t.ItemSize = new Size(329, 28);
+                tabControl.ItemSize = new Size(329, 28);
                 q.Font = new Font("Microsoft Sans Serif", 13.75f);
             } else if (g.DpiX == 144) {
                 if (g.DpiX > 144) {
-                    t.ItemSize = new Size(494, 44);
+                    tabControl.ItemSize = new Size(494, 44);
                     q.Font = new Font("Microsoft Sans Serif", 14.5f);
                 } else {
-                    t.ItemSize = new Size(368, 33);
+                    tabControl.ItemSize = new Size(368, 33);
                     q.Font = new Font("Microsoft Sans Serif", 14.5f);
                 }
             } else {
-                t.ItemSize = new Size(494, 44);
+                tabControl.ItemSize = new Size(494, 44);
                 q.Font = new Font("Microsoft Sans Serif", 14.5f);
             }
             g.Dispose();
 
-            p2.Show();
+            mainPanel.Show();
             V.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
-            Aero.PerformClick();
+            aeroItem.PerformClick();
             WindowState = FormWindowState.Maximized;
             Cursor = Cursors.Default;
             q.Select();
@@ -106,7 +106,7 @@ namespace renlelia {
             }
         }
 
-        private void t_(object s, EventArgs e) {
+        private void tabControl_SelectedIndexChanged(object s, EventArgs e) {
             try {
                 if (W.DocumentTitle != "") {
                     te.PerformClick();
@@ -116,7 +116,7 @@ namespace renlelia {
             } catch {
             }
 
-            ta.PerformClick();
+            updateTabItem.PerformClick();
         }
 
         private void b(object s, MouseEventArgs e) {
@@ -158,56 +158,56 @@ namespace renlelia {
             }
         }
 
-        private void H(object s, MouseEventArgs e) {
+        private void newTabButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                tab.PerformClick();
+                newTabItem.PerformClick();
             }
         }
 
-        private void E(object s, MouseEventArgs e) {
+        private void closeTabButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                if (t.TabPages.Count > 1) {
-                    t.SelectedTab.Dispose();
-                    t.SelectedIndex = -1;
-                    t.SelectTab(t.TabPages.Count - 1);
-                    i--;
+                if (tabControl.TabPages.Count > 1) {
+                    tabControl.SelectedTab.Dispose();
+                    tabControl.SelectedIndex = -1;
+                    tabControl.SelectTab(tabControl.TabPages.Count - 1);
+                    nextTab--;
                     W.Select();
                 }
-                if (t.TabPages.Count == 1) {
-                    w.Hide();
+                if (tabControl.TabPages.Count == 1) {
+                    closeTabButton.Hide();
                 }
             }
         }
 
-        private void tab_(object s, EventArgs e) {
+        private void newTabItem_Click(object s, EventArgs e) {
             var browser = new GeckoWebBrowser();
-            if (!en.Enabled) {
-                t.TabPages.Add("New Tab");
+            if (!englishItem.Enabled) {
+                tabControl.TabPages.Add("New Tab");
             }
 
-            if (!cn.Enabled) {
-                t.TabPages.Add("新标签页");
+            if (!chineseItem.Enabled) {
+                tabControl.TabPages.Add("新标签页");
             }
 
-            if (!su.Enabled) {
-                t.TabPages.Add("Новая Вкладка");
+            if (!russianItem.Enabled) {
+                tabControl.TabPages.Add("Новая Вкладка");
             }
 
-            if (!dd.Enabled) {
-                t.TabPages.Add("Neuer Tab");
+            if (!germanItem.Enabled) {
+                tabControl.TabPages.Add("Neuer Tab");
             }
 
-            if (!fr.Enabled) {
-                t.TabPages.Add("Nouvel onglet");
+            if (!frenchItem.Enabled) {
+                tabControl.TabPages.Add("Nouvel onglet");
             }
 
-            t.SelectTab(i - 1);
-            t.SelectedTab.BackColor = Color.White;
+            tabControl.SelectTab(nextTab - 1);
+            tabControl.SelectedTab.BackColor = Color.White;
             browser.Dock = DockStyle.Fill;
 
-            T.Controls.Add(browser);
+            CurrentTab.Controls.Add(browser);
 
-            i++;
+            nextTab++;
 
             browser.DocumentCompleted += l;
 
@@ -216,7 +216,7 @@ namespace renlelia {
             } catch {
             }
 
-            w.Show();
+            closeTabButton.Show();
             q.Clear();
             q.Select();
         }
@@ -235,69 +235,69 @@ namespace renlelia {
                     q.Text = q.Text.Substring(0, q.Text.Length - 1);
                 }
             }
-            t.SelectedTab.Text = W.DocumentTitle.ToString() ?? "";
+            tabControl.SelectedTab.Text = W.DocumentTitle.ToString() ?? "";
 
-            ta.PerformClick();
+            updateTabItem.PerformClick();
             W.Select();
         }
 
-        private void ta_(object s, EventArgs e) {
+        private void updateTabItem_Click(object s, EventArgs e) {
             try {
-                if (lang.Text == "English" && W.DocumentTitle == "" && t.SelectedTab.Text != "New Tab") {
-                    t.SelectedTab.Text = "New Tab";
+                if (languageItem.Text == "English" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "New Tab") {
+                    tabControl.SelectedTab.Text = "New Tab";
                 }
-                if (lang.Text == "简体中文版" && W.DocumentTitle == "" && t.SelectedTab.Text != "新标签页") {
-                    t.SelectedTab.Text = "新标签页";
+                if (languageItem.Text == "简体中文版" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "新标签页") {
+                    tabControl.SelectedTab.Text = "新标签页";
                 }
-                if (lang.Text == "Русский" && W.DocumentTitle == "" && t.SelectedTab.Text != "Новая Вкладка") {
-                    t.SelectedTab.Text = "Новая Вкладка";
+                if (languageItem.Text == "Русский" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Новая Вкладка") {
+                    tabControl.SelectedTab.Text = "Новая Вкладка";
                 }
-                if (lang.Text == "Deutsch" && W.DocumentTitle == "" && t.SelectedTab.Text != "Neuer Tab") {
-                    t.SelectedTab.Text = "Neuer Tab";
+                if (languageItem.Text == "Deutsch" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Neuer Tab") {
+                    tabControl.SelectedTab.Text = "Neuer Tab";
                 }
-                if (lang.Text == "Français" && W.DocumentTitle == "" && t.SelectedTab.Text != "Nouvel onglet") {
-                    t.SelectedTab.Text = "Nouvel onglet";
+                if (languageItem.Text == "Français" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Nouvel onglet") {
+                    tabControl.SelectedTab.Text = "Nouvel onglet";
                 }
             } catch {
             }
             var g = CreateGraphics();
             if (g.DpiX < 120) {
-                t.ItemSize = new Size(245, 22);
+                tabControl.ItemSize = new Size(245, 22);
             } else if (g.DpiX >= 120 && g.DpiX < 144) {
-                t.ItemSize = new Size(329, 28);
+                tabControl.ItemSize = new Size(329, 28);
             } else if (g.DpiX == 144) {
                 if (g.DpiX > 144) {
-                    t.ItemSize = new Size(494, 44);
+                    tabControl.ItemSize = new Size(494, 44);
                 } else {
-                    t.ItemSize = new Size(368, 33);
+                    tabControl.ItemSize = new Size(368, 33);
                 }
             } else {
-                t.ItemSize = new Size(494, 44);
+                tabControl.ItemSize = new Size(494, 44);
             }
             g.Dispose();
         }
 
-        private void Aero_(object s, EventArgs e) {
+        private void aeroItem_Click(object s, EventArgs e) {
             if (Environment.OSVersion.Version.Build >= 7000) {
                 if (DWM.DwmIsCompositionEnabled()) {
                     var z = Color.FromArgb(255, 221, 220, 220);
                     TransparencyKey = z;
-                    p2.BackColor = z;
+                    mainPanel.BackColor = z;
 
                     var M = new MARGINS();
-                    M.T = 1800;
+                    M.Top = 1800;
                     IntPtr h = Handle;
                     DwmExtendFrameIntoClientArea(h, ref M);
-                    p1.BorderStyle = BorderStyle.FixedSingle;
+                    topPanel.BorderStyle = BorderStyle.FixedSingle;
                 } else {
-                    p1.BorderStyle = BorderStyle.None;
+                    topPanel.BorderStyle = BorderStyle.None;
                 }
             } else {
-                p1.BorderStyle = BorderStyle.None;
+                topPanel.BorderStyle = BorderStyle.None;
             }
         }
 
-        private void p2_(object s, MouseEventArgs e) {
+        private void mainPanel_MouseDown(object s, MouseEventArgs e) {
             if (FormBorderStyle == FormBorderStyle.Sizable && e.Button == MouseButtons.Left) {
                 ReleaseCapture();
                 SendMessage(Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
@@ -306,9 +306,9 @@ namespace renlelia {
 
         private Point DragStartPosition = Point.Empty;
 
-        private void t_(object s, MouseEventArgs e) {
+        private void tabControl_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                if (t.TabPages.Count > 1) {
+                if (tabControl.TabPages.Count > 1) {
                     DragStartPosition = new Point(e.X, e.Y);
                 } else {
                     if (FormBorderStyle == FormBorderStyle.Sizable) {
@@ -319,7 +319,7 @@ namespace renlelia {
             }
         }
 
-        private void Wi_(object s, EventArgs e) {
+        private void newWindowItem_Click(object s, EventArgs e) {
             try {
                 System.Diagnostics.Process.Start("ecran internet.exe");
             } catch {
@@ -327,72 +327,72 @@ namespace renlelia {
             }
         }
         
-        private void f(object s, EventArgs e) {
+        private void fullScreenItem_Click(object s, EventArgs e) {
             if (FormBorderStyle != FormBorderStyle.None) {
                 FormBorderStyle = FormBorderStyle.None;
                 WindowState = FormWindowState.Normal;
                 WindowState = FormWindowState.Maximized;
-                p1.BackColor = Color.White;
-                p2.BackColor = Color.White;
-                p1.BorderStyle = BorderStyle.None;
+                topPanel.BackColor = Color.White;
+                mainPanel.BackColor = Color.White;
+                topPanel.BorderStyle = BorderStyle.None;
                 TopMost = true;
-                Wi.Visible = false;
+                newWindowItem.Visible = false;
                 d0.Visible = false;
-                N.Visible = false;
-                tools.Visible = false;
+                infoItem.Visible = false;
+                toolsItem.Visible = false;
 
-                if (!en.Enabled) {
-                    F.Text = "Exit Full Screen";
+                if (!englishItem.Enabled) {
+                    fullScreenItem.Text = "Exit Full Screen";
                 }
-                if (!cn.Enabled) {
-                    F.Text = "退出全屏";
+                if (!chineseItem.Enabled) {
+                    fullScreenItem.Text = "退出全屏";
                 }
-                if (!su.Enabled) {
-                    F.Text = "Небольшой";
+                if (!russianItem.Enabled) {
+                    fullScreenItem.Text = "Небольшой";
                 }
-                if (!dd.Enabled) {
-                    F.Text = "Vollbild verlassen";
+                if (!germanItem.Enabled) {
+                    fullScreenItem.Text = "Vollbild verlassen";
                 }
-                if (!fr.Enabled) {
-                    F.Text = "Écran normal";
+                if (!frenchItem.Enabled) {
+                    fullScreenItem.Text = "Écran normal";
                 }
             } else {
                 FormBorderStyle = FormBorderStyle.Sizable;
-                Aero.PerformClick();
+                aeroItem.PerformClick();
                 TopMost = false;
-                Wi.Visible = true;
+                newWindowItem.Visible = true;
                 d0.Visible = true;
-                N.Visible = true;
-                tools.Visible = true;
+                infoItem.Visible = true;
+                toolsItem.Visible = true;
 
-                if (!en.Enabled) {
-                    F.Text = "Full Screen";
+                if (!englishItem.Enabled) {
+                    fullScreenItem.Text = "Full Screen";
                 }
-                if (!cn.Enabled) {
-                    F.Text = "全屏";
+                if (!chineseItem.Enabled) {
+                    fullScreenItem.Text = "全屏";
                 }
-                if (!su.Enabled) {
-                    F.Text = "Большой";
+                if (!russianItem.Enabled) {
+                    fullScreenItem.Text = "Большой";
                 }
-                if (!dd.Enabled) {
-                    F.Text = "Vollbild";
+                if (!germanItem.Enabled) {
+                    fullScreenItem.Text = "Vollbild";
                 }
-                if (!fr.Enabled) {
-                    F.Text = "Plein écran";
+                if (!frenchItem.Enabled) {
+                    fullScreenItem.Text = "Plein écran";
                 }
             }
         }
 
         private void d0_(object s, EventArgs e) {
-            var g = new F0();
+            var g = new DownloadForm();
             g.Show();
         }
 
-        private void Z(object s, EventArgs e) {
-            if (!cn.Enabled) {
+        private void infoItem_Click(object s, EventArgs e) {
+            if (!chineseItem.Enabled) {
                 MessageBox.Show("fenneto internet 32", "", MessageBoxButtons.OK);
             } else {
-                var g = new F();
+                var g = new InfoForm();
                 g.Show();
             }
         }
@@ -416,7 +416,7 @@ namespace renlelia {
                     W.Select();
                 }
                 if (!ya.Enabled) {
-                    if (!su.Enabled) {
+                    if (!russianItem.Enabled) {
                         if (q.Text != "") {
                             W.Navigate("yandex.ru/yandsearch?lr=21204&text=" + Uri.EscapeDataString(q.Text));
                             W.Select();
@@ -439,11 +439,11 @@ namespace renlelia {
 
         protected override bool ProcessCmdKey(ref Message m, Keys y) {
             if (y == (Keys.T | Keys.Control)) {
-                tab.PerformClick();
+                newTabItem.PerformClick();
                 return true;
             }
             if (y == (Keys.N | Keys.Control)) {
-                Wi.PerformClick();
+                newWindowItem.PerformClick();
                 return true;
             }
             if (y == (Keys.R | Keys.Control)) {
@@ -454,14 +454,14 @@ namespace renlelia {
                 W.Reload();
             }
             if (y == Keys.F11) {
-                F.PerformClick();
+                fullScreenItem.PerformClick();
             }
             return base.ProcessCmdKey(ref m, y);
         }
 
-        private void b10_(object s, MouseEventArgs e) {
+        private void menuButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                c1.Show(b10, new Point(0, b10.Height));
+                mainMenu.Show(menuButton, new Point(0, menuButton.Height));
                 W.Select();
             }
         }
@@ -508,7 +508,7 @@ namespace renlelia {
             bin.Enabled = true;
             ba.Enabled = true;
             ya.Enabled = false;
-            if (!su.Enabled) {
+            if (!russianItem.Enabled) {
                 sear.Text = "Яндекс";
             } else {
                 sear.Text = "Yandex";
@@ -516,36 +516,36 @@ namespace renlelia {
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e) {
-            if (t.TabPages.Count > 1) {
-                if (!en.Enabled) {
-                    if (!Cl()) {
+            if (tabControl.TabPages.Count > 1) {
+                if (!englishItem.Enabled) {
+                    if (!ConfirmCloseAllEn()) {
                         e.Cancel = true;
                     }
                 }
-                if (!cn.Enabled) {
-                    if (!Cl2()) {
+                if (!chineseItem.Enabled) {
+                    if (!ConfirmCloseAllZh()) {
                         e.Cancel = true;
                     }
                 }
-                if (!su.Enabled) {
-                    if (!Cl3()) {
+                if (!russianItem.Enabled) {
+                    if (!ConfirmCloseAllRu()) {
                         e.Cancel = true;
                     }
                 }
-                if (!dd.Enabled) {
-                    if (!Cl4()) {
+                if (!germanItem.Enabled) {
+                    if (!ConfirmCloseAllDe()) {
                         e.Cancel = true;
                     }
                 }
-                if (!fr.Enabled) {
-                    if (!Cl5()) {
+                if (!frenchItem.Enabled) {
+                    if (!ConfirmCloseAllFr()) {
                         e.Cancel = true;
                     }
                 }
             }
         }
 
-        public static bool Cl() {
+        public static bool ConfirmCloseAllEn() {
             var r = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);
             if (r == DialogResult.Yes)
                 return true;
@@ -553,7 +553,7 @@ namespace renlelia {
                 return false;
         }
 
-        public static bool Cl2() {
+        public static bool ConfirmCloseAllZh() {
             var r = MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo);
             if (r == DialogResult.Yes)
                 return true;
@@ -561,7 +561,7 @@ namespace renlelia {
                 return false;
         }
 
-        public static bool Cl3() {
+        public static bool ConfirmCloseAllRu() {
             var r = MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo);
             if (r == DialogResult.Yes)
                 return true;
@@ -569,7 +569,7 @@ namespace renlelia {
                 return false;
         }
 
-        public static bool Cl4() {
+        public static bool ConfirmCloseAllDe() {
             var r = MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo);
             if (r == DialogResult.Yes)
                 return true;
@@ -577,7 +577,7 @@ namespace renlelia {
                 return false;
         }
 
-        public static bool Cl5() {
+        public static bool ConfirmCloseAllFr() {
             var r = MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo);
             if (r == DialogResult.Yes)
                 return true;
@@ -586,7 +586,7 @@ namespace renlelia {
         }
 
         private void web_(object s, EventArgs e) {
-            c2.Show(b10, new Point(0, b10.Height));
+            c2.Show(menuButton, new Point(0, menuButton.Height));
         }
 
         private void m2_(object s, EventArgs e) {
@@ -626,43 +626,43 @@ namespace renlelia {
         }
 
         private void sear_(object s, EventArgs e) {
-            c4.Show(b10, new Point(0, b10.Height));
+            c4.Show(menuButton, new Point(0, menuButton.Height));
         }
 
-        private void lang_(object s, EventArgs e) {
-            c3.Show(b10, new Point(0, b10.Height));
+        private void languageItem_Click(object s, EventArgs e) {
+            c3.Show(menuButton, new Point(0, menuButton.Height));
         }
 
-        private void en_(object s, EventArgs e) {
-            en.Enabled = false;
-            cn.Enabled = true;
-            su.Enabled = true;
-            dd.Enabled = true;
-            fr.Enabled = true;
-            lang.Text = "English";
+        private void englishItem_Click(object s, EventArgs e) {
+            englishItem.Enabled = false;
+            chineseItem.Enabled = true;
+            russianItem.Enabled = true;
+            germanItem.Enabled = true;
+            frenchItem.Enabled = true;
+            languageItem.Text = "English";
 
-            if (W.DocumentTitle == "" && t.SelectedTab.Text != "New Tab") {
-                t.SelectedTab.Text = "New Tab";
+            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "New Tab") {
+                tabControl.SelectedTab.Text = "New Tab";
             }
-            ta.PerformClick();
+            updateTabItem.PerformClick();
 
-            Lan.Text = "    LANGUAGES";
+            languagesHeader.Text = "    LANGUAGES";
             se.Text = "    SEARCH";
             m1.Text = "    SOCIAL";
             m6.Text = "    REFERENCE";
-            op.Text = "    OPTIONS";
-            sea.Text = "    SETTINGS";
-            Wi.Text = "New Window";
-            F.Text = "Full Screen";
+            optionsHeader.Text = "    OPTIONS";
+            settingsHeader.Text = "    SETTINGS";
+            newWindowItem.Text = "New Window";
+            fullScreenItem.Text = "Full Screen";
             d0.Text = "Download";
             web.Text = "Websites";
-            N.Text = "Info";
+            infoItem.Text = "Info";
             ya.Text = "Yandex";
-            tools.Text = "Tools";
-            tool.Text = "    TOOLS";
+            toolsItem.Text = "Tools";
+            toolsHeader.Text = "    TOOLS";
 
             if (FormBorderStyle == FormBorderStyle.None) {
-                F.Text = "Exit Full Screen";
+                fullScreenItem.Text = "Exit Full Screen";
             }
 
             goo.Visible = true;
@@ -685,7 +685,7 @@ namespace renlelia {
             SelectA.Text = "Select";
 
             try {
-                var f = (F0)Application.OpenForms["F0"];
+                var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
                     f.Cut.Text = "Cut";
                     f.Copy.Text = "Copy";
@@ -698,36 +698,36 @@ namespace renlelia {
             W.Select();
         }
 
-        private void cn_(object s, EventArgs e) {
-            en.Enabled = true;
-            cn.Enabled = false;
-            su.Enabled = true;
-            dd.Enabled = true;
-            fr.Enabled = true;
-            lang.Text = "简体中文版";
+        private void chineseItem_Click(object s, EventArgs e) {
+            englishItem.Enabled = true;
+            chineseItem.Enabled = false;
+            russianItem.Enabled = true;
+            germanItem.Enabled = true;
+            frenchItem.Enabled = true;
+            languageItem.Text = "简体中文版";
 
-            if (W.DocumentTitle == "" && t.SelectedTab.Text != "新标签页") {
-                t.SelectedTab.Text = "新标签页";
+            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "新标签页") {
+                tabControl.SelectedTab.Text = "新标签页";
             }
-            ta.PerformClick();
+            updateTabItem.PerformClick();
 
-            Lan.Text = "    语言";
+            languagesHeader.Text = "    语言";
             se.Text = "    搜索";
             m1.Text = "    社会的";
             m6.Text = "    参考";
-            op.Text = "    选项";
-            sea.Text = "    首选项";
-            Wi.Text = "新窗口";
-            F.Text = "全屏";
+            optionsHeader.Text = "    选项";
+            settingsHeader.Text = "    首选项";
+            newWindowItem.Text = "新窗口";
+            fullScreenItem.Text = "全屏";
             d0.Text = "下载";
             web.Text = "网站";
-            N.Text = "信息";
+            infoItem.Text = "信息";
             ya.Text = "Yandex";
-            tools.Text = "工具";
-            tool.Text = "    工具";
+            toolsItem.Text = "工具";
+            toolsHeader.Text = "    工具";
 
             if (FormBorderStyle == FormBorderStyle.None) {
-                F.Text = "退出全屏";
+                fullScreenItem.Text = "退出全屏";
             }
 
             goo.Visible = false;
@@ -755,7 +755,7 @@ namespace renlelia {
             SelectA.Text = "选择";
 
             try {
-                var f = (F0)Application.OpenForms["F0"];
+                var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
                     f.Cut.Text = "切";
                     f.Copy.Text = "复制";
@@ -768,39 +768,39 @@ namespace renlelia {
             W.Select();
         }
         
-        private void su_(object s, EventArgs e) {
-            en.Enabled = true;
-            cn.Enabled = true;
-            su.Enabled = false;
-            dd.Enabled = true;
-            fr.Enabled = true;
-            lang.Text = "Русский";
+        private void russianItem_Click(object s, EventArgs e) {
+            englishItem.Enabled = true;
+            chineseItem.Enabled = true;
+            russianItem.Enabled = false;
+            germanItem.Enabled = true;
+            frenchItem.Enabled = true;
+            languageItem.Text = "Русский";
 
-            if (W.DocumentTitle == "" && t.SelectedTab.Text != "Новая Вкладка") {
-                t.SelectedTab.Text = "Новая Вкладка";
+            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Новая Вкладка") {
+                tabControl.SelectedTab.Text = "Новая Вкладка";
             }
-            ta.PerformClick();
+            updateTabItem.PerformClick();
 
-            Lan.Text = "    ЯЗЫКИ";
+            languagesHeader.Text = "    ЯЗЫКИ";
             se.Text = "    ПОИСК";
             m1.Text = "    СОЦИАЛЬНАЯ";
             m6.Text = "    СПРАВКА";
-            op.Text = "    ОПЦИИ";
-            sea.Text = "    НАСТРОЙКИ";
-            Wi.Text = "Новое Окно";
-            F.Text = "Большой";
+            optionsHeader.Text = "    ОПЦИИ";
+            settingsHeader.Text = "    НАСТРОЙКИ";
+            newWindowItem.Text = "Новое Окно";
+            fullScreenItem.Text = "Большой";
             d0.Text = "Скачать";
             web.Text = "Веб-сайты";
-            N.Text = "Информация";
+            infoItem.Text = "Информация";
             goo.Visible = true;
             ya.PerformClick();
             sear.Text = "Яндекс";
             ya.Text = "Яндекс";
-            tools.Text = "Инструменты";
-            tool.Text = "    ИНСТРУМЕНТЫ";
+            toolsItem.Text = "Инструменты";
+            toolsHeader.Text = "    ИНСТРУМЕНТЫ";
 
             if (FormBorderStyle == FormBorderStyle.None) {
-                F.Text = "Небольшой";
+                fullScreenItem.Text = "Небольшой";
             }
 
             n1.Visible = true;
@@ -821,7 +821,7 @@ namespace renlelia {
             SelectA.Text = "Выбирать";
 
             try {
-                var f = (F0)Application.OpenForms["F0"];
+                var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
                     f.Cut.Text = "Вырезать";
                     f.Copy.Text = "Скопируйте";
@@ -834,36 +834,36 @@ namespace renlelia {
             W.Select();
         }
 
-        private void dd_(object s, EventArgs e) {
-            en.Enabled = true;
-            cn.Enabled = true;
-            su.Enabled = true;
-            dd.Enabled = false;
-            fr.Enabled = true;
-            lang.Text = "Deutsch";
+        private void germanItem_Click(object s, EventArgs e) {
+            englishItem.Enabled = true;
+            chineseItem.Enabled = true;
+            russianItem.Enabled = true;
+            germanItem.Enabled = false;
+            frenchItem.Enabled = true;
+            languageItem.Text = "Deutsch";
 
-            if (W.DocumentTitle == "" && t.SelectedTab.Text != "Neuer Tab") {
-                t.SelectedTab.Text = "Neuer Tab";
+            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Neuer Tab") {
+                tabControl.SelectedTab.Text = "Neuer Tab";
             }
-            ta.PerformClick();
+            updateTabItem.PerformClick();
 
-            Lan.Text = "    SPRACHEN";
+            languagesHeader.Text = "    SPRACHEN";
             se.Text = "    SUCHE";
             m1.Text = "    SOZIAL";
             m6.Text = "    REFERENZ";
-            op.Text = "    OPTIONEN";
-            sea.Text = "    EINSTELLUNGEN";
-            Wi.Text = "Neues Fenster";
-            F.Text = "Vollbild";
+            optionsHeader.Text = "    OPTIONEN";
+            settingsHeader.Text = "    EINSTELLUNGEN";
+            newWindowItem.Text = "Neues Fenster";
+            fullScreenItem.Text = "Vollbild";
             d0.Text = "Herunterladen";
             web.Text = "Webseiten";
-            N.Text = "Info";
+            infoItem.Text = "Info";
             ya.Text = "Yandex";
-            tools.Text = "Werkzeuge";
-            tool.Text = "    WERKZEUGE";
+            toolsItem.Text = "Werkzeuge";
+            toolsHeader.Text = "    WERKZEUGE";
 
             if (FormBorderStyle == FormBorderStyle.None) {
-                F.Text = "Vollbild verlassen";
+                fullScreenItem.Text = "Vollbild verlassen";
             }
 
             goo.Visible = true;
@@ -886,7 +886,7 @@ namespace renlelia {
             SelectA.Text = "Selektieren";
 
             try {
-                var f = (F0)Application.OpenForms["F0"];
+                var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
                     f.Cut.Text = "Schneiden";
                     f.Copy.Text = "Kopieren";
@@ -899,36 +899,36 @@ namespace renlelia {
             W.Select();
         }
 
-        private void fr_(object s, EventArgs e) {
-            en.Enabled = true;
-            cn.Enabled = true;
-            su.Enabled = true;
-            dd.Enabled = true;
-            fr.Enabled = false;
-            lang.Text = "Français";
+        private void frenchItem_Click(object s, EventArgs e) {
+            englishItem.Enabled = true;
+            chineseItem.Enabled = true;
+            russianItem.Enabled = true;
+            germanItem.Enabled = true;
+            frenchItem.Enabled = false;
+            languageItem.Text = "Français";
 
-            if (W.DocumentTitle == "" && t.SelectedTab.Text != "Nouvel onglet") {
-                t.SelectedTab.Text = "Nouvel onglet";
+            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Nouvel onglet") {
+                tabControl.SelectedTab.Text = "Nouvel onglet";
             }
-            ta.PerformClick();
+            updateTabItem.PerformClick();
 
-            Lan.Text = "    LANGUES";
+            languagesHeader.Text = "    LANGUES";
             se.Text = "    RECHERCHE";
             m1.Text = "    SOCIAL";
             m6.Text = "    RÉFÉRENCE";
-            op.Text = "    OPTIONS";
-            sea.Text = "    REGLAGES";
-            Wi.Text = "Nouvelle fenêtre";
-            F.Text = "Plein écran";
+            optionsHeader.Text = "    OPTIONS";
+            settingsHeader.Text = "    REGLAGES";
+            newWindowItem.Text = "Nouvelle fenêtre";
+            fullScreenItem.Text = "Plein écran";
             d0.Text = "Télécharger";
             web.Text = "Sites web";
-            N.Text = "Info";
+            infoItem.Text = "Info";
             ya.Text = "Yandex";
-            tools.Text = "Outils";
-            tool.Text = "    OUTILS";
+            toolsItem.Text = "Outils";
+            toolsHeader.Text = "    OUTILS";
 
             if (FormBorderStyle == FormBorderStyle.None) {
-                F.Text = "Écran normal";
+                fullScreenItem.Text = "Écran normal";
             }
 
             goo.Visible = true;
@@ -951,7 +951,7 @@ namespace renlelia {
             SelectA.Text = "Sélectionner";
 
             try {
-                var f = (F0)Application.OpenForms["F0"];
+                var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
                     f.Cut.Text = "Couper";
                     f.Copy.Text = "Copier";
@@ -988,7 +988,7 @@ namespace renlelia {
             W.Navigate("vk.com");
         }
 
-        private void t_Move(object s, MouseEventArgs e) {
+        private void tabControl_MouseMove(object s, MouseEventArgs e) {
             if (e.Button != MouseButtons.Left) {
                 return;
             }
@@ -998,12 +998,12 @@ namespace renlelia {
 
             var H = Hover();
             if (H != null && !DragRectangle.Contains(e.X, e.Y)) {
-                t.DoDragDrop(H, DragDropEffects.All);
+                tabControl.DoDragDrop(H, DragDropEffects.All);
                 DragStartPosition = Point.Empty;
             }
         }
 
-        private void t_Drag(object s, DragEventArgs e) {
+        private void tabControl_DragOver(object s, DragEventArgs e) {
             var H = Hover();
             if (H == null) {
                 e.Effect = DragDropEffects.None;
@@ -1019,21 +1019,21 @@ namespace renlelia {
                     return;
                 }
 
-                var R = t.GetTabRect(t.TabPages.IndexOf(H));
+                var R = tabControl.GetTabRect(tabControl.TabPages.IndexOf(H));
 
                 R.Inflate(-3, -3);
 
-                if (R.Contains(t.PointToClient(new Point(e.X, e.Y)))) {
+                if (R.Contains(tabControl.PointToClient(new Point(e.X, e.Y)))) {
                     Swap(SourceTabPage, H);
-                    t.SelectedTab = SourceTabPage;
+                    tabControl.SelectedTab = SourceTabPage;
                 }
             }
         }
 
         private TabPage Hover() {
-            for (var i = 0; i <= t.TabCount - 1; i++) {
-                if (t.GetTabRect(i).Contains(t.PointToClient(Cursor.Position))) {
-                    return t.TabPages[i];
+            for (var i = 0; i <= tabControl.TabCount - 1; i++) {
+                if (tabControl.GetTabRect(i).Contains(tabControl.PointToClient(Cursor.Position))) {
+                    return tabControl.TabPages[i];
                 }
             }
 
@@ -1041,14 +1041,14 @@ namespace renlelia {
         }
 
         private void Swap(TabPage tp1, TabPage tp2) {
-            var index1 = t.TabPages.IndexOf(tp1);
-            var index2 = t.TabPages.IndexOf(tp2);
-            t.SelectedIndex = -1;
+            var index1 = tabControl.TabPages.IndexOf(tp1);
+            var index2 = tabControl.TabPages.IndexOf(tp2);
+            tabControl.SelectedIndex = -1;
 
-            t.TabPages.Remove(tp1);
-            t.TabPages.Insert(index2, tp1);
-            t.TabPages.Remove(tp2);
-            t.TabPages.Insert(index1, tp2);
+            tabControl.TabPages.Remove(tp1);
+            tabControl.TabPages.Insert(index2, tp1);
+            tabControl.TabPages.Remove(tp2);
+            tabControl.TabPages.Insert(index1, tp2);
         }
 
         private void Cut_(object s, EventArgs e) {
@@ -1069,10 +1069,10 @@ namespace renlelia {
 
         public TextBox q;
 
-        public ToolStripMenuItem lang;
+        public ToolStripMenuItem languageItem;
 
-        private void tools_(object s, EventArgs e) {
-            c6.Show(b10, new Point(0, b10.Height));
+        private void toolsItem_Click(object s, EventArgs e) {
+            toolsMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
 
         private void ec1_(object s, EventArgs e) {

@@ -6,7 +6,7 @@ namespace renlelia {
         [STAThread]
         private static void Main() {
             Gecko.Xpcom.Initialize("Firefox");
-            Application.Run(new F1());
+            Application.Run(new MainForm());
         }
     }
 }
