@@ -10,18 +10,18 @@ public class Internet : Tabs
 {
     readonly Web web = new Web();
 
-    public Internet() : base("ecran internet.exe", "renlelia.MainForm", "New Tab", "fenneto internet 32", new Dictionary<string, string> { { "ec1_", "ecran engine.exe" }, { "ec2_", "ecran explorer.exe" }, { "ec3_", "ecran text.exe" }, { "ec4_", "ecran picture.exe" }, { "ec5_", "ecran media.exe" } }) { }
+    public Internet() : base("ecran internet.exe", "renlelia.MainForm", "New Tab", "fenneto internet 32", new Dictionary<string, string> { { "engineItem_Click", "ecran engine.exe" }, { "explorerItem_Click", "ecran explorer.exe" }, { "textItem_Click", "ecran text.exe" }, { "pictureItem_Click", "ecran picture.exe" }, { "mediaItem_Click", "ecran media.exe" } }) { }
 
     public override void Dispose() { web.Dispose(); base.Dispose(); }
 
     dynamic W { get { return T.SelectedTab.Controls[0]; } }
-    TextBox Q { get { return Ui.Get<TextBox>(f, "q"); } }
+    TextBox Q { get { return Ui.Get<TextBox>(f, "addressBox"); } }
     string Host { get { return web.Root.Substring(7); } }
 
     void Go(string address)
     {
         Q.Text = address;
-        Ui.Call(f, "x", new KeyEventArgs(Keys.Return));
+        Ui.Call(f, "addressBox_KeyDown", new KeyEventArgs(Keys.Return));
         Assert.True(Ui.Until(() => W.Url.ToString() == new Uri(address.Contains("://") ? address : "http://" + address).ToString() && T.SelectedTab.Text != "New Tab"));
     }
 
@@ -38,7 +38,7 @@ public class Internet : Tabs
     public void GoButtonLoadsAndTheAddressIsTrimmed()
     {
         Q.Text = "http://www.example.com/";
-        Ui.Press(Ui.Get<Button>(f, "O"));
+        Ui.Press(Ui.Get<Button>(f, "goButton"));
         Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page /"));
         Assert.Equal("example.com", Q.Text);
         Assert.Contains("http://www.example.com/", web.Asked);
@@ -47,8 +47,8 @@ public class Internet : Tabs
     [Fact]
     public void EmptyAddressLoadsNothing()
     {
-        Ui.Call(f, "x", new KeyEventArgs(Keys.Return));
-        Ui.Press(Ui.Get<Button>(f, "O"));
+        Ui.Call(f, "addressBox_KeyDown", new KeyEventArgs(Keys.Return));
+        Ui.Press(Ui.Get<Button>(f, "goButton"));
         Assert.Equal("about:blank", W.Url.ToString());
         Assert.Empty(web.Asked);
     }
@@ -57,23 +57,23 @@ public class Internet : Tabs
     public void PageThatCannotBeLoadedShowsWhy()
     {
         Q.Text = web.Root + "missing";
-        Ui.Call(f, "x", new KeyEventArgs(Keys.Return));
+        Ui.Call(f, "addressBox_KeyDown", new KeyEventArgs(Keys.Return));
         Assert.True(Ui.Until(() => ((Control)W).Controls[0].Text.Contains("404")));
         Assert.Equal("New Tab", T.SelectedTab.Text);
     }
 
     [Theory]
     [InlineData(null, "http://google.com/#q=cats dogs")]
-    [InlineData("yah", "http://search.yahoo.com/search?p=cats dogs")]
-    [InlineData("bi", "http://bing.com/search?q=cats dogs")]
-    [InlineData("bai", "http://baidu.com/s?wd=cats dogs")]
-    [InlineData("yan", "http://yandex.com/yandsearch?text=cats dogs")]
+    [InlineData("yahooItem_Click", "http://search.yahoo.com/search?p=cats dogs")]
+    [InlineData("bingItem_Click", "http://bing.com/search?q=cats dogs")]
+    [InlineData("baiduItem_Click", "http://baidu.com/s?wd=cats dogs")]
+    [InlineData("yandexItem_Click", "http://yandex.com/yandsearch?text=cats dogs")]
     [InlineData("russianItem_Click", "http://yandex.ru/yandsearch?lr=21204&text=cats dogs")]
     public void SearchWithTheChosenEngine(string engine, string address)
     {
         if (engine != null) Ui.Call(f, engine, EventArgs.Empty);
         Q.Text = "cats dogs";
-        Ui.Press(Ui.Get<Button>(f, "b8"));
+        Ui.Press(Ui.Get<Button>(f, "searchButton"));
         Assert.Equal(address, W.Url.ToString());
         Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page " + new Uri(address).AbsolutePath));
     }
@@ -82,9 +82,9 @@ public class Internet : Tabs
     [Fact]
     public void SearchSendsTheWordsWhole()
     {
-        Ui.Call(f, "yah", EventArgs.Empty);
+        Ui.Call(f, "yahooItem_Click", EventArgs.Empty);
         Q.Text = "cats & dogs #1+2";
-        Ui.Press(Ui.Get<Button>(f, "b8"));
+        Ui.Press(Ui.Get<Button>(f, "searchButton"));
         Assert.True(Ui.Until(() => web.Asked.Count == 1));
         Assert.Equal("cats & dogs #1+2", Uri.UnescapeDataString(new Uri(web.Asked[0]).Query.Substring("?p=".Length)));
     }
@@ -94,10 +94,10 @@ public class Internet : Tabs
     {
         Go(web.Root + "a");
         Go(web.Root + "b");
-        Ui.Press(Ui.Get<Button>(f, "V"));
+        Ui.Press(Ui.Get<Button>(f, "backButton"));
         Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page /a"));
         Assert.Equal(Host + "a", Q.Text);
-        Ui.Press(Ui.Get<Button>(f, "L"));
+        Ui.Press(Ui.Get<Button>(f, "forwardButton"));
         Assert.True(Ui.Until(() => T.SelectedTab.Text == "Page /b"));
         int n = web.Asked.Count;
         Key(Keys.Control | Keys.R);
@@ -123,9 +123,9 @@ public class Internet : Tabs
     }
 
     [Theory]
-    [InlineData("englishItem_Click", "m2_ youtube.com,m3_Click facebook.com,m4_ twitter.com,m5_ plus.google.com,m7_ wikipedia.org,m9_ outlook.com,n1_ gmail.com,n2_ mail.yahoo.com,ecranw_ project-home.example")]
-    [InlineData("chineseItem_Click", "siw_ weibo.com,ren_ renren.com,yku_ youku.com")]
-    [InlineData("russianItem_Click", "mailru_ mail.ru,yanm_ mail.yandex.ru,vk_ vk.com")]
+    [InlineData("englishItem_Click", "youtubeItem_Click youtube.com,facebookItem_Click facebook.com,twitterItem_Click twitter.com,googlePlusItem_Click plus.google.com,wikipediaItem_Click wikipedia.org,outlookItem_Click outlook.com,gmailItem_Click gmail.com,yahooMailItem_Click mail.yahoo.com,homeItem_Click project-home.example")]
+    [InlineData("chineseItem_Click", "weiboItem_Click weibo.com,renrenItem_Click renren.com,youkuItem_Click youku.com")]
+    [InlineData("russianItem_Click", "mailRuItem_Click mail.ru,yandexMailItem_Click mail.yandex.ru,vkItem_Click vk.com")]
     public void WebsitesOpenTheirSiteInTheTab(string lang, string sites)
     {
         Ui.Call(f, lang, EventArgs.Empty);
@@ -141,39 +141,39 @@ public class Internet : Tabs
     public void WebsitesListFollowsTheLanguage()
     {
         Func<string, bool> shown = n => Ui.Get<ToolStripMenuItem>(f, n).Visible;
-        Ui.Get<ContextMenuStrip>(f, "c2").Show(f, 0, 0);
+        Ui.Get<ContextMenuStrip>(f, "websitesMenu").Show(f, 0, 0);
         Ui.Call(f, "chineseItem_Click", EventArgs.Empty);
-        Assert.True(shown("siw") && shown("ren") && shown("yku") && !shown("m2") && !shown("vk"));
+        Assert.True(shown("weiboItem") && shown("renrenItem") && shown("youkuItem") && !shown("youtubeItem") && !shown("vkItem"));
         Ui.Call(f, "russianItem_Click", EventArgs.Empty);
-        Assert.True(shown("mailru") && shown("yanm") && shown("vk") && shown("m2") && !shown("siw"));
+        Assert.True(shown("mailRuItem") && shown("yandexMailItem") && shown("vkItem") && shown("youtubeItem") && !shown("weiboItem"));
         Ui.Call(f, "englishItem_Click", EventArgs.Empty);
-        Assert.True(shown("m2") && shown("n1") && !shown("vk") && !shown("siw"));
-        Ui.Get<ContextMenuStrip>(f, "c2").Close();
+        Assert.True(shown("youtubeItem") && shown("gmailItem") && !shown("vkItem") && !shown("weiboItem"));
+        Ui.Get<ContextMenuStrip>(f, "websitesMenu").Close();
     }
 
     [Fact]
     public void DownloadSavesTheAddressWhereTheUserChooses()
     {
-        Ui.Get<ToolStripMenuItem>(f, "d0").PerformClick();
+        Ui.Get<ToolStripMenuItem>(f, "downloadItem").PerformClick();
         Form d = Application.OpenForms["DownloadForm"];
-        TextBox q = Ui.Get<TextBox>(d, "q");
+        TextBox q = Ui.Get<TextBox>(d, "addressBox");
         string p = Path.Combine(dir, "got.bin");
         q.Text = web.Root + "file.bin";
-        Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), x => Ui.File(x, p));
+        Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "downloadButton")), x => Ui.File(x, p));
         Assert.Equal(Web.File, File.ReadAllBytes(p));
         q.Text = web.Root + "missing";
-        Assert.Contains("404", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), x => x.GetType().Name.Contains("MessageBox") ? DialogResult.OK : Ui.File(x, Path.Combine(dir, "none"))).Single());
+        Assert.Contains("404", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "downloadButton")), x => x.GetType().Name.Contains("MessageBox") ? DialogResult.OK : Ui.File(x, Path.Combine(dir, "none"))).Single());
         q.Text = "exa mple.com";
-        Assert.Contains("URI", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "b")), DialogResult.OK).Single());
+        Assert.Contains("URI", Ui.Answer(() => Ui.Press(Ui.Get<Button>(d, "downloadButton")), DialogResult.OK).Single());
         d.Dispose();
     }
 
     [Fact]
     public void CutCopyPasteSelectOnTheAddressBoxAndTheDownloadWindow()
     {
-        Ui.Get<ToolStripMenuItem>(f, "d0").PerformClick();
+        Ui.Get<ToolStripMenuItem>(f, "downloadItem").PerformClick();
         Form d = Application.OpenForms["DownloadForm"];
-        foreach (KeyValuePair<object, TextBox> x in new Dictionary<object, TextBox> { { f, Q }, { d, Ui.Get<TextBox>(d, "q") } })
+        foreach (KeyValuePair<object, TextBox> x in new Dictionary<object, TextBox> { { f, Q }, { d, Ui.Get<TextBox>(d, "addressBox") } })
         {
             TextBox q = x.Value;
             Assert.Null(Ui.Get<object>(q, "context_menu"));
@@ -181,18 +181,18 @@ public class Internet : Tabs
             Assert.True(q.ContextMenuStrip.Visible);
             q.ContextMenuStrip.Close();
             q.Text = "abc";
-            Ui.Get<ToolStripMenuItem>(x.Key, "SelectA").PerformClick();
+            Ui.Get<ToolStripMenuItem>(x.Key, "selectItem").PerformClick();
             Assert.Equal(3, q.SelectionLength);
-            Ui.Get<ToolStripMenuItem>(x.Key, "Copy").PerformClick();
+            Ui.Get<ToolStripMenuItem>(x.Key, "copyItem").PerformClick();
             q.Select(3, 0);
-            Ui.Get<ToolStripMenuItem>(x.Key, "Paste").PerformClick();
+            Ui.Get<ToolStripMenuItem>(x.Key, "pasteItem").PerformClick();
             Assert.Equal("abcabc", q.Text);
             q.Select(0, 2);
-            Ui.Get<ToolStripMenuItem>(x.Key, "Cut").PerformClick();
+            Ui.Get<ToolStripMenuItem>(x.Key, "cutItem").PerformClick();
             Assert.Equal("cabc", q.Text);
         }
         Ui.Call(f, "chineseItem_Click", EventArgs.Empty);
-        Assert.Equal(new[] { "切", "复制", "贴", "选择" }, new[] { "Cut", "Copy", "Paste", "SelectA" }.Select(n => Ui.Get<ToolStripMenuItem>(d, n).Text));
+        Assert.Equal(new[] { "切", "复制", "贴", "选择" }, new[] { "cutItem", "copyItem", "pasteItem", "selectItem" }.Select(n => Ui.Get<ToolStripMenuItem>(d, n).Text));
         d.Dispose();
     }
 
@@ -205,9 +205,9 @@ public class Internet : Tabs
     public void LanguageRelabelsAndChoosesTheEngine(string lang, string download, string websites, string engine, string tab)
     {
         Ui.Call(f, lang, EventArgs.Empty);
-        Assert.Equal(download, Ui.Get<ToolStripMenuItem>(f, "d0").Text);
-        Assert.Equal(websites, Ui.Get<ToolStripMenuItem>(f, "web").Text);
-        Assert.Equal(engine, Ui.Get<ToolStripMenuItem>(f, "sear").Text);
+        Assert.Equal(download, Ui.Get<ToolStripMenuItem>(f, "downloadItem").Text);
+        Assert.Equal(websites, Ui.Get<ToolStripMenuItem>(f, "websitesItem").Text);
+        Assert.Equal(engine, Ui.Get<ToolStripMenuItem>(f, "searchEngineItem").Text);
         Assert.Equal(tab, T.SelectedTab.Text);
         Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(tab, T.SelectedTab.Text);

@@ -7,32 +7,32 @@ using System.Windows.Forms;
 namespace renlelia {
     // The Download window: fetches the address typed into it and saves it where the user chooses.
     public class DownloadForm : Form {
-        public ToolStripMenuItem Cut, Copy, Paste, SelectA;
-        private TextBox q;
-        private Button b;
-        private ContextMenuStrip c;
+        public ToolStripMenuItem cutItem, copyItem, pasteItem, selectItem;
+        private TextBox addressBox;
+        private Button downloadButton;
+        private ContextMenuStrip editMenu;
 
         public DownloadForm() {
-            q = new TextBox();
-            b = new Button();
-            c = new ContextMenuStrip();
-            Cut = new ToolStripMenuItem("Cut", null, (s, e) => q.Cut());
-            Copy = new ToolStripMenuItem("Copy", null, (s, e) => q.Copy());
-            Paste = new ToolStripMenuItem("Paste", null, (s, e) => q.Paste());
-            SelectA = new ToolStripMenuItem("Select", null, (s, e) => q.SelectAll());
-            c.Items.AddRange(new ToolStripItem[] { Cut, Copy, Paste, SelectA });
-            c.ShowImageMargin = false;
-            q.ContextMenuStrip = c;
-            q.ContextMenu = null;
-            q.Dock = DockStyle.Fill;
-            q.Font = new Font("Microsoft Sans Serif", 13.75f);
-            b.Dock = DockStyle.Right;
-            b.FlatStyle = FlatStyle.Flat;
-            b.Text = "↓";
-            b.Width = 40;
-            b.MouseDown += d;
-            Controls.Add(q);
-            Controls.Add(b);
+            addressBox = new TextBox();
+            downloadButton = new Button();
+            editMenu = new ContextMenuStrip();
+            cutItem = new ToolStripMenuItem("Cut", null, (s, e) => addressBox.Cut());
+            copyItem = new ToolStripMenuItem("Copy", null, (s, e) => addressBox.Copy());
+            pasteItem = new ToolStripMenuItem("Paste", null, (s, e) => addressBox.Paste());
+            selectItem = new ToolStripMenuItem("Select", null, (s, e) => addressBox.SelectAll());
+            editMenu.Items.AddRange(new ToolStripItem[] { cutItem, copyItem, pasteItem, selectItem });
+            editMenu.ShowImageMargin = false;
+            addressBox.ContextMenuStrip = editMenu;
+            addressBox.ContextMenu = null;
+            addressBox.Dock = DockStyle.Fill;
+            addressBox.Font = new Font("Microsoft Sans Serif", 13.75f);
+            downloadButton.Dock = DockStyle.Right;
+            downloadButton.FlatStyle = FlatStyle.Flat;
+            downloadButton.Text = "↓";
+            downloadButton.Width = 40;
+            downloadButton.MouseDown += downloadButton_MouseDown;
+            Controls.Add(addressBox);
+            Controls.Add(downloadButton);
             BackColor = Color.White;
             ClientSize = new Size(500, 28);
             Name = "DownloadForm";
@@ -41,11 +41,11 @@ namespace renlelia {
             Text = "Download";
         }
 
-        private void d(object s, MouseEventArgs e) {
-            if (e.Button == MouseButtons.Left && q.Text != "") {
+        private void downloadButton_MouseDown(object s, MouseEventArgs e) {
+            if (e.Button == MouseButtons.Left && addressBox.Text != "") {
                 Uri u;
                 try {
-                    u = new Uri(q.Text.Contains("://") ? q.Text : "http://" + q.Text);
+                    u = new Uri(addressBox.Text.Contains("://") ? addressBox.Text : "http://" + addressBox.Text);
                 } catch (UriFormatException r) {
                     MessageBox.Show(r.Message);
                     return;

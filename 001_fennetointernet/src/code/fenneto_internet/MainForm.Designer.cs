@@ -2,75 +2,75 @@ namespace renlelia {
     partial class MainForm {
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.Panel topPanel;
-        private System.Windows.Forms.Button L;
-        private System.Windows.Forms.Button V;
+        private System.Windows.Forms.Button forwardButton;
+        private System.Windows.Forms.Button backButton;
         private System.Windows.Forms.Button newTabButton;
         private System.Windows.Forms.Button closeTabButton;
         private System.Windows.Forms.Panel mainPanel;
-        private System.Windows.Forms.Button b8;
+        private System.Windows.Forms.Button searchButton;
         private System.Windows.Forms.ContextMenuStrip mainMenu;
         private System.Windows.Forms.ToolStripMenuItem fullScreenItem;
         private System.Windows.Forms.ToolStripMenuItem infoItem;
-        private System.Windows.Forms.Button O;
+        private System.Windows.Forms.Button goButton;
         private System.ComponentModel.IContainer components = null;
-        private System.Windows.Forms.ToolStripMenuItem d0;
+        private System.Windows.Forms.ToolStripMenuItem downloadItem;
         private System.Windows.Forms.ToolStripMenuItem newWindowItem;
         private System.Windows.Forms.Button menuButton;
         private System.Windows.Forms.ToolStripMenuItem optionsHeader;
         private System.Windows.Forms.ToolStripMenuItem settingsHeader;
-        private System.Windows.Forms.ToolStripMenuItem web;
-        private System.Windows.Forms.ContextMenuStrip c2;
-        private System.Windows.Forms.ToolStripMenuItem m1;
-        private System.Windows.Forms.ToolStripMenuItem m2;
-        private System.Windows.Forms.ToolStripMenuItem m3;
-        private System.Windows.Forms.ToolStripMenuItem m4;
-        private System.Windows.Forms.ToolStripMenuItem m5;
-        private System.Windows.Forms.ToolStripMenuItem m6;
-        private System.Windows.Forms.ToolStripMenuItem m7;
-        private System.Windows.Forms.ToolStripMenuItem m8;
-        private System.Windows.Forms.ToolStripMenuItem m9;
-        private System.Windows.Forms.ToolStripMenuItem n1;
-        private System.Windows.Forms.ToolStripMenuItem n2;
-        private System.Windows.Forms.ToolStripMenuItem sear;
-        private System.Windows.Forms.ContextMenuStrip c3;
+        private System.Windows.Forms.ToolStripMenuItem websitesItem;
+        private System.Windows.Forms.ContextMenuStrip websitesMenu;
+        private System.Windows.Forms.ToolStripMenuItem socialHeader;
+        private System.Windows.Forms.ToolStripMenuItem youtubeItem;
+        private System.Windows.Forms.ToolStripMenuItem facebookItem;
+        private System.Windows.Forms.ToolStripMenuItem twitterItem;
+        private System.Windows.Forms.ToolStripMenuItem googlePlusItem;
+        private System.Windows.Forms.ToolStripMenuItem referenceHeader;
+        private System.Windows.Forms.ToolStripMenuItem wikipediaItem;
+        private System.Windows.Forms.ToolStripMenuItem emailHeader;
+        private System.Windows.Forms.ToolStripMenuItem outlookItem;
+        private System.Windows.Forms.ToolStripMenuItem gmailItem;
+        private System.Windows.Forms.ToolStripMenuItem yahooMailItem;
+        private System.Windows.Forms.ToolStripMenuItem searchEngineItem;
+        private System.Windows.Forms.ContextMenuStrip languageMenu;
         private System.Windows.Forms.ToolStripMenuItem languagesHeader;
         private System.Windows.Forms.ToolStripMenuItem englishItem;
         private System.Windows.Forms.ToolStripMenuItem chineseItem;
         private System.Windows.Forms.ToolStripMenuItem russianItem;
         private System.Windows.Forms.ToolStripMenuItem germanItem;
         private System.Windows.Forms.ToolStripMenuItem frenchItem;
-        private System.Windows.Forms.ContextMenuStrip c4;
-        private System.Windows.Forms.ToolStripMenuItem se;
-        private System.Windows.Forms.ToolStripMenuItem goo;
-        private System.Windows.Forms.ToolStripMenuItem y;
-        private System.Windows.Forms.ToolStripMenuItem bin;
-        private System.Windows.Forms.ToolStripMenuItem ba;
-        private System.Windows.Forms.ToolStripMenuItem ya;
-        private System.Windows.Forms.ToolStripMenuItem siw;
-        private System.Windows.Forms.ToolStripMenuItem ren;
-        private System.Windows.Forms.ToolStripMenuItem yku;
-        private System.Windows.Forms.ToolStripMenuItem yanm;
-        private System.Windows.Forms.ToolStripMenuItem mailru;
+        private System.Windows.Forms.ContextMenuStrip searchMenu;
+        private System.Windows.Forms.ToolStripMenuItem searchHeader;
+        private System.Windows.Forms.ToolStripMenuItem googleItem;
+        private System.Windows.Forms.ToolStripMenuItem yahooItem;
+        private System.Windows.Forms.ToolStripMenuItem bingItem;
+        private System.Windows.Forms.ToolStripMenuItem baiduItem;
+        private System.Windows.Forms.ToolStripMenuItem yandexItem;
+        private System.Windows.Forms.ToolStripMenuItem weiboItem;
+        private System.Windows.Forms.ToolStripMenuItem renrenItem;
+        private System.Windows.Forms.ToolStripMenuItem youkuItem;
+        private System.Windows.Forms.ToolStripMenuItem yandexMailItem;
+        private System.Windows.Forms.ToolStripMenuItem mailRuItem;
         private System.Windows.Forms.ContextMenuStrip actionMenu;
         private System.Windows.Forms.ToolStripMenuItem updateTabItem;
         private System.Windows.Forms.ToolStripMenuItem aeroItem;
         private System.Windows.Forms.ToolStripMenuItem newTabItem;
-        private System.Windows.Forms.ToolStripMenuItem te;
-        private System.Windows.Forms.ToolStripMenuItem vk;
-        private System.Windows.Forms.ContextMenuStrip c5;
-        private System.Windows.Forms.ToolStripMenuItem Cut;
-        private System.Windows.Forms.ToolStripMenuItem Copy;
-        private System.Windows.Forms.ToolStripMenuItem Paste;
-        private System.Windows.Forms.ToolStripMenuItem SelectA;
-        private System.Windows.Forms.ToolStripMenuItem fenneto;
-        private System.Windows.Forms.ToolStripMenuItem ecranw;
+        private System.Windows.Forms.ToolStripMenuItem updateAddressItem;
+        private System.Windows.Forms.ToolStripMenuItem vkItem;
+        private System.Windows.Forms.ContextMenuStrip editMenu;
+        private System.Windows.Forms.ToolStripMenuItem cutItem;
+        private System.Windows.Forms.ToolStripMenuItem copyItem;
+        private System.Windows.Forms.ToolStripMenuItem pasteItem;
+        private System.Windows.Forms.ToolStripMenuItem selectItem;
+        private System.Windows.Forms.ToolStripMenuItem fennetoHeader;
+        private System.Windows.Forms.ToolStripMenuItem homeItem;
         private System.Windows.Forms.ToolStripMenuItem toolsItem;
         private System.Windows.Forms.ContextMenuStrip toolsMenu;
-        private System.Windows.Forms.ToolStripMenuItem ec1;
-        private System.Windows.Forms.ToolStripMenuItem ec2;
-        private System.Windows.Forms.ToolStripMenuItem ec3;
-        private System.Windows.Forms.ToolStripMenuItem ec4;
-        private System.Windows.Forms.ToolStripMenuItem ec5;
+        private System.Windows.Forms.ToolStripMenuItem engineItem;
+        private System.Windows.Forms.ToolStripMenuItem explorerItem;
+        private System.Windows.Forms.ToolStripMenuItem textItem;
+        private System.Windows.Forms.ToolStripMenuItem pictureItem;
+        private System.Windows.Forms.ToolStripMenuItem mediaItem;
         private System.Windows.Forms.ToolStripMenuItem toolsHeader;
 
         private void InitializeComponent() {
@@ -80,81 +80,81 @@ namespace renlelia {
             this.optionsHeader = new System.Windows.Forms.ToolStripMenuItem();
             this.newWindowItem = new System.Windows.Forms.ToolStripMenuItem();
             this.fullScreenItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.d0 = new System.Windows.Forms.ToolStripMenuItem();
+            this.downloadItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.web = new System.Windows.Forms.ToolStripMenuItem();
+            this.websitesItem = new System.Windows.Forms.ToolStripMenuItem();
             this.infoItem = new System.Windows.Forms.ToolStripMenuItem();
             this.settingsHeader = new System.Windows.Forms.ToolStripMenuItem();
-            this.sear = new System.Windows.Forms.ToolStripMenuItem();
+            this.searchEngineItem = new System.Windows.Forms.ToolStripMenuItem();
             this.languageItem = new System.Windows.Forms.ToolStripMenuItem();
             this.topPanel = new System.Windows.Forms.Panel();
-            this.q = new System.Windows.Forms.TextBox();
-            this.c5 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.Cut = new System.Windows.Forms.ToolStripMenuItem();
-            this.Copy = new System.Windows.Forms.ToolStripMenuItem();
-            this.Paste = new System.Windows.Forms.ToolStripMenuItem();
-            this.SelectA = new System.Windows.Forms.ToolStripMenuItem();
-            this.O = new System.Windows.Forms.Button();
-            this.b8 = new System.Windows.Forms.Button();
+            this.addressBox = new System.Windows.Forms.TextBox();
+            this.editMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.cutItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copyItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pasteItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.selectItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.goButton = new System.Windows.Forms.Button();
+            this.searchButton = new System.Windows.Forms.Button();
             this.menuButton = new System.Windows.Forms.Button();
             this.newTabButton = new System.Windows.Forms.Button();
             this.closeTabButton = new System.Windows.Forms.Button();
-            this.L = new System.Windows.Forms.Button();
-            this.V = new System.Windows.Forms.Button();
+            this.forwardButton = new System.Windows.Forms.Button();
+            this.backButton = new System.Windows.Forms.Button();
             this.mainPanel = new System.Windows.Forms.Panel();
-            this.c2 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.m1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.vk = new System.Windows.Forms.ToolStripMenuItem();
-            this.siw = new System.Windows.Forms.ToolStripMenuItem();
-            this.ren = new System.Windows.Forms.ToolStripMenuItem();
-            this.m3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.m4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.m5 = new System.Windows.Forms.ToolStripMenuItem();
-            this.m6 = new System.Windows.Forms.ToolStripMenuItem();
-            this.yku = new System.Windows.Forms.ToolStripMenuItem();
-            this.m2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.m7 = new System.Windows.Forms.ToolStripMenuItem();
-            this.m8 = new System.Windows.Forms.ToolStripMenuItem();
-            this.mailru = new System.Windows.Forms.ToolStripMenuItem();
-            this.yanm = new System.Windows.Forms.ToolStripMenuItem();
-            this.m9 = new System.Windows.Forms.ToolStripMenuItem();
-            this.n1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.n2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.fenneto = new System.Windows.Forms.ToolStripMenuItem();
-            this.ecranw = new System.Windows.Forms.ToolStripMenuItem();
-            this.c3 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.websitesMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.socialHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.vkItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.weiboItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.renrenItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.facebookItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.twitterItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.googlePlusItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.referenceHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.youkuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.youtubeItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wikipediaItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.emailHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.mailRuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yandexMailItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.outlookItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.gmailItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yahooMailItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fennetoHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.homeItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.languageMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.languagesHeader = new System.Windows.Forms.ToolStripMenuItem();
             this.englishItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chineseItem = new System.Windows.Forms.ToolStripMenuItem();
             this.russianItem = new System.Windows.Forms.ToolStripMenuItem();
             this.germanItem = new System.Windows.Forms.ToolStripMenuItem();
             this.frenchItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.c4 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.se = new System.Windows.Forms.ToolStripMenuItem();
-            this.goo = new System.Windows.Forms.ToolStripMenuItem();
-            this.y = new System.Windows.Forms.ToolStripMenuItem();
-            this.bin = new System.Windows.Forms.ToolStripMenuItem();
-            this.ba = new System.Windows.Forms.ToolStripMenuItem();
-            this.ya = new System.Windows.Forms.ToolStripMenuItem();
+            this.searchMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.searchHeader = new System.Windows.Forms.ToolStripMenuItem();
+            this.googleItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yahooItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.bingItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.baiduItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.yandexItem = new System.Windows.Forms.ToolStripMenuItem();
             this.actionMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.aeroItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.te = new System.Windows.Forms.ToolStripMenuItem();
+            this.updateAddressItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newTabItem = new System.Windows.Forms.ToolStripMenuItem();
             this.updateTabItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolsMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolsHeader = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec5 = new System.Windows.Forms.ToolStripMenuItem();
+            this.engineItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.explorerItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pictureItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mediaItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenu.SuspendLayout();
             this.topPanel.SuspendLayout();
-            this.c5.SuspendLayout();
+            this.editMenu.SuspendLayout();
             this.mainPanel.SuspendLayout();
-            this.c2.SuspendLayout();
-            this.c3.SuspendLayout();
-            this.c4.SuspendLayout();
+            this.websitesMenu.SuspendLayout();
+            this.languageMenu.SuspendLayout();
+            this.searchMenu.SuspendLayout();
             this.actionMenu.SuspendLayout();
             this.toolsMenu.SuspendLayout();
             this.SuspendLayout();
@@ -186,12 +186,12 @@ namespace renlelia {
             this.optionsHeader,
             this.newWindowItem,
             this.fullScreenItem,
-            this.d0,
+            this.downloadItem,
             this.toolsItem,
-            this.web,
+            this.websitesItem,
             this.infoItem,
             this.settingsHeader,
-            this.sear,
+            this.searchEngineItem,
             this.languageItem});
             this.mainMenu.Name = "mainMenu";
             this.mainMenu.ShowImageMargin = false;
@@ -219,12 +219,12 @@ namespace renlelia {
             this.fullScreenItem.Text = "Full Screen";
             this.fullScreenItem.Click += new System.EventHandler(this.fullScreenItem_Click);
             // 
-            // d0
+            // downloadItem
             // 
-            this.d0.Name = "d0";
-            this.d0.Size = new System.Drawing.Size(134, 24);
-            this.d0.Text = "Download";
-            this.d0.Click += new System.EventHandler(this.d0_);
+            this.downloadItem.Name = "downloadItem";
+            this.downloadItem.Size = new System.Drawing.Size(134, 24);
+            this.downloadItem.Text = "Download";
+            this.downloadItem.Click += new System.EventHandler(this.downloadItem_Click);
             // 
             // toolsItem
             // 
@@ -233,12 +233,12 @@ namespace renlelia {
             this.toolsItem.Text = "Tools";
             this.toolsItem.Click += new System.EventHandler(this.toolsItem_Click);
             // 
-            // web
+            // websitesItem
             // 
-            this.web.Name = "web";
-            this.web.Size = new System.Drawing.Size(134, 24);
-            this.web.Text = "Websites";
-            this.web.Click += new System.EventHandler(this.web_);
+            this.websitesItem.Name = "websitesItem";
+            this.websitesItem.Size = new System.Drawing.Size(134, 24);
+            this.websitesItem.Text = "Websites";
+            this.websitesItem.Click += new System.EventHandler(this.websitesItem_Click);
             // 
             // infoItem
             // 
@@ -255,12 +255,12 @@ namespace renlelia {
             this.settingsHeader.Size = new System.Drawing.Size(134, 24);
             this.settingsHeader.Text = "     SETTINGS";
             // 
-            // sear
+            // searchEngineItem
             // 
-            this.sear.Name = "sear";
-            this.sear.Size = new System.Drawing.Size(134, 24);
-            this.sear.Text = "Google";
-            this.sear.Click += new System.EventHandler(this.sear_);
+            this.searchEngineItem.Name = "searchEngineItem";
+            this.searchEngineItem.Size = new System.Drawing.Size(134, 24);
+            this.searchEngineItem.Text = "Google";
+            this.searchEngineItem.Click += new System.EventHandler(this.searchEngineItem_Click);
             // 
             // languageItem
             // 
@@ -273,105 +273,105 @@ namespace renlelia {
             // 
             this.topPanel.BackColor = System.Drawing.Color.White;
             this.topPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.topPanel.Controls.Add(this.q);
-            this.topPanel.Controls.Add(this.O);
-            this.topPanel.Controls.Add(this.b8);
+            this.topPanel.Controls.Add(this.addressBox);
+            this.topPanel.Controls.Add(this.goButton);
+            this.topPanel.Controls.Add(this.searchButton);
             this.topPanel.Controls.Add(this.menuButton);
             this.topPanel.Controls.Add(this.newTabButton);
             this.topPanel.Controls.Add(this.closeTabButton);
-            this.topPanel.Controls.Add(this.L);
-            this.topPanel.Controls.Add(this.V);
+            this.topPanel.Controls.Add(this.forwardButton);
+            this.topPanel.Controls.Add(this.backButton);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.topPanel.Location = new System.Drawing.Point(0, 0);
             this.topPanel.Name = "topPanel";
             this.topPanel.Size = new System.Drawing.Size(968, 25);
             this.topPanel.TabIndex = 1;
             // 
-            // q
+            // addressBox
             // 
-            this.q.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.q.ContextMenuStrip = this.c5;
-            this.q.ContextMenu = null;
-            this.q.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.q.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.75F);
-            this.q.ForeColor = System.Drawing.Color.DimGray;
-            this.q.Location = new System.Drawing.Point(140, 0);
-            this.q.Name = "q";
-            this.q.Size = new System.Drawing.Size(721, 21);
-            this.q.TabIndex = 9;
-            this.q.KeyDown += new System.Windows.Forms.KeyEventHandler(this.x);
+            this.addressBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.addressBox.ContextMenuStrip = this.editMenu;
+            this.addressBox.ContextMenu = null;
+            this.addressBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.addressBox.Font = new System.Drawing.Font("Microsoft Sans Serif", 13.75F);
+            this.addressBox.ForeColor = System.Drawing.Color.DimGray;
+            this.addressBox.Location = new System.Drawing.Point(140, 0);
+            this.addressBox.Name = "addressBox";
+            this.addressBox.Size = new System.Drawing.Size(721, 21);
+            this.addressBox.TabIndex = 9;
+            this.addressBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.addressBox_KeyDown);
             // 
-            // c5
+            // editMenu
             // 
-            this.c5.BackColor = System.Drawing.Color.White;
-            this.c5.DropShadowEnabled = false;
-            this.c5.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c5.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.Cut,
-            this.Copy,
-            this.Paste,
-            this.SelectA});
-            this.c5.Name = "c1";
-            this.c5.ShowImageMargin = false;
-            this.c5.Size = new System.Drawing.Size(89, 100);
+            this.editMenu.BackColor = System.Drawing.Color.White;
+            this.editMenu.DropShadowEnabled = false;
+            this.editMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.editMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cutItem,
+            this.copyItem,
+            this.pasteItem,
+            this.selectItem});
+            this.editMenu.Name = "editMenu";
+            this.editMenu.ShowImageMargin = false;
+            this.editMenu.Size = new System.Drawing.Size(89, 100);
             // 
-            // Cut
+            // cutItem
             // 
-            this.Cut.Name = "Cut";
-            this.Cut.Size = new System.Drawing.Size(88, 24);
-            this.Cut.Text = "Cut";
-            this.Cut.Click += new System.EventHandler(this.Cut_);
+            this.cutItem.Name = "cutItem";
+            this.cutItem.Size = new System.Drawing.Size(88, 24);
+            this.cutItem.Text = "Cut";
+            this.cutItem.Click += new System.EventHandler(this.cutItem_Click);
             // 
-            // Copy
+            // copyItem
             // 
-            this.Copy.Name = "Copy";
-            this.Copy.Size = new System.Drawing.Size(88, 24);
-            this.Copy.Text = "Copy";
-            this.Copy.Click += new System.EventHandler(this.Copy_);
+            this.copyItem.Name = "copyItem";
+            this.copyItem.Size = new System.Drawing.Size(88, 24);
+            this.copyItem.Text = "Copy";
+            this.copyItem.Click += new System.EventHandler(this.copyItem_Click);
             // 
-            // Paste
+            // pasteItem
             // 
-            this.Paste.Name = "Paste";
-            this.Paste.Size = new System.Drawing.Size(88, 24);
-            this.Paste.Text = "Paste";
-            this.Paste.Click += new System.EventHandler(this.Paste_);
+            this.pasteItem.Name = "pasteItem";
+            this.pasteItem.Size = new System.Drawing.Size(88, 24);
+            this.pasteItem.Text = "Paste";
+            this.pasteItem.Click += new System.EventHandler(this.pasteItem_Click);
             // 
-            // SelectA
+            // selectItem
             // 
-            this.SelectA.Name = "SelectA";
-            this.SelectA.Size = new System.Drawing.Size(88, 24);
-            this.SelectA.Text = "Select";
-            this.SelectA.Click += new System.EventHandler(this.SelectA_);
+            this.selectItem.Name = "selectItem";
+            this.selectItem.Size = new System.Drawing.Size(88, 24);
+            this.selectItem.Text = "Select";
+            this.selectItem.Click += new System.EventHandler(this.selectItem_Click);
             // 
-            // O
+            // goButton
             // 
-            this.O.BackColor = System.Drawing.Color.White;
-            this.O.BackgroundImage = global::renlelia.Properties.Resources.f;
-            this.O.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.O.Dock = System.Windows.Forms.DockStyle.Right;
-            this.O.FlatAppearance.BorderSize = 0;
-            this.O.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.O.Location = new System.Drawing.Point(861, 0);
-            this.O.Name = "O";
-            this.O.Size = new System.Drawing.Size(35, 23);
-            this.O.TabIndex = 1;
-            this.O.UseVisualStyleBackColor = false;
-            this.O.MouseDown += new System.Windows.Forms.MouseEventHandler(this.b);
+            this.goButton.BackColor = System.Drawing.Color.White;
+            this.goButton.BackgroundImage = global::renlelia.Properties.Resources.f;
+            this.goButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.goButton.Dock = System.Windows.Forms.DockStyle.Right;
+            this.goButton.FlatAppearance.BorderSize = 0;
+            this.goButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.goButton.Location = new System.Drawing.Point(861, 0);
+            this.goButton.Name = "goButton";
+            this.goButton.Size = new System.Drawing.Size(35, 23);
+            this.goButton.TabIndex = 1;
+            this.goButton.UseVisualStyleBackColor = false;
+            this.goButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.goButton_MouseDown);
             // 
-            // b8
+            // searchButton
             //
-            this.b8.BackColor = System.Drawing.Color.White;
-            this.b8.BackgroundImage = global::renlelia.Properties.Resources.s;
-            this.b8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.b8.Dock = System.Windows.Forms.DockStyle.Right;
-            this.b8.FlatAppearance.BorderSize = 0;
-            this.b8.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.b8.Location = new System.Drawing.Point(896, 0);
-            this.b8.Name = "b8";
-            this.b8.Size = new System.Drawing.Size(35, 23);
-            this.b8.TabIndex = 4;
-            this.b8.UseVisualStyleBackColor = false;
-            this.b8.MouseDown += new System.Windows.Forms.MouseEventHandler(this.e);
+            this.searchButton.BackColor = System.Drawing.Color.White;
+            this.searchButton.BackgroundImage = global::renlelia.Properties.Resources.s;
+            this.searchButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.searchButton.Dock = System.Windows.Forms.DockStyle.Right;
+            this.searchButton.FlatAppearance.BorderSize = 0;
+            this.searchButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.searchButton.Location = new System.Drawing.Point(896, 0);
+            this.searchButton.Name = "searchButton";
+            this.searchButton.Size = new System.Drawing.Size(35, 23);
+            this.searchButton.TabIndex = 4;
+            this.searchButton.UseVisualStyleBackColor = false;
+            this.searchButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.searchButton_MouseDown);
             // 
             // menuButton
             // 
@@ -421,35 +421,35 @@ namespace renlelia {
             // 
             // Left
             // 
-            this.L.BackColor = System.Drawing.Color.White;
-            this.L.BackgroundImage = global::renlelia.Properties.Resources.f;
-            this.L.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.L.Dock = System.Windows.Forms.DockStyle.Left;
-            this.L.FlatAppearance.BorderSize = 0;
-            this.L.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.L.Location = new System.Drawing.Point(35, 0);
-            this.L.Name = "L";
-            this.L.Size = new System.Drawing.Size(35, 23);
-            this.L.TabIndex = 7;
-            this.L.UseVisualStyleBackColor = false;
-            this.L.MouseDown += new System.Windows.Forms.MouseEventHandler(this.j);
+            this.forwardButton.BackColor = System.Drawing.Color.White;
+            this.forwardButton.BackgroundImage = global::renlelia.Properties.Resources.f;
+            this.forwardButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.forwardButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.forwardButton.FlatAppearance.BorderSize = 0;
+            this.forwardButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.forwardButton.Location = new System.Drawing.Point(35, 0);
+            this.forwardButton.Name = "forwardButton";
+            this.forwardButton.Size = new System.Drawing.Size(35, 23);
+            this.forwardButton.TabIndex = 7;
+            this.forwardButton.UseVisualStyleBackColor = false;
+            this.forwardButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.forwardButton_MouseDown);
             // 
-            // V
+            // backButton
             // 
-            this.V.AccessibleDescription = "";
-            this.V.AccessibleName = "";
-            this.V.BackColor = System.Drawing.Color.White;
-            this.V.BackgroundImage = global::renlelia.Properties.Resources.f;
-            this.V.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.V.Dock = System.Windows.Forms.DockStyle.Left;
-            this.V.FlatAppearance.BorderSize = 0;
-            this.V.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.V.Location = new System.Drawing.Point(0, 0);
-            this.V.Name = "V";
-            this.V.Size = new System.Drawing.Size(35, 23);
-            this.V.TabIndex = 8;
-            this.V.UseVisualStyleBackColor = false;
-            this.V.MouseDown += new System.Windows.Forms.MouseEventHandler(this.k);
+            this.backButton.AccessibleDescription = "";
+            this.backButton.AccessibleName = "";
+            this.backButton.BackColor = System.Drawing.Color.White;
+            this.backButton.BackgroundImage = global::renlelia.Properties.Resources.f;
+            this.backButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.backButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.backButton.FlatAppearance.BorderSize = 0;
+            this.backButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.backButton.Location = new System.Drawing.Point(0, 0);
+            this.backButton.Name = "backButton";
+            this.backButton.Size = new System.Drawing.Size(35, 23);
+            this.backButton.TabIndex = 8;
+            this.backButton.UseVisualStyleBackColor = false;
+            this.backButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.backButton_MouseDown);
             // 
             // mainPanel
             // 
@@ -463,193 +463,193 @@ namespace renlelia {
             this.mainPanel.Visible = false;
             this.mainPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(mainPanel_MouseDown);
             // 
-            // c2
+            // websitesMenu
             // 
-            this.c2.BackColor = System.Drawing.Color.White;
-            this.c2.DropShadowEnabled = false;
-            this.c2.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.m1,
-            this.vk,
-            this.siw,
-            this.ren,
-            this.m3,
-            this.m4,
-            this.m5,
-            this.m6,
-            this.yku,
-            this.m2,
-            this.m7,
-            this.m8,
-            this.mailru,
-            this.yanm,
-            this.m9,
-            this.n1,
-            this.n2,
-            this.fenneto,
-            this.ecranw});
-            this.c2.Name = "c1";
-            this.c2.ShowImageMargin = false;
-            this.c2.Size = new System.Drawing.Size(140, 460);
+            this.websitesMenu.BackColor = System.Drawing.Color.White;
+            this.websitesMenu.DropShadowEnabled = false;
+            this.websitesMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.websitesMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.socialHeader,
+            this.vkItem,
+            this.weiboItem,
+            this.renrenItem,
+            this.facebookItem,
+            this.twitterItem,
+            this.googlePlusItem,
+            this.referenceHeader,
+            this.youkuItem,
+            this.youtubeItem,
+            this.wikipediaItem,
+            this.emailHeader,
+            this.mailRuItem,
+            this.yandexMailItem,
+            this.outlookItem,
+            this.gmailItem,
+            this.yahooMailItem,
+            this.fennetoHeader,
+            this.homeItem});
+            this.websitesMenu.Name = "websitesMenu";
+            this.websitesMenu.ShowImageMargin = false;
+            this.websitesMenu.Size = new System.Drawing.Size(140, 460);
             // 
-            // m1
+            // socialHeader
             // 
-            this.m1.Enabled = false;
-            this.m1.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.m1.Name = "m1";
-            this.m1.Size = new System.Drawing.Size(139, 24);
-            this.m1.Text = "    SOCIAL";
+            this.socialHeader.Enabled = false;
+            this.socialHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.socialHeader.Name = "socialHeader";
+            this.socialHeader.Size = new System.Drawing.Size(139, 24);
+            this.socialHeader.Text = "    SOCIAL";
             // 
-            // vk
+            // vkItem
             //
-            this.vk.Name = "vk";
-            this.vk.Size = new System.Drawing.Size(139, 24);
-            this.vk.Text = "ВКонтакте";
-            this.vk.Visible = false;
-            this.vk.Click += new System.EventHandler(this.vk_);
+            this.vkItem.Name = "vkItem";
+            this.vkItem.Size = new System.Drawing.Size(139, 24);
+            this.vkItem.Text = "ВКонтакте";
+            this.vkItem.Visible = false;
+            this.vkItem.Click += new System.EventHandler(this.vkItem_Click);
             // 
-            // siw
+            // weiboItem
             // 
-            this.siw.Name = "siw";
-            this.siw.Size = new System.Drawing.Size(139, 24);
-            this.siw.Text = "Sina Weibo";
-            this.siw.Visible = false;
-            this.siw.Click += new System.EventHandler(this.siw_);
+            this.weiboItem.Name = "weiboItem";
+            this.weiboItem.Size = new System.Drawing.Size(139, 24);
+            this.weiboItem.Text = "Sina Weibo";
+            this.weiboItem.Visible = false;
+            this.weiboItem.Click += new System.EventHandler(this.weiboItem_Click);
             // 
-            // ren
+            // renrenItem
             // 
-            this.ren.Name = "ren";
-            this.ren.Size = new System.Drawing.Size(139, 24);
-            this.ren.Text = "Renren";
-            this.ren.Visible = false;
-            this.ren.Click += new System.EventHandler(this.ren_);
+            this.renrenItem.Name = "renrenItem";
+            this.renrenItem.Size = new System.Drawing.Size(139, 24);
+            this.renrenItem.Text = "Renren";
+            this.renrenItem.Visible = false;
+            this.renrenItem.Click += new System.EventHandler(this.renrenItem_Click);
             // 
-            // m3
+            // facebookItem
             // 
-            this.m3.Name = "m3";
-            this.m3.Size = new System.Drawing.Size(139, 24);
-            this.m3.Text = "Facebook";
-            this.m3.Click += new System.EventHandler(this.m3_Click);
+            this.facebookItem.Name = "facebookItem";
+            this.facebookItem.Size = new System.Drawing.Size(139, 24);
+            this.facebookItem.Text = "Facebook";
+            this.facebookItem.Click += new System.EventHandler(this.facebookItem_Click);
             // 
-            // m4
+            // twitterItem
             // 
-            this.m4.Name = "m4";
-            this.m4.Size = new System.Drawing.Size(139, 24);
-            this.m4.Text = "Twitter";
-            this.m4.Click += new System.EventHandler(this.m4_);
+            this.twitterItem.Name = "twitterItem";
+            this.twitterItem.Size = new System.Drawing.Size(139, 24);
+            this.twitterItem.Text = "Twitter";
+            this.twitterItem.Click += new System.EventHandler(this.twitterItem_Click);
             // 
-            // m5
+            // googlePlusItem
             // 
-            this.m5.Name = "m5";
-            this.m5.Size = new System.Drawing.Size(139, 24);
-            this.m5.Text = "Google+";
-            this.m5.Click += new System.EventHandler(this.m5_);
+            this.googlePlusItem.Name = "googlePlusItem";
+            this.googlePlusItem.Size = new System.Drawing.Size(139, 24);
+            this.googlePlusItem.Text = "Google+";
+            this.googlePlusItem.Click += new System.EventHandler(this.googlePlusItem_Click);
             // 
-            // m6
+            // referenceHeader
             // 
-            this.m6.Enabled = false;
-            this.m6.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.m6.Name = "m6";
-            this.m6.Size = new System.Drawing.Size(139, 24);
-            this.m6.Text = "    REFERENCE";
+            this.referenceHeader.Enabled = false;
+            this.referenceHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.referenceHeader.Name = "referenceHeader";
+            this.referenceHeader.Size = new System.Drawing.Size(139, 24);
+            this.referenceHeader.Text = "    REFERENCE";
             // 
-            // yku
+            // youkuItem
             // 
-            this.yku.Name = "yku";
-            this.yku.Size = new System.Drawing.Size(139, 24);
-            this.yku.Text = "Youku";
-            this.yku.Visible = false;
-            this.yku.Click += new System.EventHandler(this.yku_);
+            this.youkuItem.Name = "youkuItem";
+            this.youkuItem.Size = new System.Drawing.Size(139, 24);
+            this.youkuItem.Text = "Youku";
+            this.youkuItem.Visible = false;
+            this.youkuItem.Click += new System.EventHandler(this.youkuItem_Click);
             // 
-            // m2
+            // youtubeItem
             // 
-            this.m2.Name = "m2";
-            this.m2.Size = new System.Drawing.Size(139, 24);
-            this.m2.Text = "YouTube";
-            this.m2.Click += new System.EventHandler(this.m2_);
+            this.youtubeItem.Name = "youtubeItem";
+            this.youtubeItem.Size = new System.Drawing.Size(139, 24);
+            this.youtubeItem.Text = "YouTube";
+            this.youtubeItem.Click += new System.EventHandler(this.youtubeItem_Click);
             // 
-            // m7
+            // wikipediaItem
             // 
-            this.m7.Name = "m7";
-            this.m7.Size = new System.Drawing.Size(139, 24);
-            this.m7.Text = "Wikipedia";
-            this.m7.Click += new System.EventHandler(this.m7_);
+            this.wikipediaItem.Name = "wikipediaItem";
+            this.wikipediaItem.Size = new System.Drawing.Size(139, 24);
+            this.wikipediaItem.Text = "Wikipedia";
+            this.wikipediaItem.Click += new System.EventHandler(this.wikipediaItem_Click);
             // 
-            // m8
+            // emailHeader
             // 
-            this.m8.Enabled = false;
-            this.m8.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.m8.Name = "m8";
-            this.m8.Size = new System.Drawing.Size(139, 24);
-            this.m8.Text = "    EMAIL";
+            this.emailHeader.Enabled = false;
+            this.emailHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.emailHeader.Name = "emailHeader";
+            this.emailHeader.Size = new System.Drawing.Size(139, 24);
+            this.emailHeader.Text = "    EMAIL";
             // 
-            // mailru
+            // mailRuItem
             // 
-            this.mailru.Name = "mailru";
-            this.mailru.Size = new System.Drawing.Size(139, 24);
-            this.mailru.Text = "Mail.ru";
-            this.mailru.Visible = false;
-            this.mailru.Click += new System.EventHandler(this.mailru_);
+            this.mailRuItem.Name = "mailRuItem";
+            this.mailRuItem.Size = new System.Drawing.Size(139, 24);
+            this.mailRuItem.Text = "Mail.ru";
+            this.mailRuItem.Visible = false;
+            this.mailRuItem.Click += new System.EventHandler(this.mailRuItem_Click);
             // 
-            // yanm
+            // yandexMailItem
             // 
-            this.yanm.Name = "yanm";
-            this.yanm.Size = new System.Drawing.Size(139, 24);
-            this.yanm.Text = "Яндекс.Почта";
-            this.yanm.Visible = false;
-            this.yanm.Click += new System.EventHandler(this.yanm_);
+            this.yandexMailItem.Name = "yandexMailItem";
+            this.yandexMailItem.Size = new System.Drawing.Size(139, 24);
+            this.yandexMailItem.Text = "Яндекс.Почта";
+            this.yandexMailItem.Visible = false;
+            this.yandexMailItem.Click += new System.EventHandler(this.yandexMailItem_Click);
             // 
-            // m9
+            // outlookItem
             // 
-            this.m9.Name = "m9";
-            this.m9.Size = new System.Drawing.Size(139, 24);
-            this.m9.Text = "Outlook";
-            this.m9.Click += new System.EventHandler(this.m9_);
+            this.outlookItem.Name = "outlookItem";
+            this.outlookItem.Size = new System.Drawing.Size(139, 24);
+            this.outlookItem.Text = "Outlook";
+            this.outlookItem.Click += new System.EventHandler(this.outlookItem_Click);
             // 
-            // n1
+            // gmailItem
             // 
-            this.n1.Name = "n1";
-            this.n1.Size = new System.Drawing.Size(139, 24);
-            this.n1.Text = "Gmail";
-            this.n1.Click += new System.EventHandler(this.n1_);
+            this.gmailItem.Name = "gmailItem";
+            this.gmailItem.Size = new System.Drawing.Size(139, 24);
+            this.gmailItem.Text = "Gmail";
+            this.gmailItem.Click += new System.EventHandler(this.gmailItem_Click);
             // 
-            // n2
+            // yahooMailItem
             // 
-            this.n2.Name = "n2";
-            this.n2.Size = new System.Drawing.Size(139, 24);
-            this.n2.Text = "Yahoo! Mail";
-            this.n2.Click += new System.EventHandler(this.n2_);
+            this.yahooMailItem.Name = "yahooMailItem";
+            this.yahooMailItem.Size = new System.Drawing.Size(139, 24);
+            this.yahooMailItem.Text = "Yahoo! Mail";
+            this.yahooMailItem.Click += new System.EventHandler(this.yahooMailItem_Click);
             // 
-            // fenneto
+            // fennetoHeader
             // 
-            this.fenneto.Enabled = false;
-            this.fenneto.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.fenneto.Name = "fenneto";
-            this.fenneto.Size = new System.Drawing.Size(139, 24);
-            this.fenneto.Text = "    FENNETO";
+            this.fennetoHeader.Enabled = false;
+            this.fennetoHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.fennetoHeader.Name = "fennetoHeader";
+            this.fennetoHeader.Size = new System.Drawing.Size(139, 24);
+            this.fennetoHeader.Text = "    FENNETO";
             // 
-            // ecranw
+            // homeItem
             // 
-            this.ecranw.Name = "ecranw";
-            this.ecranw.Size = new System.Drawing.Size(139, 24);
-            this.ecranw.Text = "Home";
-            this.ecranw.Click += new System.EventHandler(this.ecranw_);
+            this.homeItem.Name = "homeItem";
+            this.homeItem.Size = new System.Drawing.Size(139, 24);
+            this.homeItem.Text = "Home";
+            this.homeItem.Click += new System.EventHandler(this.homeItem_Click);
             // 
-            // c3
+            // languageMenu
             // 
-            this.c3.BackColor = System.Drawing.Color.White;
-            this.c3.DropShadowEnabled = false;
-            this.c3.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.languageMenu.BackColor = System.Drawing.Color.White;
+            this.languageMenu.DropShadowEnabled = false;
+            this.languageMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.languageMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.languagesHeader,
             this.englishItem,
             this.chineseItem,
             this.russianItem,
             this.germanItem,
             this.frenchItem});
-            this.c3.Name = "c1";
-            this.c3.ShowImageMargin = false;
-            this.c3.Size = new System.Drawing.Size(127, 148);
+            this.languageMenu.Name = "languageMenu";
+            this.languageMenu.ShowImageMargin = false;
+            this.languageMenu.Size = new System.Drawing.Size(127, 148);
             // 
             // languagesHeader
             // 
@@ -695,65 +695,65 @@ namespace renlelia {
             this.frenchItem.Text = "Français";
             this.frenchItem.Click += new System.EventHandler(this.frenchItem_Click);
             // 
-            // c4
+            // searchMenu
             // 
-            this.c4.BackColor = System.Drawing.Color.White;
-            this.c4.DropShadowEnabled = false;
-            this.c4.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.se,
-            this.goo,
-            this.y,
-            this.bin,
-            this.ba,
-            this.ya});
-            this.c4.Name = "c1";
-            this.c4.ShowImageMargin = false;
-            this.c4.Size = new System.Drawing.Size(105, 148);
+            this.searchMenu.BackColor = System.Drawing.Color.White;
+            this.searchMenu.DropShadowEnabled = false;
+            this.searchMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.searchMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.searchHeader,
+            this.googleItem,
+            this.yahooItem,
+            this.bingItem,
+            this.baiduItem,
+            this.yandexItem});
+            this.searchMenu.Name = "searchMenu";
+            this.searchMenu.ShowImageMargin = false;
+            this.searchMenu.Size = new System.Drawing.Size(105, 148);
             // 
-            // se
+            // searchHeader
             // 
-            this.se.Enabled = false;
-            this.se.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.se.Name = "se";
-            this.se.Size = new System.Drawing.Size(104, 24);
-            this.se.Text = "    SEARCH";
+            this.searchHeader.Enabled = false;
+            this.searchHeader.Font = new System.Drawing.Font("Segoe UI", 7.875F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.searchHeader.Name = "searchHeader";
+            this.searchHeader.Size = new System.Drawing.Size(104, 24);
+            this.searchHeader.Text = "    SEARCH";
             // 
-            // goo
+            // googleItem
             // 
-            this.goo.Enabled = false;
-            this.goo.Name = "goo";
-            this.goo.Size = new System.Drawing.Size(104, 24);
-            this.goo.Text = "Google";
-            this.goo.Click += new System.EventHandler(this.go);
+            this.googleItem.Enabled = false;
+            this.googleItem.Name = "googleItem";
+            this.googleItem.Size = new System.Drawing.Size(104, 24);
+            this.googleItem.Text = "Google";
+            this.googleItem.Click += new System.EventHandler(this.googleItem_Click);
             // 
-            // y
+            // yahooItem
             // 
-            this.y.Name = "y";
-            this.y.Size = new System.Drawing.Size(104, 24);
-            this.y.Text = "Yahoo!";
-            this.y.Click += new System.EventHandler(this.yah);
+            this.yahooItem.Name = "yahooItem";
+            this.yahooItem.Size = new System.Drawing.Size(104, 24);
+            this.yahooItem.Text = "Yahoo!";
+            this.yahooItem.Click += new System.EventHandler(this.yahooItem_Click);
             // 
-            // bin
+            // bingItem
             // 
-            this.bin.Name = "bin";
-            this.bin.Size = new System.Drawing.Size(104, 24);
-            this.bin.Text = "Bing";
-            this.bin.Click += new System.EventHandler(this.bi);
+            this.bingItem.Name = "bingItem";
+            this.bingItem.Size = new System.Drawing.Size(104, 24);
+            this.bingItem.Text = "Bing";
+            this.bingItem.Click += new System.EventHandler(this.bingItem_Click);
             // 
-            // ba
+            // baiduItem
             // 
-            this.ba.Name = "ba";
-            this.ba.Size = new System.Drawing.Size(104, 24);
-            this.ba.Text = "百度";
-            this.ba.Click += new System.EventHandler(this.bai);
+            this.baiduItem.Name = "baiduItem";
+            this.baiduItem.Size = new System.Drawing.Size(104, 24);
+            this.baiduItem.Text = "百度";
+            this.baiduItem.Click += new System.EventHandler(this.baiduItem_Click);
             // 
-            // ya
+            // yandexItem
             // 
-            this.ya.Name = "ya";
-            this.ya.Size = new System.Drawing.Size(104, 24);
-            this.ya.Text = "Yandex";
-            this.ya.Click += new System.EventHandler(this.yan);
+            this.yandexItem.Name = "yandexItem";
+            this.yandexItem.Size = new System.Drawing.Size(104, 24);
+            this.yandexItem.Text = "Yandex";
+            this.yandexItem.Click += new System.EventHandler(this.yandexItem_Click);
             // 
             // actionMenu
             // 
@@ -762,7 +762,7 @@ namespace renlelia {
             this.actionMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.actionMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.aeroItem,
-            this.te,
+            this.updateAddressItem,
             this.newTabItem,
             this.updateTabItem});
             this.actionMenu.Name = "actionMenu";
@@ -775,11 +775,11 @@ namespace renlelia {
             this.aeroItem.Size = new System.Drawing.Size(44, 22);
             this.aeroItem.Click += new System.EventHandler(this.aeroItem_Click);
             // 
-            // te
+            // updateAddressItem
             // 
-            this.te.Name = "te";
-            this.te.Size = new System.Drawing.Size(44, 22);
-            this.te.Click += new System.EventHandler(this.te_);
+            this.updateAddressItem.Name = "updateAddressItem";
+            this.updateAddressItem.Size = new System.Drawing.Size(44, 22);
+            this.updateAddressItem.Click += new System.EventHandler(this.updateAddressItem_Click);
             // 
             // newTabItem
             // 
@@ -800,11 +800,11 @@ namespace renlelia {
             this.toolsMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.toolsMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolsHeader,
-            this.ec1,
-            this.ec2,
-            this.ec3,
-            this.ec4,
-            this.ec5});
+            this.engineItem,
+            this.explorerItem,
+            this.textItem,
+            this.pictureItem,
+            this.mediaItem});
             this.toolsMenu.Name = "toolsMenu";
             this.toolsMenu.ShowImageMargin = false;
             this.toolsMenu.Size = new System.Drawing.Size(103, 148);
@@ -817,40 +817,40 @@ namespace renlelia {
             this.toolsHeader.Size = new System.Drawing.Size(102, 24);
             this.toolsHeader.Text = "    TOOLS";
             // 
-            // ec1
+            // engineItem
             // 
-            this.ec1.Name = "ec1";
-            this.ec1.Size = new System.Drawing.Size(102, 24);
-            this.ec1.Text = "Engine";
-            this.ec1.Click += new System.EventHandler(this.ec1_);
+            this.engineItem.Name = "engineItem";
+            this.engineItem.Size = new System.Drawing.Size(102, 24);
+            this.engineItem.Text = "Engine";
+            this.engineItem.Click += new System.EventHandler(this.engineItem_Click);
             // 
-            // ec2
+            // explorerItem
             // 
-            this.ec2.Name = "ec2";
-            this.ec2.Size = new System.Drawing.Size(102, 24);
-            this.ec2.Text = "Explorer";
-            this.ec2.Click += new System.EventHandler(this.ec2_);
+            this.explorerItem.Name = "explorerItem";
+            this.explorerItem.Size = new System.Drawing.Size(102, 24);
+            this.explorerItem.Text = "Explorer";
+            this.explorerItem.Click += new System.EventHandler(this.explorerItem_Click);
             // 
-            // ec3
+            // textItem
             // 
-            this.ec3.Name = "ec3";
-            this.ec3.Size = new System.Drawing.Size(102, 24);
-            this.ec3.Text = "Text";
-            this.ec3.Click += new System.EventHandler(this.ec3_);
+            this.textItem.Name = "textItem";
+            this.textItem.Size = new System.Drawing.Size(102, 24);
+            this.textItem.Text = "Text";
+            this.textItem.Click += new System.EventHandler(this.textItem_Click);
             // 
-            // ec4
+            // pictureItem
             // 
-            this.ec4.Name = "ec4";
-            this.ec4.Size = new System.Drawing.Size(102, 24);
-            this.ec4.Text = "Picture";
-            this.ec4.Click += new System.EventHandler(this.ec4_);
+            this.pictureItem.Name = "pictureItem";
+            this.pictureItem.Size = new System.Drawing.Size(102, 24);
+            this.pictureItem.Text = "Picture";
+            this.pictureItem.Click += new System.EventHandler(this.pictureItem_Click);
             // 
-            // ec5
+            // mediaItem
             // 
-            this.ec5.Name = "ec5";
-            this.ec5.Size = new System.Drawing.Size(102, 24);
-            this.ec5.Text = "Media";
-            this.ec5.Click += new System.EventHandler(this.ec5_);
+            this.mediaItem.Name = "mediaItem";
+            this.mediaItem.Size = new System.Drawing.Size(102, 24);
+            this.mediaItem.Text = "Media";
+            this.mediaItem.Click += new System.EventHandler(this.mediaItem_Click);
             // 
             // MainForm
             // 
@@ -871,11 +871,11 @@ namespace renlelia {
             this.mainMenu.ResumeLayout(false);
             this.topPanel.ResumeLayout(false);
             this.topPanel.PerformLayout();
-            this.c5.ResumeLayout(false);
+            this.editMenu.ResumeLayout(false);
             this.mainPanel.ResumeLayout(false);
-            this.c2.ResumeLayout(false);
-            this.c3.ResumeLayout(false);
-            this.c4.ResumeLayout(false);
+            this.websitesMenu.ResumeLayout(false);
+            this.languageMenu.ResumeLayout(false);
+            this.searchMenu.ResumeLayout(false);
             this.actionMenu.ResumeLayout(false);
             this.toolsMenu.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -46,7 +46,7 @@ namespace renlelia {
             }
         }
 
-        private GeckoWebBrowser W {
+        private GeckoWebBrowser Browser {
             get {
                 return (GeckoWebBrowser)CurrentTab.Controls[0];
             }
@@ -64,7 +64,7 @@ namespace renlelia {
             nextTab++;
 
             try {
-                browser.DocumentCompleted += l;
+                browser.DocumentCompleted += browser_DocumentCompleted;
                 GeckoPreferences.Default["extensions.blocklist.enabled"] = false;
             } catch {
             }
@@ -72,46 +72,46 @@ namespace renlelia {
             var g = CreateGraphics();
             if (g.DpiX < 120) {
                 tabControl.ItemSize = new Size(245, 22);
-                q.Font = new Font("Microsoft Sans Serif", 13.75f);
+                addressBox.Font = new Font("Microsoft Sans Serif", 13.75f);
             } else if (g.DpiX >= 120 && g.DpiX < 144) {
                 tabControl.ItemSize = new Size(329, 28);
-                q.Font = new Font("Microsoft Sans Serif", 13.75f);
+                addressBox.Font = new Font("Microsoft Sans Serif", 13.75f);
             } else if (g.DpiX == 144) {
                 if (g.DpiX > 144) {
                     tabControl.ItemSize = new Size(494, 44);
-                    q.Font = new Font("Microsoft Sans Serif", 14.5f);
+                    addressBox.Font = new Font("Microsoft Sans Serif", 14.5f);
                 } else {
                     tabControl.ItemSize = new Size(368, 33);
-                    q.Font = new Font("Microsoft Sans Serif", 14.5f);
+                    addressBox.Font = new Font("Microsoft Sans Serif", 14.5f);
                 }
             } else {
                 tabControl.ItemSize = new Size(494, 44);
-                q.Font = new Font("Microsoft Sans Serif", 14.5f);
+                addressBox.Font = new Font("Microsoft Sans Serif", 14.5f);
             }
             g.Dispose();
 
             mainPanel.Show();
-            V.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
+            backButton.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
             aeroItem.PerformClick();
             WindowState = FormWindowState.Maximized;
             Cursor = Cursors.Default;
-            q.Select();
+            addressBox.Select();
         }
 
         public WebBrowserDocumentCompletedEventHandler DocumentCompleted { get; set; }
 
-        private void l(object s, EventArgs e) {
-            if (W.DocumentTitle != "") {
-                te.PerformClick();
+        private void browser_DocumentCompleted(object s, EventArgs e) {
+            if (Browser.DocumentTitle != "") {
+                updateAddressItem.PerformClick();
             }
         }
 
         private void tabControl_SelectedIndexChanged(object s, EventArgs e) {
             try {
-                if (W.DocumentTitle != "") {
-                    te.PerformClick();
+                if (Browser.DocumentTitle != "") {
+                    updateAddressItem.PerformClick();
                 } else {
-                    q.Clear();
+                    addressBox.Clear();
                 }
             } catch {
             }
@@ -119,24 +119,24 @@ namespace renlelia {
             updateTabItem.PerformClick();
         }
 
-        private void b(object s, MouseEventArgs e) {
+        private void goButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                if (q.Text != "") {
+                if (addressBox.Text != "") {
                     try {
-                        W.Navigate(q.Text);
+                        Browser.Navigate(addressBox.Text);
                     } catch {
                     }
                 }
-                W.Select();
+                Browser.Select();
             }
         }
 
-        private void x(object s, KeyEventArgs e) {
+        private void addressBox_KeyDown(object s, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
-                if (q.Text != "") {
+                if (addressBox.Text != "") {
                     try {
-                        W.Navigate(q.Text);
-                        W.Select();
+                        Browser.Navigate(addressBox.Text);
+                        Browser.Select();
                     } catch {
                     }
                 }
@@ -144,17 +144,17 @@ namespace renlelia {
             }
         }
 
-        private void k(object s, MouseEventArgs e) {
+        private void backButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                W.GoBack();
-                W.Select();
+                Browser.GoBack();
+                Browser.Select();
             }
         }
 
-        private void j(object s, MouseEventArgs e) {
+        private void forwardButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                W.GoForward();
-                W.Select();
+                Browser.GoForward();
+                Browser.Select();
             }
         }
 
@@ -171,7 +171,7 @@ namespace renlelia {
                     tabControl.SelectedIndex = -1;
                     tabControl.SelectTab(tabControl.TabPages.Count - 1);
                     nextTab--;
-                    W.Select();
+                    Browser.Select();
                 }
                 if (tabControl.TabPages.Count == 1) {
                     closeTabButton.Hide();
@@ -209,7 +209,7 @@ namespace renlelia {
 
             nextTab++;
 
-            browser.DocumentCompleted += l;
+            browser.DocumentCompleted += browser_DocumentCompleted;
 
             try {
                 GeckoPreferences.Default["extensions.blocklist.enabled"] = false;
@@ -217,45 +217,45 @@ namespace renlelia {
             }
 
             closeTabButton.Show();
-            q.Clear();
-            q.Select();
+            addressBox.Clear();
+            addressBox.Select();
         }
 
-        private void te_(object s, EventArgs e) {
-            q.Text = W.Url.ToString() ?? "";
-            if (q.Text.StartsWith("http://www.")) {
-                q.Text = q.Text.Substring("http://www.".Length);
-                if (q.Text.EndsWith("/")) {
-                    q.Text = q.Text.Substring(0, q.Text.Length - 1);
+        private void updateAddressItem_Click(object s, EventArgs e) {
+            addressBox.Text = Browser.Url.ToString() ?? "";
+            if (addressBox.Text.StartsWith("http://www.")) {
+                addressBox.Text = addressBox.Text.Substring("http://www.".Length);
+                if (addressBox.Text.EndsWith("/")) {
+                    addressBox.Text = addressBox.Text.Substring(0, addressBox.Text.Length - 1);
                 }
             }
-            if (q.Text.StartsWith("http://")) {
-                q.Text = q.Text.Substring("http://".Length);
-                if (q.Text.EndsWith("/")) {
-                    q.Text = q.Text.Substring(0, q.Text.Length - 1);
+            if (addressBox.Text.StartsWith("http://")) {
+                addressBox.Text = addressBox.Text.Substring("http://".Length);
+                if (addressBox.Text.EndsWith("/")) {
+                    addressBox.Text = addressBox.Text.Substring(0, addressBox.Text.Length - 1);
                 }
             }
-            tabControl.SelectedTab.Text = W.DocumentTitle.ToString() ?? "";
+            tabControl.SelectedTab.Text = Browser.DocumentTitle.ToString() ?? "";
 
             updateTabItem.PerformClick();
-            W.Select();
+            Browser.Select();
         }
 
         private void updateTabItem_Click(object s, EventArgs e) {
             try {
-                if (languageItem.Text == "English" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "New Tab") {
+                if (languageItem.Text == "English" && Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "New Tab") {
                     tabControl.SelectedTab.Text = "New Tab";
                 }
-                if (languageItem.Text == "简体中文版" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "新标签页") {
+                if (languageItem.Text == "简体中文版" && Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "新标签页") {
                     tabControl.SelectedTab.Text = "新标签页";
                 }
-                if (languageItem.Text == "Русский" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Новая Вкладка") {
+                if (languageItem.Text == "Русский" && Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "Новая Вкладка") {
                     tabControl.SelectedTab.Text = "Новая Вкладка";
                 }
-                if (languageItem.Text == "Deutsch" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Neuer Tab") {
+                if (languageItem.Text == "Deutsch" && Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "Neuer Tab") {
                     tabControl.SelectedTab.Text = "Neuer Tab";
                 }
-                if (languageItem.Text == "Français" && W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Nouvel onglet") {
+                if (languageItem.Text == "Français" && Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "Nouvel onglet") {
                     tabControl.SelectedTab.Text = "Nouvel onglet";
                 }
             } catch {
@@ -337,7 +337,7 @@ namespace renlelia {
                 topPanel.BorderStyle = BorderStyle.None;
                 TopMost = true;
                 newWindowItem.Visible = false;
-                d0.Visible = false;
+                downloadItem.Visible = false;
                 infoItem.Visible = false;
                 toolsItem.Visible = false;
 
@@ -361,7 +361,7 @@ namespace renlelia {
                 aeroItem.PerformClick();
                 TopMost = false;
                 newWindowItem.Visible = true;
-                d0.Visible = true;
+                downloadItem.Visible = true;
                 infoItem.Visible = true;
                 toolsItem.Visible = true;
 
@@ -383,7 +383,7 @@ namespace renlelia {
             }
         }
 
-        private void d0_(object s, EventArgs e) {
+        private void downloadItem_Click(object s, EventArgs e) {
             var g = new DownloadForm();
             g.Show();
         }
@@ -397,40 +397,40 @@ namespace renlelia {
             }
         }
 
-        private void e(object s, MouseEventArgs e) {
+        private void searchButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
-                if (!goo.Enabled) {
-                    W.Navigate("google.com/#q=" + Uri.EscapeDataString(q.Text));
-                    W.Select();
+                if (!googleItem.Enabled) {
+                    Browser.Navigate("google.com/#q=" + Uri.EscapeDataString(addressBox.Text));
+                    Browser.Select();
                 }
-                if (!bin.Enabled) {
-                    W.Navigate("bing.com/search?q=" + Uri.EscapeDataString(q.Text));
-                    W.Select();
+                if (!bingItem.Enabled) {
+                    Browser.Navigate("bing.com/search?q=" + Uri.EscapeDataString(addressBox.Text));
+                    Browser.Select();
                 }
-                if (!y.Enabled) {
-                    W.Navigate("search.yahoo.com/search?p=" + Uri.EscapeDataString(q.Text));
-                    W.Select();
+                if (!yahooItem.Enabled) {
+                    Browser.Navigate("search.yahoo.com/search?p=" + Uri.EscapeDataString(addressBox.Text));
+                    Browser.Select();
                 }
-                if (!ba.Enabled) {
-                    W.Navigate("baidu.com/s?wd=" + Uri.EscapeDataString(q.Text));
-                    W.Select();
+                if (!baiduItem.Enabled) {
+                    Browser.Navigate("baidu.com/s?wd=" + Uri.EscapeDataString(addressBox.Text));
+                    Browser.Select();
                 }
-                if (!ya.Enabled) {
+                if (!yandexItem.Enabled) {
                     if (!russianItem.Enabled) {
-                        if (q.Text != "") {
-                            W.Navigate("yandex.ru/yandsearch?lr=21204&text=" + Uri.EscapeDataString(q.Text));
-                            W.Select();
+                        if (addressBox.Text != "") {
+                            Browser.Navigate("yandex.ru/yandsearch?lr=21204&text=" + Uri.EscapeDataString(addressBox.Text));
+                            Browser.Select();
                         } else {
-                            W.Navigate("yandex.ru");
-                            W.Select();
+                            Browser.Navigate("yandex.ru");
+                            Browser.Select();
                         }
                     } else {
-                        if (q.Text != "") {
-                            W.Navigate("yandex.com/yandsearch?text=" + Uri.EscapeDataString(q.Text));
-                            W.Select();
+                        if (addressBox.Text != "") {
+                            Browser.Navigate("yandex.com/yandsearch?text=" + Uri.EscapeDataString(addressBox.Text));
+                            Browser.Select();
                         } else {
-                            W.Navigate("yandex.com");
-                            W.Select();
+                            Browser.Navigate("yandex.com");
+                            Browser.Select();
                         }
                     }
                 }
@@ -447,11 +447,11 @@ namespace renlelia {
                 return true;
             }
             if (y == (Keys.R | Keys.Control)) {
-                W.Reload();
+                Browser.Reload();
                 return true;
             }
             if (y == Keys.F5) {
-                W.Reload();
+                Browser.Reload();
             }
             if (y == Keys.F11) {
                 fullScreenItem.PerformClick();
@@ -462,56 +462,56 @@ namespace renlelia {
         private void menuButton_MouseDown(object s, MouseEventArgs e) {
             if (e.Button == MouseButtons.Left) {
                 mainMenu.Show(menuButton, new Point(0, menuButton.Height));
-                W.Select();
+                Browser.Select();
             }
         }
 
-        private void go(object s, EventArgs e) {
-            goo.Enabled = false;
-            y.Enabled = true;
-            bin.Enabled = true;
-            ba.Enabled = true;
-            ya.Enabled = true;
-            sear.Text = "Google";
+        private void googleItem_Click(object s, EventArgs e) {
+            googleItem.Enabled = false;
+            yahooItem.Enabled = true;
+            bingItem.Enabled = true;
+            baiduItem.Enabled = true;
+            yandexItem.Enabled = true;
+            searchEngineItem.Text = "Google";
         }
 
-        private void yah(object s, EventArgs e) {
-            goo.Enabled = true;
-            y.Enabled = false;
-            bin.Enabled = true;
-            ba.Enabled = true;
-            ya.Enabled = true;
-            sear.Text = "Yahoo!";
+        private void yahooItem_Click(object s, EventArgs e) {
+            googleItem.Enabled = true;
+            yahooItem.Enabled = false;
+            bingItem.Enabled = true;
+            baiduItem.Enabled = true;
+            yandexItem.Enabled = true;
+            searchEngineItem.Text = "Yahoo!";
         }
 
-        private void bi(object s, EventArgs e) {
-            goo.Enabled = true;
-            y.Enabled = true;
-            bin.Enabled = false;
-            ba.Enabled = true;
-            ya.Enabled = true;
-            sear.Text = "Bing";
+        private void bingItem_Click(object s, EventArgs e) {
+            googleItem.Enabled = true;
+            yahooItem.Enabled = true;
+            bingItem.Enabled = false;
+            baiduItem.Enabled = true;
+            yandexItem.Enabled = true;
+            searchEngineItem.Text = "Bing";
         }
 
-        private void bai(object s, EventArgs e) {
-            goo.Enabled = true;
-            y.Enabled = true;
-            bin.Enabled = true;
-            ba.Enabled = false;
-            ya.Enabled = true;
-            sear.Text = "百度";
+        private void baiduItem_Click(object s, EventArgs e) {
+            googleItem.Enabled = true;
+            yahooItem.Enabled = true;
+            bingItem.Enabled = true;
+            baiduItem.Enabled = false;
+            yandexItem.Enabled = true;
+            searchEngineItem.Text = "百度";
         }
 
-        private void yan(object s, EventArgs e) {
-            goo.Enabled = true;
-            y.Enabled = true;
-            bin.Enabled = true;
-            ba.Enabled = true;
-            ya.Enabled = false;
+        private void yandexItem_Click(object s, EventArgs e) {
+            googleItem.Enabled = true;
+            yahooItem.Enabled = true;
+            bingItem.Enabled = true;
+            baiduItem.Enabled = true;
+            yandexItem.Enabled = false;
             if (!russianItem.Enabled) {
-                sear.Text = "Яндекс";
+                searchEngineItem.Text = "Яндекс";
             } else {
-                sear.Text = "Yandex";
+                searchEngineItem.Text = "Yandex";
             }
         }
 
@@ -585,52 +585,52 @@ namespace renlelia {
                 return false;
         }
 
-        private void web_(object s, EventArgs e) {
-            c2.Show(menuButton, new Point(0, menuButton.Height));
+        private void websitesItem_Click(object s, EventArgs e) {
+            websitesMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
 
-        private void m2_(object s, EventArgs e) {
-            W.Navigate("youtube.com");
+        private void youtubeItem_Click(object s, EventArgs e) {
+            Browser.Navigate("youtube.com");
         }
 
-        private void m3_Click(object s, EventArgs e) {
-            W.Navigate("facebook.com");
+        private void facebookItem_Click(object s, EventArgs e) {
+            Browser.Navigate("facebook.com");
         }
 
-        private void m4_(object s, EventArgs e) {
-            W.Navigate("twitter.com");
+        private void twitterItem_Click(object s, EventArgs e) {
+            Browser.Navigate("twitter.com");
         }
 
-        private void m5_(object s, EventArgs e) {
-            W.Navigate("plus.google.com");
+        private void googlePlusItem_Click(object s, EventArgs e) {
+            Browser.Navigate("plus.google.com");
         }
 
-        private void m7_(object s, EventArgs e) {
-            W.Navigate("wikipedia.org");
+        private void wikipediaItem_Click(object s, EventArgs e) {
+            Browser.Navigate("wikipedia.org");
         }
 
-        private void m9_(object s, EventArgs e) {
-            W.Navigate("outlook.com");
+        private void outlookItem_Click(object s, EventArgs e) {
+            Browser.Navigate("outlook.com");
         }
 
-        private void n1_(object s, EventArgs e) {
-            W.Navigate("gmail.com");
+        private void gmailItem_Click(object s, EventArgs e) {
+            Browser.Navigate("gmail.com");
         }
 
-        private void n2_(object s, EventArgs e) {
-            W.Navigate("mail.yahoo.com");
+        private void yahooMailItem_Click(object s, EventArgs e) {
+            Browser.Navigate("mail.yahoo.com");
         }
 
-        private void ecranw_(object s, EventArgs e) {
-            W.Navigate("project-home.example");
+        private void homeItem_Click(object s, EventArgs e) {
+            Browser.Navigate("project-home.example");
         }
 
-        private void sear_(object s, EventArgs e) {
-            c4.Show(menuButton, new Point(0, menuButton.Height));
+        private void searchEngineItem_Click(object s, EventArgs e) {
+            searchMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
 
         private void languageItem_Click(object s, EventArgs e) {
-            c3.Show(menuButton, new Point(0, menuButton.Height));
+            languageMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
 
         private void englishItem_Click(object s, EventArgs e) {
@@ -641,23 +641,23 @@ namespace renlelia {
             frenchItem.Enabled = true;
             languageItem.Text = "English";
 
-            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "New Tab") {
+            if (Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "New Tab") {
                 tabControl.SelectedTab.Text = "New Tab";
             }
             updateTabItem.PerformClick();
 
             languagesHeader.Text = "    LANGUAGES";
-            se.Text = "    SEARCH";
-            m1.Text = "    SOCIAL";
-            m6.Text = "    REFERENCE";
+            searchHeader.Text = "    SEARCH";
+            socialHeader.Text = "    SOCIAL";
+            referenceHeader.Text = "    REFERENCE";
             optionsHeader.Text = "    OPTIONS";
             settingsHeader.Text = "    SETTINGS";
             newWindowItem.Text = "New Window";
             fullScreenItem.Text = "Full Screen";
-            d0.Text = "Download";
-            web.Text = "Websites";
+            downloadItem.Text = "Download";
+            websitesItem.Text = "Websites";
             infoItem.Text = "Info";
-            ya.Text = "Yandex";
+            yandexItem.Text = "Yandex";
             toolsItem.Text = "Tools";
             toolsHeader.Text = "    TOOLS";
 
@@ -665,37 +665,37 @@ namespace renlelia {
                 fullScreenItem.Text = "Exit Full Screen";
             }
 
-            goo.Visible = true;
-            goo.PerformClick();
-            n1.Visible = true;
-            m2.Visible = true;
-            m3.Visible = true;
-            m4.Visible = true;
-            m5.Visible = true;
-            mailru.Visible = false;
-            yanm.Visible = false;
-            siw.Visible = false;
-            ren.Visible = false;
-            yku.Visible = false;
-            vk.Visible = false;
+            googleItem.Visible = true;
+            googleItem.PerformClick();
+            gmailItem.Visible = true;
+            youtubeItem.Visible = true;
+            facebookItem.Visible = true;
+            twitterItem.Visible = true;
+            googlePlusItem.Visible = true;
+            mailRuItem.Visible = false;
+            yandexMailItem.Visible = false;
+            weiboItem.Visible = false;
+            renrenItem.Visible = false;
+            youkuItem.Visible = false;
+            vkItem.Visible = false;
 
-            Cut.Text = "Cut";
-            Copy.Text = "Copy";
-            Paste.Text = "Paste";
-            SelectA.Text = "Select";
+            cutItem.Text = "Cut";
+            copyItem.Text = "Copy";
+            pasteItem.Text = "Paste";
+            selectItem.Text = "Select";
 
             try {
                 var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
-                    f.Cut.Text = "Cut";
-                    f.Copy.Text = "Copy";
-                    f.Paste.Text = "Paste";
-                    f.SelectA.Text = "Select";
+                    f.cutItem.Text = "Cut";
+                    f.copyItem.Text = "Copy";
+                    f.pasteItem.Text = "Paste";
+                    f.selectItem.Text = "Select";
                 }
             } catch {
             }
 
-            W.Select();
+            Browser.Select();
         }
 
         private void chineseItem_Click(object s, EventArgs e) {
@@ -706,23 +706,23 @@ namespace renlelia {
             frenchItem.Enabled = true;
             languageItem.Text = "简体中文版";
 
-            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "新标签页") {
+            if (Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "新标签页") {
                 tabControl.SelectedTab.Text = "新标签页";
             }
             updateTabItem.PerformClick();
 
             languagesHeader.Text = "    语言";
-            se.Text = "    搜索";
-            m1.Text = "    社会的";
-            m6.Text = "    参考";
+            searchHeader.Text = "    搜索";
+            socialHeader.Text = "    社会的";
+            referenceHeader.Text = "    参考";
             optionsHeader.Text = "    选项";
             settingsHeader.Text = "    首选项";
             newWindowItem.Text = "新窗口";
             fullScreenItem.Text = "全屏";
-            d0.Text = "下载";
-            web.Text = "网站";
+            downloadItem.Text = "下载";
+            websitesItem.Text = "网站";
             infoItem.Text = "信息";
-            ya.Text = "Yandex";
+            yandexItem.Text = "Yandex";
             toolsItem.Text = "工具";
             toolsHeader.Text = "    工具";
 
@@ -730,42 +730,42 @@ namespace renlelia {
                 fullScreenItem.Text = "退出全屏";
             }
 
-            goo.Visible = false;
-            goo.Enabled = true;
-            y.Enabled = true;
-            bin.Enabled = true;
-            ba.Enabled = false;
-            ya.Enabled = true;
-            sear.Text = "百度";
-            n1.Visible = false;
-            m2.Visible = false;
-            m3.Visible = false;
-            m4.Visible = false;
-            m5.Visible = false;
-            mailru.Visible = false;
-            yanm.Visible = false;
-            siw.Visible = true;
-            ren.Visible = true;
-            yku.Visible = true;
-            vk.Visible = false;
+            googleItem.Visible = false;
+            googleItem.Enabled = true;
+            yahooItem.Enabled = true;
+            bingItem.Enabled = true;
+            baiduItem.Enabled = false;
+            yandexItem.Enabled = true;
+            searchEngineItem.Text = "百度";
+            gmailItem.Visible = false;
+            youtubeItem.Visible = false;
+            facebookItem.Visible = false;
+            twitterItem.Visible = false;
+            googlePlusItem.Visible = false;
+            mailRuItem.Visible = false;
+            yandexMailItem.Visible = false;
+            weiboItem.Visible = true;
+            renrenItem.Visible = true;
+            youkuItem.Visible = true;
+            vkItem.Visible = false;
 
-            Cut.Text = "切";
-            Copy.Text = "复制";
-            Paste.Text = "贴";
-            SelectA.Text = "选择";
+            cutItem.Text = "切";
+            copyItem.Text = "复制";
+            pasteItem.Text = "贴";
+            selectItem.Text = "选择";
 
             try {
                 var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
-                    f.Cut.Text = "切";
-                    f.Copy.Text = "复制";
-                    f.Paste.Text = "贴";
-                    f.SelectA.Text = "选择";
+                    f.cutItem.Text = "切";
+                    f.copyItem.Text = "复制";
+                    f.pasteItem.Text = "贴";
+                    f.selectItem.Text = "选择";
                 }
             } catch {
             }
 
-            W.Select();
+            Browser.Select();
         }
         
         private void russianItem_Click(object s, EventArgs e) {
@@ -776,26 +776,26 @@ namespace renlelia {
             frenchItem.Enabled = true;
             languageItem.Text = "Русский";
 
-            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Новая Вкладка") {
+            if (Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "Новая Вкладка") {
                 tabControl.SelectedTab.Text = "Новая Вкладка";
             }
             updateTabItem.PerformClick();
 
             languagesHeader.Text = "    ЯЗЫКИ";
-            se.Text = "    ПОИСК";
-            m1.Text = "    СОЦИАЛЬНАЯ";
-            m6.Text = "    СПРАВКА";
+            searchHeader.Text = "    ПОИСК";
+            socialHeader.Text = "    СОЦИАЛЬНАЯ";
+            referenceHeader.Text = "    СПРАВКА";
             optionsHeader.Text = "    ОПЦИИ";
             settingsHeader.Text = "    НАСТРОЙКИ";
             newWindowItem.Text = "Новое Окно";
             fullScreenItem.Text = "Большой";
-            d0.Text = "Скачать";
-            web.Text = "Веб-сайты";
+            downloadItem.Text = "Скачать";
+            websitesItem.Text = "Веб-сайты";
             infoItem.Text = "Информация";
-            goo.Visible = true;
-            ya.PerformClick();
-            sear.Text = "Яндекс";
-            ya.Text = "Яндекс";
+            googleItem.Visible = true;
+            yandexItem.PerformClick();
+            searchEngineItem.Text = "Яндекс";
+            yandexItem.Text = "Яндекс";
             toolsItem.Text = "Инструменты";
             toolsHeader.Text = "    ИНСТРУМЕНТЫ";
 
@@ -803,35 +803,35 @@ namespace renlelia {
                 fullScreenItem.Text = "Небольшой";
             }
 
-            n1.Visible = true;
-            m2.Visible = true;
-            m3.Visible = true;
-            m4.Visible = true;
-            m5.Visible = true;
-            mailru.Visible = true;
-            yanm.Visible = true;
-            siw.Visible = false;
-            ren.Visible = false;
-            yku.Visible = false;
-            vk.Visible = true;
+            gmailItem.Visible = true;
+            youtubeItem.Visible = true;
+            facebookItem.Visible = true;
+            twitterItem.Visible = true;
+            googlePlusItem.Visible = true;
+            mailRuItem.Visible = true;
+            yandexMailItem.Visible = true;
+            weiboItem.Visible = false;
+            renrenItem.Visible = false;
+            youkuItem.Visible = false;
+            vkItem.Visible = true;
 
-            Cut.Text = "Вырезать";
-            Copy.Text = "Скопируйте";
-            Paste.Text = "Паста";
-            SelectA.Text = "Выбирать";
+            cutItem.Text = "Вырезать";
+            copyItem.Text = "Скопируйте";
+            pasteItem.Text = "Паста";
+            selectItem.Text = "Выбирать";
 
             try {
                 var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
-                    f.Cut.Text = "Вырезать";
-                    f.Copy.Text = "Скопируйте";
-                    f.Paste.Text = "Паста";
-                    f.SelectA.Text = "Выбирать";
+                    f.cutItem.Text = "Вырезать";
+                    f.copyItem.Text = "Скопируйте";
+                    f.pasteItem.Text = "Паста";
+                    f.selectItem.Text = "Выбирать";
                 }
             } catch {
             }
 
-            W.Select();
+            Browser.Select();
         }
 
         private void germanItem_Click(object s, EventArgs e) {
@@ -842,23 +842,23 @@ namespace renlelia {
             frenchItem.Enabled = true;
             languageItem.Text = "Deutsch";
 
-            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Neuer Tab") {
+            if (Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "Neuer Tab") {
                 tabControl.SelectedTab.Text = "Neuer Tab";
             }
             updateTabItem.PerformClick();
 
             languagesHeader.Text = "    SPRACHEN";
-            se.Text = "    SUCHE";
-            m1.Text = "    SOZIAL";
-            m6.Text = "    REFERENZ";
+            searchHeader.Text = "    SUCHE";
+            socialHeader.Text = "    SOZIAL";
+            referenceHeader.Text = "    REFERENZ";
             optionsHeader.Text = "    OPTIONEN";
             settingsHeader.Text = "    EINSTELLUNGEN";
             newWindowItem.Text = "Neues Fenster";
             fullScreenItem.Text = "Vollbild";
-            d0.Text = "Herunterladen";
-            web.Text = "Webseiten";
+            downloadItem.Text = "Herunterladen";
+            websitesItem.Text = "Webseiten";
             infoItem.Text = "Info";
-            ya.Text = "Yandex";
+            yandexItem.Text = "Yandex";
             toolsItem.Text = "Werkzeuge";
             toolsHeader.Text = "    WERKZEUGE";
 
@@ -866,37 +866,37 @@ namespace renlelia {
                 fullScreenItem.Text = "Vollbild verlassen";
             }
 
-            goo.Visible = true;
-            goo.PerformClick();
-            n1.Visible = true;
-            m2.Visible = true;
-            m3.Visible = true;
-            m4.Visible = true;
-            m5.Visible = true;
-            mailru.Visible = false;
-            yanm.Visible = false;
-            siw.Visible = false;
-            ren.Visible = false;
-            yku.Visible = false;
-            vk.Visible = false;
+            googleItem.Visible = true;
+            googleItem.PerformClick();
+            gmailItem.Visible = true;
+            youtubeItem.Visible = true;
+            facebookItem.Visible = true;
+            twitterItem.Visible = true;
+            googlePlusItem.Visible = true;
+            mailRuItem.Visible = false;
+            yandexMailItem.Visible = false;
+            weiboItem.Visible = false;
+            renrenItem.Visible = false;
+            youkuItem.Visible = false;
+            vkItem.Visible = false;
 
-            Cut.Text = "Schneiden";
-            Copy.Text = "Kopieren";
-            Paste.Text = "Einfügen";
-            SelectA.Text = "Selektieren";
+            cutItem.Text = "Schneiden";
+            copyItem.Text = "Kopieren";
+            pasteItem.Text = "Einfügen";
+            selectItem.Text = "Selektieren";
 
             try {
                 var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
-                    f.Cut.Text = "Schneiden";
-                    f.Copy.Text = "Kopieren";
-                    f.Paste.Text = "Einfügen";
-                    f.SelectA.Text = "Selektieren";
+                    f.cutItem.Text = "Schneiden";
+                    f.copyItem.Text = "Kopieren";
+                    f.pasteItem.Text = "Einfügen";
+                    f.selectItem.Text = "Selektieren";
                 }
             } catch {
             }
 
-            W.Select();
+            Browser.Select();
         }
 
         private void frenchItem_Click(object s, EventArgs e) {
@@ -907,23 +907,23 @@ namespace renlelia {
             frenchItem.Enabled = false;
             languageItem.Text = "Français";
 
-            if (W.DocumentTitle == "" && tabControl.SelectedTab.Text != "Nouvel onglet") {
+            if (Browser.DocumentTitle == "" && tabControl.SelectedTab.Text != "Nouvel onglet") {
                 tabControl.SelectedTab.Text = "Nouvel onglet";
             }
             updateTabItem.PerformClick();
 
             languagesHeader.Text = "    LANGUES";
-            se.Text = "    RECHERCHE";
-            m1.Text = "    SOCIAL";
-            m6.Text = "    RÉFÉRENCE";
+            searchHeader.Text = "    RECHERCHE";
+            socialHeader.Text = "    SOCIAL";
+            referenceHeader.Text = "    RÉFÉRENCE";
             optionsHeader.Text = "    OPTIONS";
             settingsHeader.Text = "    REGLAGES";
             newWindowItem.Text = "Nouvelle fenêtre";
             fullScreenItem.Text = "Plein écran";
-            d0.Text = "Télécharger";
-            web.Text = "Sites web";
+            downloadItem.Text = "Télécharger";
+            websitesItem.Text = "Sites web";
             infoItem.Text = "Info";
-            ya.Text = "Yandex";
+            yandexItem.Text = "Yandex";
             toolsItem.Text = "Outils";
             toolsHeader.Text = "    OUTILS";
 
@@ -931,61 +931,61 @@ namespace renlelia {
                 fullScreenItem.Text = "Écran normal";
             }
 
-            goo.Visible = true;
-            goo.PerformClick();
-            n1.Visible = true;
-            m2.Visible = true;
-            m3.Visible = true;
-            m4.Visible = true;
-            m5.Visible = true;
-            mailru.Visible = false;
-            yanm.Visible = false;
-            siw.Visible = false;
-            ren.Visible = false;
-            yku.Visible = false;
-            vk.Visible = false;
+            googleItem.Visible = true;
+            googleItem.PerformClick();
+            gmailItem.Visible = true;
+            youtubeItem.Visible = true;
+            facebookItem.Visible = true;
+            twitterItem.Visible = true;
+            googlePlusItem.Visible = true;
+            mailRuItem.Visible = false;
+            yandexMailItem.Visible = false;
+            weiboItem.Visible = false;
+            renrenItem.Visible = false;
+            youkuItem.Visible = false;
+            vkItem.Visible = false;
 
-            Cut.Text = "Couper";
-            Copy.Text = "Copier";
-            Paste.Text = "Coller";
-            SelectA.Text = "Sélectionner";
+            cutItem.Text = "Couper";
+            copyItem.Text = "Copier";
+            pasteItem.Text = "Coller";
+            selectItem.Text = "Sélectionner";
 
             try {
                 var f = (DownloadForm)Application.OpenForms["DownloadForm"];
                 if (f != null) {
-                    f.Cut.Text = "Couper";
-                    f.Copy.Text = "Copier";
-                    f.Paste.Text = "Coller";
-                    f.SelectA.Text = "Sélectionner";
+                    f.cutItem.Text = "Couper";
+                    f.copyItem.Text = "Copier";
+                    f.pasteItem.Text = "Coller";
+                    f.selectItem.Text = "Sélectionner";
                 }
             } catch {
             }
 
-            W.Select();
+            Browser.Select();
         }
 
-        private void mailru_(object s, EventArgs e) {
-            W.Navigate("mail.ru");
+        private void mailRuItem_Click(object s, EventArgs e) {
+            Browser.Navigate("mail.ru");
         }
 
-        private void yanm_(object s, EventArgs e) {
-            W.Navigate("mail.yandex.ru");
+        private void yandexMailItem_Click(object s, EventArgs e) {
+            Browser.Navigate("mail.yandex.ru");
         }
 
-        private void siw_(object s, EventArgs e) {
-            W.Navigate("weibo.com");
+        private void weiboItem_Click(object s, EventArgs e) {
+            Browser.Navigate("weibo.com");
         }
 
-        private void ren_(object s, EventArgs e) {
-            W.Navigate("renren.com");
+        private void renrenItem_Click(object s, EventArgs e) {
+            Browser.Navigate("renren.com");
         }
 
-        private void yku_(object s, EventArgs e) {
-            W.Navigate("youku.com");
+        private void youkuItem_Click(object s, EventArgs e) {
+            Browser.Navigate("youku.com");
         }
 
-        private void vk_(object s, EventArgs e) {
-            W.Navigate("vk.com");
+        private void vkItem_Click(object s, EventArgs e) {
+            Browser.Navigate("vk.com");
         }
 
         private void tabControl_MouseMove(object s, MouseEventArgs e) {
@@ -1051,23 +1051,23 @@ namespace renlelia {
             tabControl.TabPages.Insert(index1, tp2);
         }
 
-        private void Cut_(object s, EventArgs e) {
-            q.Cut();
+        private void cutItem_Click(object s, EventArgs e) {
+            addressBox.Cut();
         }
 
-        private void Copy_(object s, EventArgs e) {
-            q.Copy();
+        private void copyItem_Click(object s, EventArgs e) {
+            addressBox.Copy();
         }
 
-        private void Paste_(object s, EventArgs e) {
-            q.Paste();
+        private void pasteItem_Click(object s, EventArgs e) {
+            addressBox.Paste();
         }
 
-        private void SelectA_(object s, EventArgs e) {
-            q.SelectAll();
+        private void selectItem_Click(object s, EventArgs e) {
+            addressBox.SelectAll();
         }
 
-        public TextBox q;
+        public TextBox addressBox;
 
         public ToolStripMenuItem languageItem;
 
@@ -1075,7 +1075,7 @@ namespace renlelia {
             toolsMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
 
-        private void ec1_(object s, EventArgs e) {
+        private void engineItem_Click(object s, EventArgs e) {
             try {
                 System.Diagnostics.Process.Start("ecran engine.exe");
             } catch {
@@ -1083,7 +1083,7 @@ namespace renlelia {
             }
         }
 
-        private void ec2_(object s, EventArgs e) {
+        private void explorerItem_Click(object s, EventArgs e) {
             try {
                 System.Diagnostics.Process.Start("ecran explorer.exe");
             } catch {
@@ -1091,7 +1091,7 @@ namespace renlelia {
             }
         }
 
-        private void ec3_(object s, EventArgs e) {
+        private void textItem_Click(object s, EventArgs e) {
             try {
                 System.Diagnostics.Process.Start("ecran text.exe");
             } catch {
@@ -1099,7 +1099,7 @@ namespace renlelia {
             }
         }
 
-        private void ec4_(object s, EventArgs e) {
+        private void pictureItem_Click(object s, EventArgs e) {
             try {
                 System.Diagnostics.Process.Start("ecran picture.exe");
             } catch {
@@ -1107,7 +1107,7 @@ namespace renlelia {
             }
         }
 
-        private void ec5_(object s, EventArgs e) {
+        private void mediaItem_Click(object s, EventArgs e) {
             try {
                 System.Diagnostics.Process.Start("ecran media.exe");
             } catch {
