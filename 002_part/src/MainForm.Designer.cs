@@ -18,7 +18,7 @@ namespace renlelia
         private System.Windows.Forms.ToolStripMenuItem optionsHeader;
         private System.Windows.Forms.ToolStripMenuItem settingsHeader;
         private System.Windows.Forms.ToolStripMenuItem languageItem;
-        private System.Windows.Forms.ContextMenuStrip c2;
+        private System.Windows.Forms.ContextMenuStrip languageMenu;
         private System.Windows.Forms.ToolStripMenuItem languagesHeader;
         private System.Windows.Forms.ToolStripMenuItem englishItem;
         private System.Windows.Forms.ToolStripMenuItem chineseItem;
@@ -29,27 +29,27 @@ namespace renlelia
         private System.Windows.Forms.ToolStripMenuItem updateTabItem;
         private System.Windows.Forms.ToolStripMenuItem aeroItem;
         private System.Windows.Forms.ToolStripMenuItem newTabItem;
-        private System.Windows.Forms.Button O;
-        private System.Windows.Forms.Button fo;
-        private System.Windows.Forms.Button b;
-        private System.Windows.Forms.Button up;
-        private System.Windows.Forms.Button p;
-        private System.Windows.Forms.TrackBar vo;
-        private System.Windows.Forms.Panel p3;
-        private System.Windows.Forms.Panel p4;
-        private System.Windows.Forms.TrackBar tr;
-        private System.Windows.Forms.Button nu;
-        private System.Windows.Forms.Timer ti;
+        private System.Windows.Forms.Button openButton;
+        private System.Windows.Forms.Button forwardButton;
+        private System.Windows.Forms.Button backButton;
+        private System.Windows.Forms.Button muteButton;
+        private System.Windows.Forms.Button playButton;
+        private System.Windows.Forms.TrackBar volumeBar;
+        private System.Windows.Forms.Panel volumePanel;
+        private System.Windows.Forms.Panel positionPanel;
+        private System.Windows.Forms.TrackBar positionBar;
+        private System.Windows.Forms.Button timeButton;
+        private System.Windows.Forms.Timer timer;
         private System.Windows.Forms.Button menuButton;
         private System.Windows.Forms.ToolStripMenuItem toolsItem;
         private System.Windows.Forms.ContextMenuStrip toolsMenu;
-        private System.Windows.Forms.ToolStripMenuItem ec2;
-        private System.Windows.Forms.ToolStripMenuItem ec1;
-        private System.Windows.Forms.ToolStripMenuItem ec5;
-        private System.Windows.Forms.ToolStripMenuItem ec3;
-        private System.Windows.Forms.ToolStripMenuItem ec4;
+        private System.Windows.Forms.ToolStripMenuItem internetItem;
+        private System.Windows.Forms.ToolStripMenuItem engineItem;
+        private System.Windows.Forms.ToolStripMenuItem explorerItem;
+        private System.Windows.Forms.ToolStripMenuItem textItem;
+        private System.Windows.Forms.ToolStripMenuItem pictureItem;
         private System.Windows.Forms.ToolStripMenuItem toolsHeader;
-        private System.Windows.Forms.ToolStripMenuItem FV;
+        private System.Windows.Forms.ToolStripMenuItem fullScreenVideoItem;
 
         /// <summary>
         /// Nettoyage des ressources utilisées.
@@ -83,21 +83,21 @@ namespace renlelia
             this.settingsHeader = new System.Windows.Forms.ToolStripMenuItem();
             this.languageItem = new System.Windows.Forms.ToolStripMenuItem();
             this.topPanel = new System.Windows.Forms.Panel();
-            this.p4 = new System.Windows.Forms.Panel();
-            this.tr = new System.Windows.Forms.TrackBar();
-            this.nu = new System.Windows.Forms.Button();
-            this.p = new System.Windows.Forms.Button();
-            this.p3 = new System.Windows.Forms.Panel();
-            this.vo = new System.Windows.Forms.TrackBar();
-            this.up = new System.Windows.Forms.Button();
+            this.positionPanel = new System.Windows.Forms.Panel();
+            this.positionBar = new System.Windows.Forms.TrackBar();
+            this.timeButton = new System.Windows.Forms.Button();
+            this.playButton = new System.Windows.Forms.Button();
+            this.volumePanel = new System.Windows.Forms.Panel();
+            this.volumeBar = new System.Windows.Forms.TrackBar();
+            this.muteButton = new System.Windows.Forms.Button();
             this.menuButton = new System.Windows.Forms.Button();
-            this.O = new System.Windows.Forms.Button();
+            this.openButton = new System.Windows.Forms.Button();
             this.newTabButton = new System.Windows.Forms.Button();
             this.closeTabButton = new System.Windows.Forms.Button();
-            this.fo = new System.Windows.Forms.Button();
-            this.b = new System.Windows.Forms.Button();
+            this.forwardButton = new System.Windows.Forms.Button();
+            this.backButton = new System.Windows.Forms.Button();
             this.mainPanel = new System.Windows.Forms.Panel();
-            this.c2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.languageMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.languagesHeader = new System.Windows.Forms.ToolStripMenuItem();
             this.englishItem = new System.Windows.Forms.ToolStripMenuItem();
             this.chineseItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -108,23 +108,23 @@ namespace renlelia
             this.aeroItem = new System.Windows.Forms.ToolStripMenuItem();
             this.newTabItem = new System.Windows.Forms.ToolStripMenuItem();
             this.updateTabItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ti = new System.Windows.Forms.Timer(this.components);
+            this.timer = new System.Windows.Forms.Timer(this.components);
             this.toolsMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolsHeader = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec5 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec3 = new System.Windows.Forms.ToolStripMenuItem();
-            this.ec4 = new System.Windows.Forms.ToolStripMenuItem();
-            this.FV = new System.Windows.Forms.ToolStripMenuItem();
+            this.internetItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.engineItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.explorerItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.textItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.pictureItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fullScreenVideoItem = new System.Windows.Forms.ToolStripMenuItem();
             this.mainMenu.SuspendLayout();
             this.topPanel.SuspendLayout();
-            this.p4.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.tr)).BeginInit();
-            this.p3.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.vo)).BeginInit();
+            this.positionPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.positionBar)).BeginInit();
+            this.volumePanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.volumeBar)).BeginInit();
             this.mainPanel.SuspendLayout();
-            this.c2.SuspendLayout();
+            this.languageMenu.SuspendLayout();
             this.actionMenu.SuspendLayout();
             this.toolsMenu.SuspendLayout();
             this.SuspendLayout();
@@ -156,7 +156,7 @@ namespace renlelia
             this.optionsHeader,
             this.newWindowItem,
             this.fullScreenItem,
-            this.FV,
+            this.fullScreenVideoItem,
             this.toolsItem,
             this.infoItem,
             this.settingsHeader,
@@ -220,125 +220,125 @@ namespace renlelia
             // 
             this.topPanel.BackColor = System.Drawing.Color.White;
             this.topPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.topPanel.Controls.Add(this.p4);
-            this.topPanel.Controls.Add(this.p);
-            this.topPanel.Controls.Add(this.p3);
-            this.topPanel.Controls.Add(this.O);
+            this.topPanel.Controls.Add(this.positionPanel);
+            this.topPanel.Controls.Add(this.playButton);
+            this.topPanel.Controls.Add(this.volumePanel);
+            this.topPanel.Controls.Add(this.openButton);
             this.topPanel.Controls.Add(this.newTabButton);
             this.topPanel.Controls.Add(this.closeTabButton);
-            this.topPanel.Controls.Add(this.fo);
-            this.topPanel.Controls.Add(this.b);
+            this.topPanel.Controls.Add(this.forwardButton);
+            this.topPanel.Controls.Add(this.backButton);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
             this.topPanel.Location = new System.Drawing.Point(0, 0);
             this.topPanel.Name = "topPanel";
             this.topPanel.Size = new System.Drawing.Size(968, 25);
             this.topPanel.TabIndex = 1;
             // 
-            // p4
+            // positionPanel
             // 
-            this.p4.BackColor = System.Drawing.Color.Transparent;
-            this.p4.Controls.Add(this.tr);
-            this.p4.Controls.Add(this.nu);
-            this.p4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.p4.Location = new System.Drawing.Point(284, 0);
-            this.p4.Margin = new System.Windows.Forms.Padding(2);
-            this.p4.Name = "p4";
-            this.p4.Size = new System.Drawing.Size(512, 23);
-            this.p4.TabIndex = 19;
+            this.positionPanel.BackColor = System.Drawing.Color.Transparent;
+            this.positionPanel.Controls.Add(this.positionBar);
+            this.positionPanel.Controls.Add(this.timeButton);
+            this.positionPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.positionPanel.Location = new System.Drawing.Point(284, 0);
+            this.positionPanel.Margin = new System.Windows.Forms.Padding(2);
+            this.positionPanel.Name = "positionPanel";
+            this.positionPanel.Size = new System.Drawing.Size(512, 23);
+            this.positionPanel.TabIndex = 19;
             // 
-            // tr
+            // positionBar
             // 
-            this.tr.BackColor = System.Drawing.Color.White;
-            this.tr.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tr.Enabled = false;
-            this.tr.Location = new System.Drawing.Point(0, 0);
-            this.tr.Margin = new System.Windows.Forms.Padding(2);
-            this.tr.Maximum = 2000;
-            this.tr.Name = "tr";
-            this.tr.Size = new System.Drawing.Size(464, 23);
-            this.tr.TabIndex = 16;
-            this.tr.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.tr.MouseDown += new System.Windows.Forms.MouseEventHandler(this.tr_D);
-            this.tr.MouseUp += new System.Windows.Forms.MouseEventHandler(this.tr_);
+            this.positionBar.BackColor = System.Drawing.Color.White;
+            this.positionBar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.positionBar.Enabled = false;
+            this.positionBar.Location = new System.Drawing.Point(0, 0);
+            this.positionBar.Margin = new System.Windows.Forms.Padding(2);
+            this.positionBar.Maximum = 2000;
+            this.positionBar.Name = "positionBar";
+            this.positionBar.Size = new System.Drawing.Size(464, 23);
+            this.positionBar.TabIndex = 16;
+            this.positionBar.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.positionBar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.positionBar_MouseDown);
+            this.positionBar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.positionBar_MouseUp);
             // 
-            // nu
+            // timeButton
             // 
-            this.nu.BackColor = System.Drawing.Color.White;
-            this.nu.Dock = System.Windows.Forms.DockStyle.Right;
-            this.nu.FlatAppearance.BorderSize = 0;
-            this.nu.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
-            this.nu.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.nu.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.nu.Location = new System.Drawing.Point(464, 0);
-            this.nu.Name = "nu";
-            this.nu.Size = new System.Drawing.Size(48, 23);
-            this.nu.TabIndex = 19;
-            this.nu.Text = "00:00";
-            this.nu.UseVisualStyleBackColor = false;
-            this.nu.TextChanged += new System.EventHandler(this.nu_T);
-            this.nu.MouseDown += new System.Windows.Forms.MouseEventHandler(this.nu_);
-            this.nu.MouseEnter += new System.EventHandler(this.nu_E);
-            this.nu.MouseLeave += new System.EventHandler(this.nu_L);
+            this.timeButton.BackColor = System.Drawing.Color.White;
+            this.timeButton.Dock = System.Windows.Forms.DockStyle.Right;
+            this.timeButton.FlatAppearance.BorderSize = 0;
+            this.timeButton.FlatAppearance.MouseOverBackColor = System.Drawing.Color.White;
+            this.timeButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.timeButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.timeButton.Location = new System.Drawing.Point(464, 0);
+            this.timeButton.Name = "timeButton";
+            this.timeButton.Size = new System.Drawing.Size(48, 23);
+            this.timeButton.TabIndex = 19;
+            this.timeButton.Text = "00:00";
+            this.timeButton.UseVisualStyleBackColor = false;
+            this.timeButton.TextChanged += new System.EventHandler(this.timeButton_TextChanged);
+            this.timeButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.timeButton_MouseDown);
+            this.timeButton.MouseEnter += new System.EventHandler(this.timeButton_MouseEnter);
+            this.timeButton.MouseLeave += new System.EventHandler(this.timeButton_MouseLeave);
             // 
-            // p
+            // playButton
             // 
-            this.p.BackColor = System.Drawing.Color.White;
-            this.p.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.p.Dock = System.Windows.Forms.DockStyle.Left;
-            this.p.Enabled = false;
-            this.p.FlatAppearance.BorderSize = 0;
-            this.p.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.p.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
-            this.p.Location = new System.Drawing.Point(212, 0);
-            this.p.Name = "p";
-            this.p.Size = new System.Drawing.Size(72, 23);
-            this.p.TabIndex = 13;
-            this.p.Text = "Play";
-            this.p.UseVisualStyleBackColor = false;
-            this.p.MouseDown += new System.Windows.Forms.MouseEventHandler(this.p_);
+            this.playButton.BackColor = System.Drawing.Color.White;
+            this.playButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.playButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.playButton.Enabled = false;
+            this.playButton.FlatAppearance.BorderSize = 0;
+            this.playButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.playButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F);
+            this.playButton.Location = new System.Drawing.Point(212, 0);
+            this.playButton.Name = "playButton";
+            this.playButton.Size = new System.Drawing.Size(72, 23);
+            this.playButton.TabIndex = 13;
+            this.playButton.Text = "Play";
+            this.playButton.UseVisualStyleBackColor = false;
+            this.playButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.playButton_MouseDown);
             // 
-            // p3
+            // volumePanel
             // 
-            this.p3.BackColor = System.Drawing.Color.Transparent;
-            this.p3.Controls.Add(this.vo);
-            this.p3.Controls.Add(this.up);
-            this.p3.Controls.Add(this.menuButton);
-            this.p3.Dock = System.Windows.Forms.DockStyle.Right;
-            this.p3.Location = new System.Drawing.Point(796, 0);
-            this.p3.Margin = new System.Windows.Forms.Padding(2);
-            this.p3.Name = "p3";
-            this.p3.Size = new System.Drawing.Size(170, 23);
-            this.p3.TabIndex = 15;
+            this.volumePanel.BackColor = System.Drawing.Color.Transparent;
+            this.volumePanel.Controls.Add(this.volumeBar);
+            this.volumePanel.Controls.Add(this.muteButton);
+            this.volumePanel.Controls.Add(this.menuButton);
+            this.volumePanel.Dock = System.Windows.Forms.DockStyle.Right;
+            this.volumePanel.Location = new System.Drawing.Point(796, 0);
+            this.volumePanel.Margin = new System.Windows.Forms.Padding(2);
+            this.volumePanel.Name = "volumePanel";
+            this.volumePanel.Size = new System.Drawing.Size(170, 23);
+            this.volumePanel.TabIndex = 15;
             // 
-            // vo
+            // volumeBar
             // 
-            this.vo.BackColor = System.Drawing.Color.White;
-            this.vo.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.vo.Location = new System.Drawing.Point(35, 0);
-            this.vo.Margin = new System.Windows.Forms.Padding(2);
-            this.vo.Maximum = 100;
-            this.vo.Name = "vo";
-            this.vo.Size = new System.Drawing.Size(100, 23);
-            this.vo.TabIndex = 14;
-            this.vo.TickStyle = System.Windows.Forms.TickStyle.None;
-            this.vo.Value = 50;
-            this.vo.ValueChanged += new System.EventHandler(this.vo_);
-            this.vo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.vo_);
+            this.volumeBar.BackColor = System.Drawing.Color.White;
+            this.volumeBar.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.volumeBar.Location = new System.Drawing.Point(35, 0);
+            this.volumeBar.Margin = new System.Windows.Forms.Padding(2);
+            this.volumeBar.Maximum = 100;
+            this.volumeBar.Name = "volumeBar";
+            this.volumeBar.Size = new System.Drawing.Size(100, 23);
+            this.volumeBar.TabIndex = 14;
+            this.volumeBar.TickStyle = System.Windows.Forms.TickStyle.None;
+            this.volumeBar.Value = 50;
+            this.volumeBar.ValueChanged += new System.EventHandler(this.volumeBar_ValueChanged);
+            this.volumeBar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.volumeBar_MouseDown);
             // 
-            // up
+            // muteButton
             // 
-            this.up.BackColor = System.Drawing.Color.White;
-            this.up.BackgroundImage = global::renlelia.Properties.Resources.vm;
-            this.up.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.up.Dock = System.Windows.Forms.DockStyle.Left;
-            this.up.FlatAppearance.BorderSize = 0;
-            this.up.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.up.Location = new System.Drawing.Point(0, 0);
-            this.up.Name = "up";
-            this.up.Size = new System.Drawing.Size(35, 23);
-            this.up.TabIndex = 8;
-            this.up.UseVisualStyleBackColor = false;
-            this.up.MouseDown += new System.Windows.Forms.MouseEventHandler(this.up_);
+            this.muteButton.BackColor = System.Drawing.Color.White;
+            this.muteButton.BackgroundImage = global::renlelia.Properties.Resources.vm;
+            this.muteButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.muteButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.muteButton.FlatAppearance.BorderSize = 0;
+            this.muteButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.muteButton.Location = new System.Drawing.Point(0, 0);
+            this.muteButton.Name = "muteButton";
+            this.muteButton.Size = new System.Drawing.Size(35, 23);
+            this.muteButton.TabIndex = 8;
+            this.muteButton.UseVisualStyleBackColor = false;
+            this.muteButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.muteButton_MouseDown);
             // 
             // menuButton
             // 
@@ -355,20 +355,20 @@ namespace renlelia
             this.menuButton.UseVisualStyleBackColor = false;
             this.menuButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.menuButton_MouseDown);
             // 
-            // O
+            // openButton
             // 
-            this.O.BackColor = System.Drawing.Color.White;
-            this.O.Dock = System.Windows.Forms.DockStyle.Left;
-            this.O.FlatAppearance.BorderSize = 0;
-            this.O.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.O.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.O.Location = new System.Drawing.Point(140, 0);
-            this.O.Name = "O";
-            this.O.Size = new System.Drawing.Size(72, 23);
-            this.O.TabIndex = 7;
-            this.O.Text = "Open";
-            this.O.UseVisualStyleBackColor = false;
-            this.O.MouseDown += new System.Windows.Forms.MouseEventHandler(this.O_);
+            this.openButton.BackColor = System.Drawing.Color.White;
+            this.openButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.openButton.FlatAppearance.BorderSize = 0;
+            this.openButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.openButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.openButton.Location = new System.Drawing.Point(140, 0);
+            this.openButton.Name = "openButton";
+            this.openButton.Size = new System.Drawing.Size(72, 23);
+            this.openButton.TabIndex = 7;
+            this.openButton.Text = "Open";
+            this.openButton.UseVisualStyleBackColor = false;
+            this.openButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.openButton_MouseDown);
             // 
             // newTabButton
             // 
@@ -401,35 +401,35 @@ namespace renlelia
             this.closeTabButton.Visible = false;
             this.closeTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.closeTabButton_MouseDown);
             // 
-            // fo
+            // forwardButton
             // 
-            this.fo.BackColor = System.Drawing.Color.White;
-            this.fo.BackgroundImage = global::renlelia.Properties.Resources.f;
-            this.fo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.fo.Dock = System.Windows.Forms.DockStyle.Left;
-            this.fo.FlatAppearance.BorderSize = 0;
-            this.fo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.fo.Location = new System.Drawing.Point(35, 0);
-            this.fo.Name = "fo";
-            this.fo.Size = new System.Drawing.Size(35, 23);
-            this.fo.TabIndex = 12;
-            this.fo.UseVisualStyleBackColor = false;
-            this.fo.MouseDown += new System.Windows.Forms.MouseEventHandler(this.fo_);
+            this.forwardButton.BackColor = System.Drawing.Color.White;
+            this.forwardButton.BackgroundImage = global::renlelia.Properties.Resources.f;
+            this.forwardButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.forwardButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.forwardButton.FlatAppearance.BorderSize = 0;
+            this.forwardButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.forwardButton.Location = new System.Drawing.Point(35, 0);
+            this.forwardButton.Name = "forwardButton";
+            this.forwardButton.Size = new System.Drawing.Size(35, 23);
+            this.forwardButton.TabIndex = 12;
+            this.forwardButton.UseVisualStyleBackColor = false;
+            this.forwardButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.forwardButton_MouseDown);
             // 
-            // b
+            // backButton
             // 
-            this.b.BackColor = System.Drawing.Color.White;
-            this.b.BackgroundImage = global::renlelia.Properties.Resources.f;
-            this.b.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-            this.b.Dock = System.Windows.Forms.DockStyle.Left;
-            this.b.FlatAppearance.BorderSize = 0;
-            this.b.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.b.Location = new System.Drawing.Point(0, 0);
-            this.b.Name = "b";
-            this.b.Size = new System.Drawing.Size(35, 23);
-            this.b.TabIndex = 11;
-            this.b.UseVisualStyleBackColor = false;
-            this.b.MouseDown += new System.Windows.Forms.MouseEventHandler(this.b_);
+            this.backButton.BackColor = System.Drawing.Color.White;
+            this.backButton.BackgroundImage = global::renlelia.Properties.Resources.f;
+            this.backButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+            this.backButton.Dock = System.Windows.Forms.DockStyle.Left;
+            this.backButton.FlatAppearance.BorderSize = 0;
+            this.backButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.backButton.Location = new System.Drawing.Point(0, 0);
+            this.backButton.Name = "backButton";
+            this.backButton.Size = new System.Drawing.Size(35, 23);
+            this.backButton.TabIndex = 11;
+            this.backButton.UseVisualStyleBackColor = false;
+            this.backButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.backButton_MouseDown);
             // 
             // mainPanel
             // 
@@ -443,21 +443,21 @@ namespace renlelia
             this.mainPanel.Visible = false;
             this.mainPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainPanel_MouseDown);
             // 
-            // c2
+            // languageMenu
             // 
-            this.c2.BackColor = System.Drawing.Color.White;
-            this.c2.DropShadowEnabled = false;
-            this.c2.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.c2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.languageMenu.BackColor = System.Drawing.Color.White;
+            this.languageMenu.DropShadowEnabled = false;
+            this.languageMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.languageMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.languagesHeader,
             this.englishItem,
             this.chineseItem,
             this.russianItem,
             this.germanItem,
             this.frenchItem});
-            this.c2.Name = "c1";
-            this.c2.ShowImageMargin = false;
-            this.c2.Size = new System.Drawing.Size(127, 148);
+            this.languageMenu.Name = "languageMenu";
+            this.languageMenu.ShowImageMargin = false;
+            this.languageMenu.Size = new System.Drawing.Size(127, 148);
             // 
             // languagesHeader
             // 
@@ -534,9 +534,9 @@ namespace renlelia
             this.updateTabItem.Size = new System.Drawing.Size(44, 22);
             this.updateTabItem.Click += new System.EventHandler(this.updateTabItem_Click);
             // 
-            // ti
+            // timer
             // 
-            this.ti.Tick += new System.EventHandler(this.ti_);
+            this.timer.Tick += new System.EventHandler(this.timer_Tick);
             // 
             // toolsMenu
             // 
@@ -545,11 +545,11 @@ namespace renlelia
             this.toolsMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
             this.toolsMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolsHeader,
-            this.ec2,
-            this.ec1,
-            this.ec5,
-            this.ec3,
-            this.ec4});
+            this.internetItem,
+            this.engineItem,
+            this.explorerItem,
+            this.textItem,
+            this.pictureItem});
             this.toolsMenu.Name = "toolsMenu";
             this.toolsMenu.ShowImageMargin = false;
             this.toolsMenu.Size = new System.Drawing.Size(103, 148);
@@ -562,47 +562,47 @@ namespace renlelia
             this.toolsHeader.Size = new System.Drawing.Size(102, 24);
             this.toolsHeader.Text = "    TOOLS";
             // 
-            // ec2
+            // internetItem
             // 
-            this.ec2.Name = "ec2";
-            this.ec2.Size = new System.Drawing.Size(102, 24);
-            this.ec2.Text = "Internet";
-            this.ec2.Click += new System.EventHandler(this.ec2_);
+            this.internetItem.Name = "internetItem";
+            this.internetItem.Size = new System.Drawing.Size(102, 24);
+            this.internetItem.Text = "Internet";
+            this.internetItem.Click += new System.EventHandler(this.internetItem_Click);
             // 
-            // ec1
+            // engineItem
             // 
-            this.ec1.Name = "ec1";
-            this.ec1.Size = new System.Drawing.Size(102, 24);
-            this.ec1.Text = "Engine";
-            this.ec1.Click += new System.EventHandler(this.ec1_);
+            this.engineItem.Name = "engineItem";
+            this.engineItem.Size = new System.Drawing.Size(102, 24);
+            this.engineItem.Text = "Engine";
+            this.engineItem.Click += new System.EventHandler(this.engineItem_Click);
             // 
-            // ec5
+            // explorerItem
             // 
-            this.ec5.Name = "ec5";
-            this.ec5.Size = new System.Drawing.Size(102, 24);
-            this.ec5.Text = "Explorer";
-            this.ec5.Click += new System.EventHandler(this.ec5_);
+            this.explorerItem.Name = "explorerItem";
+            this.explorerItem.Size = new System.Drawing.Size(102, 24);
+            this.explorerItem.Text = "Explorer";
+            this.explorerItem.Click += new System.EventHandler(this.explorerItem_Click);
             // 
-            // ec3
+            // textItem
             // 
-            this.ec3.Name = "ec3";
-            this.ec3.Size = new System.Drawing.Size(102, 24);
-            this.ec3.Text = "Text";
-            this.ec3.Click += new System.EventHandler(this.ec3_);
+            this.textItem.Name = "textItem";
+            this.textItem.Size = new System.Drawing.Size(102, 24);
+            this.textItem.Text = "Text";
+            this.textItem.Click += new System.EventHandler(this.textItem_Click);
             // 
-            // ec4
+            // pictureItem
             // 
-            this.ec4.Name = "ec4";
-            this.ec4.Size = new System.Drawing.Size(102, 24);
-            this.ec4.Text = "Picture";
-            this.ec4.Click += new System.EventHandler(this.ec4_);
+            this.pictureItem.Name = "pictureItem";
+            this.pictureItem.Size = new System.Drawing.Size(102, 24);
+            this.pictureItem.Text = "Picture";
+            this.pictureItem.Click += new System.EventHandler(this.pictureItem_Click);
             // 
-            // FV
+            // fullScreenVideoItem
             // 
-            this.FV.Name = "FV";
-            this.FV.Size = new System.Drawing.Size(175, 24);
-            this.FV.Text = "Full Screen Video";
-            this.FV.Click += new System.EventHandler(this.FV_);
+            this.fullScreenVideoItem.Name = "fullScreenVideoItem";
+            this.fullScreenVideoItem.Size = new System.Drawing.Size(175, 24);
+            this.fullScreenVideoItem.Text = "Full Screen Video";
+            this.fullScreenVideoItem.Click += new System.EventHandler(this.fullScreenVideoItem_Click);
             // 
             // MainForm
             // 
@@ -622,14 +622,14 @@ namespace renlelia
             this.Load += new System.EventHandler(this.MainForm_Load);
             this.mainMenu.ResumeLayout(false);
             this.topPanel.ResumeLayout(false);
-            this.p4.ResumeLayout(false);
-            this.p4.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.tr)).EndInit();
-            this.p3.ResumeLayout(false);
-            this.p3.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.vo)).EndInit();
+            this.positionPanel.ResumeLayout(false);
+            this.positionPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.positionBar)).EndInit();
+            this.volumePanel.ResumeLayout(false);
+            this.volumePanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.volumeBar)).EndInit();
             this.mainPanel.ResumeLayout(false);
-            this.c2.ResumeLayout(false);
+            this.languageMenu.ResumeLayout(false);
             this.actionMenu.ResumeLayout(false);
             this.toolsMenu.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -83,131 +83,131 @@ namespace renlelia
 
 
         TabPage CurrentTab { get { return tabControl.SelectedTab; } }
-        AxWindowsMediaPlayer W { get { return (AxWindowsMediaPlayer)CurrentTab.Controls[0]; } }
+        AxWindowsMediaPlayer Player { get { return (AxWindowsMediaPlayer)CurrentTab.Controls[0]; } }
         int nextTab = 1; 
         void MainForm_Load(object s, EventArgs e)//initialisation
         {
             AxWindowsMediaPlayer axWindowsMediaPlayer = new AxWindowsMediaPlayer();
             tabControl.TabPages.Add("New Tab"); tabControl.SelectTab(nextTab-1); tabControl.SelectedTab.BackColor = Color.White;
             axWindowsMediaPlayer.Dock = DockStyle.Fill;
-            axWindowsMediaPlayer.PlayStateChange += l;
+            axWindowsMediaPlayer.PlayStateChange += player_PlayStateChange;
             CurrentTab.Controls.Add(axWindowsMediaPlayer);
             nextTab++;updateTabItem.PerformClick();mainPanel.Show();
             if(Environment.OSVersion.Version.Build>= 7000) { aeroItem.PerformClick(); }
             else { topPanel.BackColor = Color.White;topPanel.BorderStyle = BorderStyle.None; }
            
             WindowState = FormWindowState.Maximized;
-            W.stretchToFit = true; W.uiMode = "none";
-            b.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
-            W.Select();
+            Player.stretchToFit = true; Player.uiMode = "none";
+            backButton.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
+            Player.Select();
         }
         private void tabControl_SelectedIndexChanged(object s, EventArgs e)//tab switch
         {
             try
             {
-                vo.Value = W.settings.volume; vo_(s, e);
-                if (W.settings.mute) { up.BackgroundImage = Resources.v; }
-                p.Enabled = W.URL != ""; tr.Enabled = W.URL != "";
-                l(s, null); W.Select();
+                volumeBar.Value = Player.settings.volume; volumeBar_ValueChanged(s, e);
+                if (Player.settings.mute) { muteButton.BackgroundImage = Resources.v; }
+                playButton.Enabled = Player.URL != ""; positionBar.Enabled = Player.URL != "";
+                player_PlayStateChange(s, null); Player.Select();
             }
             catch { }
             updateTabItem.PerformClick();
         }
-        private void p_(object s, MouseEventArgs e)//play button
+        private void playButton_MouseDown(object s, MouseEventArgs e)//play button
         {
             if (e.Button == MouseButtons.Left)
             {
-                if (W.playState == WMPPlayState.wmppsPlaying) { W.Ctlcontrols.pause(); }
-                else { W.Ctlcontrols.play(); }
-                W.Select();
+                if (Player.playState == WMPPlayState.wmppsPlaying) { Player.Ctlcontrols.pause(); }
+                else { Player.Ctlcontrols.play(); }
+                Player.Select();
             }
         }
-        private void l(object s, _WMPOCXEvents_PlayStateChangeEvent e)//play state
+        private void player_PlayStateChange(object s, _WMPOCXEvents_PlayStateChangeEvent e)//play state
         {
-            bool g = W.playState == WMPPlayState.wmppsPlaying;
-            ti.Enabled = g; ti_(s, null);
-            if (!englishItem.Enabled) { p.Text = g ? "Pause" : "Play"; }
-            if (!chineseItem.Enabled) { p.Text = g ? "暂停" : "玩"; }
-            if (!russianItem.Enabled) { p.Text = g ? "Пауза" : "Играть"; }
-            if (!germanItem.Enabled) { p.Text = g ? "Pause" : "Abspielen"; }
-            if (!frenchItem.Enabled) { p.Text = g ? "Pause" : "Jouer"; }
+            bool g = Player.playState == WMPPlayState.wmppsPlaying;
+            timer.Enabled = g; timer_Tick(s, null);
+            if (!englishItem.Enabled) { playButton.Text = g ? "Pause" : "Play"; }
+            if (!chineseItem.Enabled) { playButton.Text = g ? "暂停" : "玩"; }
+            if (!russianItem.Enabled) { playButton.Text = g ? "Пауза" : "Играть"; }
+            if (!germanItem.Enabled) { playButton.Text = g ? "Pause" : "Abspielen"; }
+            if (!frenchItem.Enabled) { playButton.Text = g ? "Pause" : "Jouer"; }
         }
-        private void ti_(object s, EventArgs e)//timer tick
+        private void timer_Tick(object s, EventArgs e)//timer tick
         {
             try
             {
-                tr.Maximum = (int)W.Ctlcontrols.currentItem.duration; tr.Value = (int)W.Ctlcontrols.currentPosition;
-                nu.Text = W.Ctlcontrols.currentPositionString;
+                positionBar.Maximum = (int)Player.Ctlcontrols.currentItem.duration; positionBar.Value = (int)Player.Ctlcontrols.currentPosition;
+                timeButton.Text = Player.Ctlcontrols.currentPositionString;
             }
-            catch { tr.Value = 0; nu.Text = "00:00"; }
+            catch { positionBar.Value = 0; timeButton.Text = "00:00"; }
         }
         private void englishItem_Click(object s, EventArgs e)//English
         {
             englishItem.Enabled = false; chineseItem.Enabled = true; russianItem.Enabled = true; germanItem.Enabled = true; frenchItem.Enabled = true;
             languageItem.Text = "English";
-            if (W.URL == "" && tabControl.SelectedTab.Text != "New Tab") { tabControl.SelectedTab.Text = "New Tab"; }
+            if (Player.URL == "" && tabControl.SelectedTab.Text != "New Tab") { tabControl.SelectedTab.Text = "New Tab"; }
             updateTabItem.PerformClick();
             languagesHeader.Text = "    LANGUAGES"; optionsHeader.Text = "    OPTIONS"; settingsHeader.Text = "    SETTINGS"; newWindowItem.Text = "New Window"; fullScreenItem.Text = "Full Screen Interface";
             if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Exit Full Screen"; }
-            FV.Text = "Full Screen Video"; infoItem.Text = "Info"; toolsItem.Text = "Tools"; toolsHeader.Text = "    TOOLS"; O.Text = "Open";
-            l(s, null); W.Select();
+            fullScreenVideoItem.Text = "Full Screen Video"; infoItem.Text = "Info"; toolsItem.Text = "Tools"; toolsHeader.Text = "    TOOLS"; openButton.Text = "Open";
+            player_PlayStateChange(s, null); Player.Select();
         }
         private void chineseItem_Click(object s, EventArgs e)//简体中文版
         {
             englishItem.Enabled = true; chineseItem.Enabled = false; russianItem.Enabled = true; germanItem.Enabled = true; frenchItem.Enabled = true;
             languageItem.Text = "简体中文版";
-            if (W.URL == "" && tabControl.SelectedTab.Text != "新标签页") { tabControl.SelectedTab.Text = "新标签页"; }
+            if (Player.URL == "" && tabControl.SelectedTab.Text != "新标签页") { tabControl.SelectedTab.Text = "新标签页"; }
             updateTabItem.PerformClick();
             languagesHeader.Text = "    语言"; optionsHeader.Text = "    选项"; settingsHeader.Text = "    首选项"; newWindowItem.Text = "新窗口"; fullScreenItem.Text = "全屏 (接口)";
             if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "退出全屏"; }
-            FV.Text = "全屏 (视频)"; infoItem.Text = "信息"; toolsItem.Text = "工具"; toolsHeader.Text = "    工具"; O.Text = "打开";
-            l(s, null); W.Select();
+            fullScreenVideoItem.Text = "全屏 (视频)"; infoItem.Text = "信息"; toolsItem.Text = "工具"; toolsHeader.Text = "    工具"; openButton.Text = "打开";
+            player_PlayStateChange(s, null); Player.Select();
         }
         private void russianItem_Click(object s, EventArgs e)//Русский
         {
             englishItem.Enabled = true; chineseItem.Enabled = true; russianItem.Enabled = false; germanItem.Enabled = true; frenchItem.Enabled = true;
             languageItem.Text = "Русский";
-            if (W.URL == "" && tabControl.SelectedTab.Text != "Новая Вкладка") { tabControl.SelectedTab.Text = "Новая Вкладка"; }
+            if (Player.URL == "" && tabControl.SelectedTab.Text != "Новая Вкладка") { tabControl.SelectedTab.Text = "Новая Вкладка"; }
             updateTabItem.PerformClick();
             languagesHeader.Text = "    ЯЗЫКИ"; optionsHeader.Text = "    ОПЦИИ"; settingsHeader.Text = "    НАСТРОЙКИ"; newWindowItem.Text = "Новое Окно"; fullScreenItem.Text = "Большой Интерфейс";
             if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Небольшой"; }
-            FV.Text = "Большое Видео"; infoItem.Text = "Информация"; toolsItem.Text = "Инструменты"; toolsHeader.Text = "    ИНСТРУМЕНТЫ"; O.Text = "Открыть";
-            l(s, null); W.Select();
+            fullScreenVideoItem.Text = "Большое Видео"; infoItem.Text = "Информация"; toolsItem.Text = "Инструменты"; toolsHeader.Text = "    ИНСТРУМЕНТЫ"; openButton.Text = "Открыть";
+            player_PlayStateChange(s, null); Player.Select();
         }
         private void germanItem_Click(object s, EventArgs e)//Deutsch
         {
             englishItem.Enabled = true; chineseItem.Enabled = true; russianItem.Enabled = true; germanItem.Enabled = false; frenchItem.Enabled = true;
             languageItem.Text = "Deutsch";
-            if (W.URL == "" && tabControl.SelectedTab.Text != "Neuer Tab") { tabControl.SelectedTab.Text = "Neuer Tab"; }
+            if (Player.URL == "" && tabControl.SelectedTab.Text != "Neuer Tab") { tabControl.SelectedTab.Text = "Neuer Tab"; }
             updateTabItem.PerformClick();
             languagesHeader.Text = "    SPRACHEN"; optionsHeader.Text = "    OPTIONEN"; settingsHeader.Text = "    EINSTELLUNGEN"; newWindowItem.Text = "Neues Fenster"; fullScreenItem.Text = "Vollbild Interface";
             if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Vollbild verlassen"; }
-            FV.Text = "Vollbild Video"; infoItem.Text = "Info"; toolsItem.Text = "Werkzeuge"; toolsHeader.Text = "    WERKZEUGE"; O.Text = "Öffnen";
-            l(s, null); W.Select();
+            fullScreenVideoItem.Text = "Vollbild Video"; infoItem.Text = "Info"; toolsItem.Text = "Werkzeuge"; toolsHeader.Text = "    WERKZEUGE"; openButton.Text = "Öffnen";
+            player_PlayStateChange(s, null); Player.Select();
         }
         private void frenchItem_Click(object s, EventArgs e)//Français
         {
             englishItem.Enabled = true; chineseItem.Enabled = true; russianItem.Enabled = true; germanItem.Enabled = true; frenchItem.Enabled = false;
             languageItem.Text = "Français";
-            if (W.URL == "" && tabControl.SelectedTab.Text != "Nouvel onglet") { tabControl.SelectedTab.Text = "Nouvel onglet"; }
+            if (Player.URL == "" && tabControl.SelectedTab.Text != "Nouvel onglet") { tabControl.SelectedTab.Text = "Nouvel onglet"; }
             updateTabItem.PerformClick();
             languagesHeader.Text = "    LANGUES"; optionsHeader.Text = "    OPTIONS"; settingsHeader.Text = "    REGLAGES"; newWindowItem.Text = "Nouvelle fenêtre"; fullScreenItem.Text = "Plein écran (interface)";
             if (FormBorderStyle == FormBorderStyle.None) { fullScreenItem.Text = "Écran normal"; }
-            FV.Text = "Plein écran (vidéo)"; infoItem.Text = "Info"; toolsItem.Text = "Outils"; toolsHeader.Text = "    OUTILS"; O.Text = "Ouvrir";
-            l(s, null); W.Select();
+            fullScreenVideoItem.Text = "Plein écran (vidéo)"; infoItem.Text = "Info"; toolsItem.Text = "Outils"; toolsHeader.Text = "    OUTILS"; openButton.Text = "Ouvrir";
+            player_PlayStateChange(s, null); Player.Select();
         }
-        private void O_(object s, MouseEventArgs e)//open button
+        private void openButton_MouseDown(object s, MouseEventArgs e)//open button
         {
             if (e.Button == MouseButtons.Left)
             {
-                W.Select();
+                Player.Select();
                 OpenFileDialog openFileDialog1 = new OpenFileDialog();
                 if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    W.URL = openFileDialog1.FileName;
+                    Player.URL = openFileDialog1.FileName;
                     tabControl.SelectedTab.Text = openFileDialog1.SafeFileName;
-                    updateTabItem.PerformClick();p.Enabled = true;
-                    tr.Enabled = true;
+                    updateTabItem.PerformClick();playButton.Enabled = true;
+                    positionBar.Enabled = true;
                     }
             }
         }
@@ -224,7 +224,7 @@ namespace renlelia
             {
                 if (tabControl.TabPages.Count > 1)
                 {
-                  tabControl.SelectedTab.Dispose();tabControl.SelectedIndex = -1;tabControl.SelectTab(tabControl.TabPages.Count - 1);nextTab--;W.Select();
+                  tabControl.SelectedTab.Dispose();tabControl.SelectedIndex = -1;tabControl.SelectTab(tabControl.TabPages.Count - 1);nextTab--;Player.Select();
                 }
                 if (tabControl.TabPages.Count == 1)
                 {
@@ -242,40 +242,40 @@ namespace renlelia
             if (!frenchItem.Enabled) { tabControl.TabPages.Add("Nouvel onglet"); }
             tabControl.SelectTab(nextTab -1); tabControl.SelectedTab.BackColor = Color.White;
             axWindowsMediaPlayer.Dock = DockStyle.Fill;
-            axWindowsMediaPlayer.PlayStateChange += l;
+            axWindowsMediaPlayer.PlayStateChange += player_PlayStateChange;
             CurrentTab.Controls.Add(axWindowsMediaPlayer);
             nextTab++;updateTabItem.PerformClick();mainPanel.Show();
-            W.stretchToFit = true; W.uiMode = "none"; W.Select();
-            vo.Value = 50;tr.Enabled = false;tr.Value = 0;nu.Text = "00:00";p.Enabled = false;
-            if (!englishItem.Enabled) { p.Text = "Play"; }
-            if (!chineseItem.Enabled) { p.Text = "玩"; }
-            if (!russianItem.Enabled) { p.Text = "Играть"; }
-            if (!germanItem.Enabled) { p.Text = "Abspielen"; }
-            if (!frenchItem.Enabled) { p.Text = "Jouer"; }
+            Player.stretchToFit = true; Player.uiMode = "none"; Player.Select();
+            volumeBar.Value = 50;positionBar.Enabled = false;positionBar.Value = 0;timeButton.Text = "00:00";playButton.Enabled = false;
+            if (!englishItem.Enabled) { playButton.Text = "Play"; }
+            if (!chineseItem.Enabled) { playButton.Text = "玩"; }
+            if (!russianItem.Enabled) { playButton.Text = "Играть"; }
+            if (!germanItem.Enabled) { playButton.Text = "Abspielen"; }
+            if (!frenchItem.Enabled) { playButton.Text = "Jouer"; }
             closeTabButton.Show();
         }
         private void updateTabItem_Click(object s, EventArgs e)//tick
         {
             try
             {
-                if (languageItem.Text == "English" && W.URL == "" && tabControl.SelectedTab.Text != "New Tab")
+                if (languageItem.Text == "English" && Player.URL == "" && tabControl.SelectedTab.Text != "New Tab")
                 { tabControl.SelectedTab.Text = "New Tab"; }
-                if (languageItem.Text == "简体中文版" && W.URL == "" && tabControl.SelectedTab.Text != "新标签页")
+                if (languageItem.Text == "简体中文版" && Player.URL == "" && tabControl.SelectedTab.Text != "新标签页")
                 { tabControl.SelectedTab.Text = "新标签页"; }
-                if (languageItem.Text == "Русский" && W.URL == "" && tabControl.SelectedTab.Text != "Новая Вкладка")
+                if (languageItem.Text == "Русский" && Player.URL == "" && tabControl.SelectedTab.Text != "Новая Вкладка")
                 { tabControl.SelectedTab.Text = "Новая Вкладка"; }
-                if (languageItem.Text == "Deutsch" && W.URL == "" && tabControl.SelectedTab.Text != "Neuer Tab")
+                if (languageItem.Text == "Deutsch" && Player.URL == "" && tabControl.SelectedTab.Text != "Neuer Tab")
                 { tabControl.SelectedTab.Text = "Neuer Tab"; }
-                if (languageItem.Text == "Français" && W.URL == "" && tabControl.SelectedTab.Text != "Nouvel onglet")
+                if (languageItem.Text == "Français" && Player.URL == "" && tabControl.SelectedTab.Text != "Nouvel onglet")
                 { tabControl.SelectedTab.Text = "Nouvel onglet"; }
 
             }
             catch { }
-            if (up.BackgroundImage == Resources.v) { W.settings.mute = true; }
-            if (up.BackgroundImage == Resources.v_) { W.settings.mute = false; }
-            if (up.BackgroundImage == Resources.vm) { W.settings.mute = false; }
-            if (up.BackgroundImage == Resources.v_1) { W.settings.mute = false; }
-            try { tr.Maximum = (int)W.Ctlcontrols.currentItem.duration; tr.Value = (int)W.Ctlcontrols.currentPosition; }
+            if (muteButton.BackgroundImage == Resources.v) { Player.settings.mute = true; }
+            if (muteButton.BackgroundImage == Resources.v_) { Player.settings.mute = false; }
+            if (muteButton.BackgroundImage == Resources.vm) { Player.settings.mute = false; }
+            if (muteButton.BackgroundImage == Resources.v_1) { Player.settings.mute = false; }
+            try { positionBar.Maximum = (int)Player.Ctlcontrols.currentItem.duration; positionBar.Value = (int)Player.Ctlcontrols.currentPosition; }
             catch { }
             Graphics g = this.CreateGraphics();
             if (g.DpiX < 120)
@@ -374,7 +374,7 @@ namespace renlelia
             {
                 FormBorderStyle = FormBorderStyle.Sizable;
                 if (Environment.OSVersion.Version.Build >= 7000) { aeroItem.PerformClick(); }else 
-                { topPanel.BackColor = Color.White; mainPanel.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
+                { topPanel.BackColor = Color.White; mainPanel.BackColor = Color.White; volumePanel.BorderStyle = BorderStyle.None; positionPanel.BorderStyle = BorderStyle.None; }
                 TopMost = false;newWindowItem.Visible = true;infoItem.Visible = true;toolsItem.Visible = true;
               if(!englishItem.Enabled) {fullScreenItem.Text = "Full Screen Interface"; }
                 if (!chineseItem.Enabled) { fullScreenItem.Text = "全屏 (接口)"; }
@@ -386,9 +386,9 @@ namespace renlelia
 
         }
        
-        private void FV_(object s, EventArgs e)//full screen video
+        private void fullScreenVideoItem_Click(object s, EventArgs e)//full screen video
         {
-            try { W.fullScreen=true; } catch { }
+            try { Player.fullScreen=true; } catch { }
         }
          
         private void infoItem_Click(object s, EventArgs e)//info
@@ -402,7 +402,7 @@ namespace renlelia
             if (e.Button == MouseButtons.Left)
             {
                 mainMenu.Show(menuButton, new Point(0,menuButton.Height));
-                W.Select();
+                Player.Select();
             }
 
 
@@ -473,104 +473,104 @@ namespace renlelia
 
         private void languageItem_Click(object s, EventArgs e)
         {
-            c2.Show(menuButton, new Point(0, menuButton.Height));
+            languageMenu.Show(menuButton, new Point(0, menuButton.Height));
 
         }
-        private void b_(object s, MouseEventArgs e)//minus 10 second
+        private void backButton_MouseDown(object s, MouseEventArgs e)//minus 10 second
         {
             if (e.Button == MouseButtons.Left)
             {
-                W.Ctlcontrols.currentPosition = tr.Value - 10; W.Select();
+                Player.Ctlcontrols.currentPosition = positionBar.Value - 10; Player.Select();
             }
         }
       
-        private void fo_(object s, MouseEventArgs e)//add 10 second
+        private void forwardButton_MouseDown(object s, MouseEventArgs e)//add 10 second
         {
             if (e.Button == MouseButtons.Left)
             {
-                W.Ctlcontrols.currentPosition = tr.Value + 10; W.Select();
+                Player.Ctlcontrols.currentPosition = positionBar.Value + 10; Player.Select();
             }
         }
 
-        private void up_(object s, MouseEventArgs e)//mute
+        private void muteButton_MouseDown(object s, MouseEventArgs e)//mute
         {
             if (e.Button == MouseButtons.Left)
             { 
-            if (W.settings.mute == false)
+            if (Player.settings.mute == false)
             {
-                W.settings.mute = true;
+                Player.settings.mute = true;
                 
-                    up.BackgroundImage = Resources.v;
+                    muteButton.BackgroundImage = Resources.v;
                 
             }
 
             else
             {
-                W.settings.mute = false;
-                if (vo.Value > 66) { up.BackgroundImage = Resources.v_1; }
-                if (vo.Value <= 66) { up.BackgroundImage = Resources.vm; }
-                if (vo.Value <=33) { up.BackgroundImage = Resources.v_; }
-                if (vo.Value == 0) { up.BackgroundImage = Resources.v; }
+                Player.settings.mute = false;
+                if (volumeBar.Value > 66) { muteButton.BackgroundImage = Resources.v_1; }
+                if (volumeBar.Value <= 66) { muteButton.BackgroundImage = Resources.vm; }
+                if (volumeBar.Value <=33) { muteButton.BackgroundImage = Resources.v_; }
+                if (volumeBar.Value == 0) { muteButton.BackgroundImage = Resources.v; }
             }
-            W.Select();
+            Player.Select();
             } 
         }
 
-        private void vo_(object s, EventArgs e)
+        private void volumeBar_ValueChanged(object s, EventArgs e)
         {
-            if(W!=null && vo!=null) W.settings.volume = vo.Value;
-            if (vo.Value > 66) { up.BackgroundImage = Resources.v_1; }
-            if (vo.Value <= 66) { up.BackgroundImage = Resources.vm; }
-            if (vo.Value <= 33) { up.BackgroundImage = Resources.v_; }
-            if (vo.Value == 0) { up.BackgroundImage = Resources.v; }
+            if(Player!=null && volumeBar!=null) Player.settings.volume = volumeBar.Value;
+            if (volumeBar.Value > 66) { muteButton.BackgroundImage = Resources.v_1; }
+            if (volumeBar.Value <= 66) { muteButton.BackgroundImage = Resources.vm; }
+            if (volumeBar.Value <= 33) { muteButton.BackgroundImage = Resources.v_; }
+            if (volumeBar.Value == 0) { muteButton.BackgroundImage = Resources.v; }
         }
 
-        private void tr_(object s, MouseEventArgs e)
+        private void positionBar_MouseUp(object s, MouseEventArgs e)
         {
-            W.Ctlcontrols.currentPosition = tr.Value;nu.Text = W.Ctlcontrols.currentPositionString;
-            ti.Enabled = true;
+            Player.Ctlcontrols.currentPosition = positionBar.Value;timeButton.Text = Player.Ctlcontrols.currentPositionString;
+            timer.Enabled = true;
 
         }
-        private void tr_D(object s, MouseEventArgs e)
+        private void positionBar_MouseDown(object s, MouseEventArgs e)
         {
-            double m = (double)e.X / tr.Width * (tr.Maximum - tr.Minimum);
-            tr.Value = Convert.ToInt32(m);
-            ti.Enabled = false; 
+            double m = (double)e.X / positionBar.Width * (positionBar.Maximum - positionBar.Minimum);
+            positionBar.Value = Convert.ToInt32(m);
+            timer.Enabled = false; 
            
         }
       
-        private void nu_E(object s, EventArgs e)
+        private void timeButton_MouseEnter(object s, EventArgs e)
         {
             try
             {
-                ti.Enabled = false;
-                nu.Text = W.currentMedia.durationString;
+                timer.Enabled = false;
+                timeButton.Text = Player.currentMedia.durationString;
             }
             catch { }
         }
 
-        private void nu_L(object s, EventArgs e)
+        private void timeButton_MouseLeave(object s, EventArgs e)
         {
-            ti.Enabled = true;
-            if (W.URL.Length != 0)
-            { nu.Text = W.Ctlcontrols.currentPositionString; }
-            else { nu.Text = "00:00"; }
+            timer.Enabled = true;
+            if (Player.URL.Length != 0)
+            { timeButton.Text = Player.Ctlcontrols.currentPositionString; }
+            else { timeButton.Text = "00:00"; }
         }
 
-        private void nu_(object s, MouseEventArgs e)
+        private void timeButton_MouseDown(object s, MouseEventArgs e)
         {
-          W.Select();
+          Player.Select();
         }
-        private void vo_(object s, MouseEventArgs e)
+        private void volumeBar_MouseDown(object s, MouseEventArgs e)
         {
-            double m = (double)e.X / vo.Width * (vo.Maximum - vo.Minimum);
-            vo.Value = Convert.ToInt32(m);
+            double m = (double)e.X / volumeBar.Width * (volumeBar.Maximum - volumeBar.Minimum);
+            volumeBar.Value = Convert.ToInt32(m);
 
         }
-        private void nu_T(object s, EventArgs e)
+        private void timeButton_TextChanged(object s, EventArgs e)
         {
-            if (nu.Text == "")
-            {nu.Text = "00:00";}
+            if (timeButton.Text == "")
+            {timeButton.Text = "00:00";}
         }
         
         
@@ -643,27 +643,27 @@ namespace renlelia
         {
             toolsMenu.Show(menuButton, new Point(0, menuButton.Height));
         }
-        private void ec2_(object s, EventArgs e)
+        private void internetItem_Click(object s, EventArgs e)
         {
            try { Process.Start("ecran internet.exe"); }
            catch { MessageBox.Show("ecran internet.exe is missing."); }
         }
-        private void ec1_(object s, EventArgs e)
+        private void engineItem_Click(object s, EventArgs e)
         {
             try { Process.Start("ecran engine.exe"); }
             catch { MessageBox.Show("ecran engine.exe is missing."); }
         }
-        private void ec5_(object s, EventArgs e)
+        private void explorerItem_Click(object s, EventArgs e)
         {
             try { Process.Start("ecran explorer.exe"); }
             catch { MessageBox.Show("ecran explorer.exe is missing."); }
         }
-        private void ec3_(object s, EventArgs e)
+        private void textItem_Click(object s, EventArgs e)
         {
             try { Process.Start("ecran text.exe"); }
             catch { MessageBox.Show("ecran text.exe is missing."); }
         }
-        private void ec4_(object s, EventArgs e)
+        private void pictureItem_Click(object s, EventArgs e)
         {
             try { Process.Start("ecran picture.exe"); }
             catch { MessageBox.Show("ecran picture.exe is missing."); }
