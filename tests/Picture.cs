@@ -9,7 +9,7 @@ using Xunit;
 // ecran picture (003): every job through F1, as Main creates it.
 public class Picture : Tabs
 {
-    public Picture() : base("ecran picture.exe", "renlelia.MainForm", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "ec3_", "ecran text.exe" }, { "ec1_", "ecran engine.exe" }, { "ec4_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
+    public Picture() : base("ecran picture.exe", "renlelia.MainForm", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "textItem_Click", "ecran text.exe" }, { "engineItem_Click", "ecran engine.exe" }, { "explorerItem_Click", "ecran explorer.exe" }, { "mediaItem_Click", "ecran media.exe" }, { "internetItem_Click", "ecran internet.exe" } }) { }
 
     PictureBox W { get { return (PictureBox)T.SelectedTab.Controls[0]; } }
     Button B(string name) { return Ui.Get<Button>(f, name); }
@@ -25,7 +25,7 @@ public class Picture : Tabs
     public void OpenShowsTheImageInTheTab()
     {
         string p = Image(40, 20);
-        Ui.Answer(() => Ui.Click(f, "O_"), d => Ui.File(d, p));
+        Ui.Answer(() => Ui.Click(f, "openButton_MouseDown"), d => Ui.File(d, p));
         Assert.Equal(new Size(40, 20), W.Image.Size);
         Assert.Equal("a.png", T.SelectedTab.Text);
     }
@@ -33,7 +33,7 @@ public class Picture : Tabs
     [Fact]
     public void CancelledOpenLeavesTheTab()
     {
-        Ui.Answer(() => Ui.Click(f, "O_"), DialogResult.Cancel);
+        Ui.Answer(() => Ui.Click(f, "openButton_MouseDown"), DialogResult.Cancel);
         Assert.Null(W.Image);
         Assert.Equal("New Tab", T.SelectedTab.Text);
     }
@@ -42,7 +42,7 @@ public class Picture : Tabs
     public void ScreenIsCapturedSavedAsPngAndShown()
     {
         string p = Path.Combine(dir, "shot");
-        Ui.Answer(() => Ui.Click(f, "z0_"), d => Ui.File(d, p));
+        Ui.Answer(() => Ui.Click(f, "screenButton_MouseDown"), d => Ui.File(d, p));
         using (Image i = System.Drawing.Image.FromFile(p + ".png"))
             Assert.Equal(Screen.PrimaryScreen.Bounds.Size, i.Size);
         Assert.Equal(Screen.PrimaryScreen.Bounds.Size, W.Image.Size);
@@ -50,16 +50,16 @@ public class Picture : Tabs
     }
 
     [Theory]
-    [InlineData("z1", PictureBoxSizeMode.Normal)]
-    [InlineData("z2", PictureBoxSizeMode.CenterImage)]
-    [InlineData("z3", PictureBoxSizeMode.Zoom)]
-    [InlineData("z4", PictureBoxSizeMode.StretchImage)]
+    [InlineData("normalButton", PictureBoxSizeMode.Normal)]
+    [InlineData("centerButton", PictureBoxSizeMode.CenterImage)]
+    [InlineData("zoomButton", PictureBoxSizeMode.Zoom)]
+    [InlineData("stretchButton", PictureBoxSizeMode.StretchImage)]
     public void SizeModeButtonSetsTheModeAndIsMarked(string z, PictureBoxSizeMode mode)
     {
-        Ui.Click(f, z == "z3" ? "z1_" : "z3_");
-        Ui.Click(f, z + "_");
+        Ui.Click(f, z == "zoomButton" ? "normalButton_MouseDown" : "zoomButton_MouseDown");
+        Ui.Click(f, z + "_MouseDown");
         Assert.Equal(mode, W.SizeMode);
-        foreach (string b in new[] { "z1", "z2", "z3", "z4" })
+        foreach (string b in new[] { "normalButton", "centerButton", "zoomButton", "stretchButton" })
         {
             Assert.Equal(b != z, B(b).Enabled);
             Assert.Equal(b == z ? SystemColors.ControlLight : Color.White, B(b).BackColor);
@@ -69,19 +69,19 @@ public class Picture : Tabs
     [Fact]
     public void ColourBecomesTheBackgroundAndTheButtonColour()
     {
-        Ui.Answer(() => Ui.Click(f, "co_"), d => { ((ColorDialog)Ui.Get<object>(d, "owner")).Color = Color.Red; return DialogResult.OK; });
+        Ui.Answer(() => Ui.Click(f, "colorButton_MouseDown"), d => { ((ColorDialog)Ui.Get<object>(d, "owner")).Color = Color.Red; return DialogResult.OK; });
         Assert.Equal(Color.Red.ToArgb(), W.BackColor.ToArgb());
-        Assert.Equal(Color.Red.ToArgb(), B("co").BackColor.ToArgb());
+        Assert.Equal(Color.Red.ToArgb(), B("colorButton").BackColor.ToArgb());
     }
 
     [Fact]
     public void RotateTurnsTheImage90Degrees()
     {
-        Ui.Click(f, "ro_");
+        Ui.Click(f, "rotateButton_MouseDown");
         Assert.Null(W.Image);
         string p = Image(40, 20);
-        Ui.Answer(() => Ui.Click(f, "O_"), d => Ui.File(d, p));
-        Ui.Click(f, "ro_");
+        Ui.Answer(() => Ui.Click(f, "openButton_MouseDown"), d => Ui.File(d, p));
+        Ui.Click(f, "rotateButton_MouseDown");
         Assert.Equal(new Size(20, 40), W.Image.Size);
     }
 
@@ -89,17 +89,17 @@ public class Picture : Tabs
     public void SwitchingTabsShowsThatTabsModeAndColour()
     {
         Ui.Click(f, "newTabButton_MouseDown");
-        Ui.Click(f, "z4_");
+        Ui.Click(f, "stretchButton_MouseDown");
         W.BackColor = Color.Red;
         T.SelectedIndex = 0;
         Ui.Pump();
-        Assert.False(B("z3").Enabled);
-        Assert.True(B("z4").Enabled);
-        Assert.Equal(Color.White.ToArgb(), B("co").BackColor.ToArgb());
+        Assert.False(B("zoomButton").Enabled);
+        Assert.True(B("stretchButton").Enabled);
+        Assert.Equal(Color.White.ToArgb(), B("colorButton").BackColor.ToArgb());
         T.SelectedIndex = 1;
         Ui.Pump();
-        Assert.False(B("z4").Enabled);
-        Assert.Equal(Color.Red.ToArgb(), B("co").BackColor.ToArgb());
+        Assert.False(B("stretchButton").Enabled);
+        Assert.Equal(Color.Red.ToArgb(), B("colorButton").BackColor.ToArgb());
     }
 
     [Theory]
@@ -111,7 +111,7 @@ public class Picture : Tabs
     public void LanguageRelabels(string lang, string open, string full, string tab)
     {
         Ui.Call(f, lang, EventArgs.Empty);
-        Assert.Equal(open, B("O").Text);
+        Assert.Equal(open, B("openButton").Text);
         Assert.Equal(full, Ui.Get<ToolStripMenuItem>(f, "fullScreenItem").Text);
         Assert.Equal(tab, T.SelectedTab.Text);
         Ui.Click(f, "newTabButton_MouseDown");

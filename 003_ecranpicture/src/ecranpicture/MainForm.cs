@@ -38,7 +38,7 @@ namespace renlelia
             base.OnLoad(e);
 		}
 		TabPage CurrentTab {get{return tabControl.SelectedTab;}}
-		PictureBox W{get{return (PictureBox)CurrentTab.Controls[0];}}
+		PictureBox Picture{get{return (PictureBox)CurrentTab.Controls[0];}}
 		int nextTab=1;
 		
 		void MainForm_Load(object s,EventArgs e) {
@@ -47,17 +47,17 @@ namespace renlelia
 			p.BackColor=Color.White;p.SizeMode=PictureBoxSizeMode.Zoom;p.Dock=DockStyle.Fill;CurrentTab.Controls.Add(p);
 			nextTab++;updateTabItem.PerformClick();mainPanel.Show();
 			if(Environment.OSVersion.Version.Build>=7000) {aeroItem.PerformClick();}
-			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;}
+			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;leftPanel.BorderStyle=BorderStyle.None;rightPanel.BorderStyle=BorderStyle.None;}
 			Graphics g=this.CreateGraphics();
 			if(g.DpiX < 120F)
             {
-                p3.Size = new Size(249, 25);
+                leftPanel.Size = new Size(249, 25);
             }
             else
             {
                 if (g.DpiX >= 120F && g.DpiX < 144F)
                 {
-                    p3.Size = new Size(333, 31);
+                    leftPanel.Size = new Size(333, 31);
                 }
                 else
                 {
@@ -65,36 +65,36 @@ namespace renlelia
                     {
                         if (g.DpiX > 144F)
                         {
-                            p3.Size = new Size(498, 48);
+                            leftPanel.Size = new Size(498, 48);
                         }
                         else
                         {
-                            p3.Size = new Size(372, 38);
+                            leftPanel.Size = new Size(372, 38);
                         }
                     }
                     else
                     {
-                        p3.Size = new Size(498, 48);
+                        leftPanel.Size = new Size(498, 48);
                     }
                 }
             }
 			g.Dispose();
-			WindowState=FormWindowState.Maximized;W.Select();
+			WindowState=FormWindowState.Maximized;Picture.Select();
 		}
 		
-		void O_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {W.Select();try{o1.FileName="";
-							if(o1.ShowDialog()==DialogResult.OK){W.Load(o1.FileName);tabControl.SelectedTab.Text=o1.SafeFileName;updateTabItem.PerformClick();}}catch(Exception r){MessageBox.Show(r.Message);}}}
+		void openButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {Picture.Select();try{openFileDialog.FileName="";
+							if(openFileDialog.ShowDialog()==DialogResult.OK){Picture.Load(openFileDialog.FileName);tabControl.SelectedTab.Text=openFileDialog.SafeFileName;updateTabItem.PerformClick();}}catch(Exception r){MessageBox.Show(r.Message);}}}
 		void newTabButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {newTabItem.PerformClick();}}
-		void closeTabButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(tabControl.TabPages.Count>1){tabControl.SelectedTab.Dispose();tabControl.SelectedIndex=-1;tabControl.SelectTab(tabControl.TabPages.Count-1);nextTab--;W.Select();}
+		void closeTabButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {if(tabControl.TabPages.Count>1){tabControl.SelectedTab.Dispose();tabControl.SelectedIndex=-1;tabControl.SelectTab(tabControl.TabPages.Count-1);nextTab--;Picture.Select();}
 			if(tabControl.TabPages.Count==1){closeTabButton.Hide();Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
-                p3.Size = new Size(249, 25);
+                leftPanel.Size = new Size(249, 25);
             }
             else
             {
                 if (g.DpiX >= 120F && g.DpiX < 144F)
                 {
-                    p3.Size = new Size(333, 31);
+                    leftPanel.Size = new Size(333, 31);
                 }
                 else
                 {
@@ -102,16 +102,16 @@ namespace renlelia
                     {
                         if (g.DpiX > 144F)
                         {
-                            p3.Size = new Size(498, 48);
+                            leftPanel.Size = new Size(498, 48);
                         }
                         else
                         {
-                            p3.Size = new Size(372, 38);
+                            leftPanel.Size = new Size(372, 38);
                         }
                     }
                     else
                     {
-                        p3.Size = new Size(498, 48);
+                        leftPanel.Size = new Size(498, 48);
                     }
                 }
             }g.Dispose();}}}
@@ -124,17 +124,17 @@ namespace renlelia
 			if(!frenchItem.Enabled){tabControl.TabPages.Add("Nouvel onglet");}
 			tabControl.SelectTab(nextTab-1);
 			p.BackColor=Color.White;p.SizeMode=PictureBoxSizeMode.Zoom;p.Dock=DockStyle.Fill;CurrentTab.Controls.Add(p);nextTab++;
-			co.BackColor=Color.White;z1.Enabled=true;z2.Enabled=true;z3.Enabled=false;z4.Enabled=true;z1.BackColor=Color.White;z2.BackColor=Color.White;
-			z3.BackColor=SystemColors.ControlLight;z4.BackColor=Color.White;closeTabButton.Show();topPanel.Select();
+			colorButton.BackColor=Color.White;normalButton.Enabled=true;centerButton.Enabled=true;zoomButton.Enabled=false;stretchButton.Enabled=true;normalButton.BackColor=Color.White;centerButton.BackColor=Color.White;
+			zoomButton.BackColor=SystemColors.ControlLight;stretchButton.BackColor=Color.White;closeTabButton.Show();topPanel.Select();
 			Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
-                p3.Size = new Size(285, 25);
+                leftPanel.Size = new Size(285, 25);
             }
             else
             {
                 if (g.DpiX >= 120F && g.DpiX < 144F)
                 {
-                    p3.Size = new Size(380, 31);
+                    leftPanel.Size = new Size(380, 31);
                 }
                 else
                 {
@@ -142,27 +142,27 @@ namespace renlelia
                     {
                         if (g.DpiX > 144F)
                         {
-                            p3.Size = new Size(568, 48);
+                            leftPanel.Size = new Size(568, 48);
                         }
                         else
                         {
-                            p3.Size = new Size(427, 38);
+                            leftPanel.Size = new Size(427, 38);
                         }
                     }
                     else
                     {
-                        p3.Size = new Size(568, 48);
+                        leftPanel.Size = new Size(568, 48);
                     }
                 }
             }
 			g.Dispose();
 		}
 		void updateTabItem_Click(object s,EventArgs e) {
-			try{if(languageItem.Text=="English"){if(W.Image==null && tabControl.SelectedTab.Text!="New Tab"){tabControl.SelectedTab.Text="New Tab";}}
-				if(languageItem.Text=="简体中文版"){if(W.Image==null && tabControl.SelectedTab.Text!="新标签页"){tabControl.SelectedTab.Text="新标签页";}}
-				if(languageItem.Text=="Русский"){if(W.Image==null && tabControl.SelectedTab.Text!="Новая Вкладка"){tabControl.SelectedTab.Text="Новая Вкладка";}}
-				if(languageItem.Text=="Deutsch"){if(W.Image==null && tabControl.SelectedTab.Text!="Neuer Tab"){tabControl.SelectedTab.Text="Neuer Tab";}}
-				if(languageItem.Text=="Français"){if(W.Image==null && tabControl.SelectedTab.Text!="Nouvel onglet"){tabControl.SelectedTab.Text="Nouvel onglet";}}}catch{}
+			try{if(languageItem.Text=="English"){if(Picture.Image==null && tabControl.SelectedTab.Text!="New Tab"){tabControl.SelectedTab.Text="New Tab";}}
+				if(languageItem.Text=="简体中文版"){if(Picture.Image==null && tabControl.SelectedTab.Text!="新标签页"){tabControl.SelectedTab.Text="新标签页";}}
+				if(languageItem.Text=="Русский"){if(Picture.Image==null && tabControl.SelectedTab.Text!="Новая Вкладка"){tabControl.SelectedTab.Text="Новая Вкладка";}}
+				if(languageItem.Text=="Deutsch"){if(Picture.Image==null && tabControl.SelectedTab.Text!="Neuer Tab"){tabControl.SelectedTab.Text="Neuer Tab";}}
+				if(languageItem.Text=="Français"){if(Picture.Image==null && tabControl.SelectedTab.Text!="Nouvel onglet"){tabControl.SelectedTab.Text="Nouvel onglet";}}}catch{}
 			Graphics g=this.CreateGraphics();if(g.DpiX < 120F)
             {
                 tabControl.ItemSize = new Size(245, 22);
@@ -195,8 +195,8 @@ namespace renlelia
 			g.Dispose();
 		}
 		void aeroItem_Click(object s,EventArgs e) {if(DWM.DwmIsCompositionEnabled()){Color c=Color.FromArgb(255,221,220,220);this.TransparencyKey=c;topPanel.BackColor=c;mainPanel.BackColor=c;
-				MainForm.MARGINS m;m=default(MainForm.MARGINS);m.Top=1800;IntPtr x=this.Handle;DwmExtendFrameIntoClientArea(x,ref m);p3.BorderStyle=BorderStyle.FixedSingle;p4.BorderStyle=BorderStyle.FixedSingle;}
-			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;}
+				MainForm.MARGINS m;m=default(MainForm.MARGINS);m.Top=1800;IntPtr x=this.Handle;DwmExtendFrameIntoClientArea(x,ref m);leftPanel.BorderStyle=BorderStyle.FixedSingle;rightPanel.BorderStyle=BorderStyle.FixedSingle;}
+			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;leftPanel.BorderStyle=BorderStyle.None;rightPanel.BorderStyle=BorderStyle.None;}
 		}
 		
 		void topPanel_MouseDown(object s,MouseEventArgs e) {if((FormBorderStyle==FormBorderStyle.Sizable)&& e.Button == MouseButtons.Left){
@@ -216,7 +216,7 @@ namespace renlelia
         void fullScreenItem_Click(object s,EventArgs e){
 			if(FormBorderStyle!=FormBorderStyle.None){
 				FormBorderStyle=FormBorderStyle.None;WindowState=FormWindowState.Normal;WindowState=FormWindowState.Maximized;
-				topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;p3.BorderStyle=BorderStyle.None;p4.BorderStyle=BorderStyle.None;
+				topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;leftPanel.BorderStyle=BorderStyle.None;rightPanel.BorderStyle=BorderStyle.None;
 				TopMost=true;newWindowItem.Visible=false;infoItem.Visible = false;toolsItem.Visible = false;
 				if(!englishItem.Enabled){fullScreenItem.Text="Exit Full Screen";}
 				if(!chineseItem.Enabled){fullScreenItem.Text="退出全屏";}
@@ -226,7 +226,7 @@ namespace renlelia
 			}
 			else{FormBorderStyle=FormBorderStyle.Sizable;
                 if (Environment.OSVersion.Version.Build >= 7000) { aeroItem.PerformClick(); }
-                else { topPanel.BackColor = Color.White; mainPanel.BackColor = Color.White; p3.BorderStyle = BorderStyle.None; p4.BorderStyle = BorderStyle.None; }
+                else { topPanel.BackColor = Color.White; mainPanel.BackColor = Color.White; leftPanel.BorderStyle = BorderStyle.None; rightPanel.BorderStyle = BorderStyle.None; }
 				TopMost=false;newWindowItem.Visible=true;infoItem.Visible = true;toolsItem.Visible = true;
 				if(!englishItem.Enabled){fullScreenItem.Text="Full Screen";}
 				if(!chineseItem.Enabled){fullScreenItem.Text="全屏";}
@@ -241,7 +241,7 @@ namespace renlelia
 			if (y==Keys.F11) {fullScreenItem.PerformClick();}
 			return base.ProcessCmdKey(ref m, y);
 		}
-		void menuButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {mainMenu.Show(menuButton,new Point(0,menuButton.Height));W.Select();}}
+		void menuButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {mainMenu.Show(menuButton,new Point(0,menuButton.Height));Picture.Select();}}
 		protected override void OnFormClosing(FormClosingEventArgs e) {
 			if(tabControl.TabPages.Count>1){
 				if(!englishItem.Enabled && !(ConfirmCloseAllEn())){e.Cancel=true;}
@@ -259,67 +259,67 @@ namespace renlelia
 			DialogResult x=MessageBox.Show("Alle Tabs schließen?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
 		public static bool ConfirmCloseAllFr(){
 			DialogResult x=MessageBox.Show("Fermer tous les onglets?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
-		void languageItem_Click(object s,EventArgs e) {c2.Show(menuButton,new Point(0,menuButton.Height));}
+		void languageItem_Click(object s,EventArgs e) {languageMenu.Show(menuButton,new Point(0,menuButton.Height));}
 		void englishItem_Click(object s,EventArgs e) {englishItem.Enabled=false;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=true;
-			O.Text="Open";z0.Text="Screen";z1.Text="Normal";z2.Text="Center";z3.Text="Zoom";z4.Text="Stretch";languageItem.Text="English";
-			if(W.Image==null && tabControl.SelectedTab.Text!="New Tab"){tabControl.SelectedTab.Text="New Tab";}
+			openButton.Text="Open";screenButton.Text="Screen";normalButton.Text="Normal";centerButton.Text="Center";zoomButton.Text="Zoom";stretchButton.Text="Stretch";languageItem.Text="English";
+			if(Picture.Image==null && tabControl.SelectedTab.Text!="New Tab"){tabControl.SelectedTab.Text="New Tab";}
 			updateTabItem.PerformClick();languagesHeader.Text="    LANGUAGES";optionsHeader.Text="    OPTIONS";settingsHeader.Text="    SETTINGS";newWindowItem.Text="New Window";fullScreenItem.Text="Full Screen";infoItem.Text="Info";toolsItem.Text="Tools";toolsHeader.Text="    TOOLS";
-			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Exit Full Screen";}W.Select();}
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Exit Full Screen";}Picture.Select();}
 		void chineseItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=false;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=true;
-			O.Text="打开";z0.Text="屏幕";z1.Text="正常";z2.Text="中心";z3.Text="放大";z4.Text="伸展";languageItem.Text="简体中文版";
-			if(W.Image==null && tabControl.SelectedTab.Text!="新标签页"){tabControl.SelectedTab.Text="新标签页";}
+			openButton.Text="打开";screenButton.Text="屏幕";normalButton.Text="正常";centerButton.Text="中心";zoomButton.Text="放大";stretchButton.Text="伸展";languageItem.Text="简体中文版";
+			if(Picture.Image==null && tabControl.SelectedTab.Text!="新标签页"){tabControl.SelectedTab.Text="新标签页";}
 			updateTabItem.PerformClick();languagesHeader.Text="    语言";optionsHeader.Text="    选项";settingsHeader.Text="    首选项";newWindowItem.Text="新窗口";fullScreenItem.Text="全屏";infoItem.Text="信息";toolsItem.Text="工具";toolsHeader.Text="    工具";
-			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="退出全屏";}W.Select();}
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="退出全屏";}Picture.Select();}
 		void russianItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=true;russianItem.Enabled=false;germanItem.Enabled=true;frenchItem.Enabled=true;
-			O.Text="Открыть";z0.Text="Экран";z1.Text="Обычный";z2.Text="Центр";z3.Text="Большой";z4.Text="Тянуться";languageItem.Text="Русский";
-			if(W.Image==null && tabControl.SelectedTab.Text!="Новая Вкладка"){tabControl.SelectedTab.Text="Новая Вкладка";}
+			openButton.Text="Открыть";screenButton.Text="Экран";normalButton.Text="Обычный";centerButton.Text="Центр";zoomButton.Text="Большой";stretchButton.Text="Тянуться";languageItem.Text="Русский";
+			if(Picture.Image==null && tabControl.SelectedTab.Text!="Новая Вкладка"){tabControl.SelectedTab.Text="Новая Вкладка";}
 			updateTabItem.PerformClick();languagesHeader.Text="    ЯЗЫКИ";optionsHeader.Text="    ОПЦИИ";settingsHeader.Text="    НАСТРОЙКИ";newWindowItem.Text="Новое Окно";fullScreenItem.Text="Большой";infoItem.Text="Информация";toolsItem.Text="Инструменты";toolsHeader.Text="    ИНСТРУМЕНТЫ";
-			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Небольшой";}W.Select();}
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Небольшой";}Picture.Select();}
 		void germanItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=false;frenchItem.Enabled=true;
-			O.Text="Öffnen";z0.Text="Bildschirm";z1.Text="Normal";z2.Text="Zentrieren";z3.Text="Zoom";z4.Text="Stretchen";languageItem.Text="Deutsch";
-			if(W.Image==null && tabControl.SelectedTab.Text!="Neuer Tab"){tabControl.SelectedTab.Text="Neuer Tab";}
+			openButton.Text="Öffnen";screenButton.Text="Bildschirm";normalButton.Text="Normal";centerButton.Text="Zentrieren";zoomButton.Text="Zoom";stretchButton.Text="Stretchen";languageItem.Text="Deutsch";
+			if(Picture.Image==null && tabControl.SelectedTab.Text!="Neuer Tab"){tabControl.SelectedTab.Text="Neuer Tab";}
 			updateTabItem.PerformClick();languagesHeader.Text="    SPRACHEN";optionsHeader.Text="    OPTIONEN";settingsHeader.Text="    EINSTELLUNGEN";newWindowItem.Text="Neues Fenster";fullScreenItem.Text="Vollbild";infoItem.Text="Info";toolsItem.Text="Werkzeuge";toolsHeader.Text="    WERKZEUGE";
-			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Vollbild verlassen";}W.Select();}
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Vollbild verlassen";}Picture.Select();}
 		void frenchItem_Click(object s,EventArgs e) {englishItem.Enabled=true;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=false;
-			O.Text="Ouvrir";z0.Text="Écran";z1.Text="Normale";z2.Text="Centre";z3.Text="Zoom";z4.Text="Étirez";languageItem.Text="Français";
-			if(W.Image==null && tabControl.SelectedTab.Text!="Nouvel onglet"){tabControl.SelectedTab.Text="Nouvel onglet";}
+			openButton.Text="Ouvrir";screenButton.Text="Écran";normalButton.Text="Normale";centerButton.Text="Centre";zoomButton.Text="Zoom";stretchButton.Text="Étirez";languageItem.Text="Français";
+			if(Picture.Image==null && tabControl.SelectedTab.Text!="Nouvel onglet"){tabControl.SelectedTab.Text="Nouvel onglet";}
 			updateTabItem.PerformClick();languagesHeader.Text="    LANGUES";optionsHeader.Text="    OPTIONS";settingsHeader.Text="    REGLAGES";newWindowItem.Text="Nouvelle fenêtre";fullScreenItem.Text="Plein écran";infoItem.Text="Info";toolsItem.Text="Outils";toolsHeader.Text="    OUTILS";
-			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Écran normal";}W.Select();}
+			if(this.FormBorderStyle==FormBorderStyle.None){fullScreenItem.Text="Écran normal";}Picture.Select();}
 		public Bitmap bmp { get; set; }
 		public Graphics gfx { get; set; }
 		
-		void z0_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {try{Thread.Sleep(500);
+		void screenButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {try{Thread.Sleep(500);
 				bmp = new Bitmap(Screen.PrimaryScreen.Bounds.Width,Screen.PrimaryScreen.Bounds.Height,PixelFormat.Format24bppRgb);
 				gfx = Graphics.FromImage(bmp);gfx.CopyFromScreen(Screen.PrimaryScreen.Bounds.X,Screen.PrimaryScreen.Bounds.Y,0,0,Screen.PrimaryScreen.Bounds.Size,CopyPixelOperation.SourceCopy);gfx.Dispose();
-				SaveFileDialog o=new SaveFileDialog();W.Select();o.ShowDialog();if(o.FileName!=""){bmp.Save(o.FileName+".png");W.Image=bmp;
-					tabControl.SelectedTab.Text=o.FileName+".png";updateTabItem.PerformClick();}o.Dispose();}catch(Exception r){MessageBox.Show(r.Message);W.Select();}}}
+				SaveFileDialog o=new SaveFileDialog();Picture.Select();o.ShowDialog();if(o.FileName!=""){bmp.Save(o.FileName+".png");Picture.Image=bmp;
+					tabControl.SelectedTab.Text=o.FileName+".png";updateTabItem.PerformClick();}o.Dispose();}catch(Exception r){MessageBox.Show(r.Message);Picture.Select();}}}
 
-		void z1_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
-			z1.Enabled=false;z2.Enabled=true;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Normal;
-			z1.BackColor=SystemColors.ControlLight;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=Color.White;W.Select();}}
-		void z2_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
-			z1.Enabled=true;z2.Enabled=false;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.CenterImage;
-			z1.BackColor=Color.White;z2.BackColor=SystemColors.ControlLight;z3.BackColor=Color.White;z4.BackColor=Color.White;W.Select();}}
-		void z3_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
-			z1.Enabled=true;z2.Enabled=true;z3.Enabled=false;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Zoom;
-			z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=SystemColors.ControlLight;z4.BackColor=Color.White;W.Select();}}
-		void z4_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
-			z1.Enabled=true;z2.Enabled=true;z3.Enabled=true;z4.Enabled=false;W.SizeMode=PictureBoxSizeMode.StretchImage;
-			z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=SystemColors.ControlLight;W.Select();}}
-		void co_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {W.Select();if(d1.ShowDialog()==DialogResult.OK)
-			{co.BackColor=d1.Color;W.BackColor=d1.Color;}}}
-		void ro_(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left){try{Image i=W.Image;i.RotateFlip(RotateFlipType.Rotate90FlipNone);W.Image=i;W.Select();}
-				catch{W.Select();;}}}
+		void normalButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
+			normalButton.Enabled=false;centerButton.Enabled=true;zoomButton.Enabled=true;stretchButton.Enabled=true;Picture.SizeMode=PictureBoxSizeMode.Normal;
+			normalButton.BackColor=SystemColors.ControlLight;centerButton.BackColor=Color.White;zoomButton.BackColor=Color.White;stretchButton.BackColor=Color.White;Picture.Select();}}
+		void centerButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
+			normalButton.Enabled=true;centerButton.Enabled=false;zoomButton.Enabled=true;stretchButton.Enabled=true;Picture.SizeMode=PictureBoxSizeMode.CenterImage;
+			normalButton.BackColor=Color.White;centerButton.BackColor=SystemColors.ControlLight;zoomButton.BackColor=Color.White;stretchButton.BackColor=Color.White;Picture.Select();}}
+		void zoomButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
+			normalButton.Enabled=true;centerButton.Enabled=true;zoomButton.Enabled=false;stretchButton.Enabled=true;Picture.SizeMode=PictureBoxSizeMode.Zoom;
+			normalButton.BackColor=Color.White;centerButton.BackColor=Color.White;zoomButton.BackColor=SystemColors.ControlLight;stretchButton.BackColor=Color.White;Picture.Select();}}
+		void stretchButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {
+			normalButton.Enabled=true;centerButton.Enabled=true;zoomButton.Enabled=true;stretchButton.Enabled=false;Picture.SizeMode=PictureBoxSizeMode.StretchImage;
+			normalButton.BackColor=Color.White;centerButton.BackColor=Color.White;zoomButton.BackColor=Color.White;stretchButton.BackColor=SystemColors.ControlLight;Picture.Select();}}
+		void colorButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left) {Picture.Select();if(colorDialog.ShowDialog()==DialogResult.OK)
+			{colorButton.BackColor=colorDialog.Color;Picture.BackColor=colorDialog.Color;}}}
+		void rotateButton_MouseDown(object s,MouseEventArgs e) {if(e.Button == MouseButtons.Left){try{Image i=Picture.Image;i.RotateFlip(RotateFlipType.Rotate90FlipNone);Picture.Image=i;Picture.Select();}
+				catch{Picture.Select();;}}}
 		
-		void tabControl_SelectedIndexChanged(object s, EventArgs e) {try{co.BackColor=W.BackColor;
-			if(W.SizeMode==PictureBoxSizeMode.Normal){z1.Enabled=false;z2.Enabled=true;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Normal;
-				z1.BackColor=SystemColors.ControlLight;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=Color.White;}
-			if(W.SizeMode==PictureBoxSizeMode.CenterImage){z1.Enabled=true;z2.Enabled=false;z3.Enabled=true;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.CenterImage;
-				z1.BackColor=Color.White;z2.BackColor=SystemColors.ControlLight;z3.BackColor=Color.White;z4.BackColor=Color.White;}
-			if(W.SizeMode==PictureBoxSizeMode.Zoom){z1.Enabled=true;z2.Enabled=true;z3.Enabled=false;z4.Enabled=true;W.SizeMode=PictureBoxSizeMode.Zoom;
-				z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=SystemColors.ControlLight;z4.BackColor=Color.White;}
-			if(W.SizeMode==PictureBoxSizeMode.StretchImage){z1.Enabled=true;z2.Enabled=true;z3.Enabled=true;z4.Enabled=false;W.SizeMode=PictureBoxSizeMode.StretchImage;
-				z1.BackColor=Color.White;z2.BackColor=Color.White;z3.BackColor=Color.White;z4.BackColor=SystemColors.ControlLight;}W.Select();}catch{}updateTabItem.PerformClick();}
+		void tabControl_SelectedIndexChanged(object s, EventArgs e) {try{colorButton.BackColor=Picture.BackColor;
+			if(Picture.SizeMode==PictureBoxSizeMode.Normal){normalButton.Enabled=false;centerButton.Enabled=true;zoomButton.Enabled=true;stretchButton.Enabled=true;Picture.SizeMode=PictureBoxSizeMode.Normal;
+				normalButton.BackColor=SystemColors.ControlLight;centerButton.BackColor=Color.White;zoomButton.BackColor=Color.White;stretchButton.BackColor=Color.White;}
+			if(Picture.SizeMode==PictureBoxSizeMode.CenterImage){normalButton.Enabled=true;centerButton.Enabled=false;zoomButton.Enabled=true;stretchButton.Enabled=true;Picture.SizeMode=PictureBoxSizeMode.CenterImage;
+				normalButton.BackColor=Color.White;centerButton.BackColor=SystemColors.ControlLight;zoomButton.BackColor=Color.White;stretchButton.BackColor=Color.White;}
+			if(Picture.SizeMode==PictureBoxSizeMode.Zoom){normalButton.Enabled=true;centerButton.Enabled=true;zoomButton.Enabled=false;stretchButton.Enabled=true;Picture.SizeMode=PictureBoxSizeMode.Zoom;
+				normalButton.BackColor=Color.White;centerButton.BackColor=Color.White;zoomButton.BackColor=SystemColors.ControlLight;stretchButton.BackColor=Color.White;}
+			if(Picture.SizeMode==PictureBoxSizeMode.StretchImage){normalButton.Enabled=true;centerButton.Enabled=true;zoomButton.Enabled=true;stretchButton.Enabled=false;Picture.SizeMode=PictureBoxSizeMode.StretchImage;
+				normalButton.BackColor=Color.White;centerButton.BackColor=Color.White;zoomButton.BackColor=Color.White;stretchButton.BackColor=SystemColors.ControlLight;}Picture.Select();}catch{}updateTabItem.PerformClick();}
 		Point DragStartPosition = Point.Empty;
 		void tabControl_MouseMove(object s, MouseEventArgs e) {
 			if (e.Button != MouseButtons.Left)
@@ -367,11 +367,11 @@ namespace renlelia
 		}
 		
 		void toolsItem_Click(object s, EventArgs e) {toolsMenu.Show(menuButton, new Point(0, menuButton.Height));}
-		void ec2_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran internet.exe");} catch {MessageBox.Show("ecran internet.exe is missing.");}}
-		void ec1_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran engine.exe");} catch {MessageBox.Show("ecran engine.exe is missing.");}}
-		void ec4_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran explorer.exe");} catch {MessageBox.Show("ecran explorer.exe is missing.");}}
-		void ec3_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran text.exe");} catch {MessageBox.Show("ecran text.exe is missing.");}}
-		void ec5_(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran media.exe");} catch {MessageBox.Show("ecran media.exe is missing.");}}
+		void internetItem_Click(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran internet.exe");} catch {MessageBox.Show("ecran internet.exe is missing.");}}
+		void engineItem_Click(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran engine.exe");} catch {MessageBox.Show("ecran engine.exe is missing.");}}
+		void explorerItem_Click(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran explorer.exe");} catch {MessageBox.Show("ecran explorer.exe is missing.");}}
+		void textItem_Click(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran text.exe");} catch {MessageBox.Show("ecran text.exe is missing.");}}
+		void mediaItem_Click(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran media.exe");} catch {MessageBox.Show("ecran media.exe is missing.");}}
 		
 		public class DWM {
 			[DllImport("dwmapi.dll", PreserveSig = false)]public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
@@ -399,21 +399,21 @@ namespace renlelia
 			this.settingsHeader = new System.Windows.Forms.ToolStripMenuItem();
 			this.languageItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.topPanel = new System.Windows.Forms.Panel();
-			this.p3 = new System.Windows.Forms.Panel();
+			this.leftPanel = new System.Windows.Forms.Panel();
 			this.newTabButton = new System.Windows.Forms.Button();
 			this.closeTabButton = new System.Windows.Forms.Button();
-			this.ro = new System.Windows.Forms.Button();
-			this.co = new System.Windows.Forms.Button();
-			this.z0 = new System.Windows.Forms.Button();
-			this.O = new System.Windows.Forms.Button();
-			this.p4 = new System.Windows.Forms.Panel();
-			this.z1 = new System.Windows.Forms.Button();
-			this.z2 = new System.Windows.Forms.Button();
-			this.z3 = new System.Windows.Forms.Button();
-			this.z4 = new System.Windows.Forms.Button();
+			this.rotateButton = new System.Windows.Forms.Button();
+			this.colorButton = new System.Windows.Forms.Button();
+			this.screenButton = new System.Windows.Forms.Button();
+			this.openButton = new System.Windows.Forms.Button();
+			this.rightPanel = new System.Windows.Forms.Panel();
+			this.normalButton = new System.Windows.Forms.Button();
+			this.centerButton = new System.Windows.Forms.Button();
+			this.zoomButton = new System.Windows.Forms.Button();
+			this.stretchButton = new System.Windows.Forms.Button();
 			this.menuButton = new System.Windows.Forms.Button();
 			this.mainPanel = new System.Windows.Forms.Panel();
-			this.c2 = new System.Windows.Forms.ContextMenuStrip(this.components);
+			this.languageMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.languagesHeader = new System.Windows.Forms.ToolStripMenuItem();
 			this.englishItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.chineseItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -424,21 +424,21 @@ namespace renlelia
 			this.aeroItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.newTabItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.updateTabItem = new System.Windows.Forms.ToolStripMenuItem();
-			this.o1 = new System.Windows.Forms.OpenFileDialog();
-			this.d1 = new System.Windows.Forms.ColorDialog();
+			this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+			this.colorDialog = new System.Windows.Forms.ColorDialog();
 			this.toolsMenu = new System.Windows.Forms.ContextMenuStrip(this.components);
 			this.toolsHeader = new System.Windows.Forms.ToolStripMenuItem();
-			this.ec2 = new System.Windows.Forms.ToolStripMenuItem();
-			this.ec1 = new System.Windows.Forms.ToolStripMenuItem();
-			this.ec4 = new System.Windows.Forms.ToolStripMenuItem();
-			this.ec3 = new System.Windows.Forms.ToolStripMenuItem();
-			this.ec5 = new System.Windows.Forms.ToolStripMenuItem();
+			this.internetItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.engineItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.explorerItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.textItem = new System.Windows.Forms.ToolStripMenuItem();
+			this.mediaItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.mainMenu.SuspendLayout();
 			this.topPanel.SuspendLayout();
-			this.p3.SuspendLayout();
-			this.p4.SuspendLayout();
+			this.leftPanel.SuspendLayout();
+			this.rightPanel.SuspendLayout();
 			this.mainPanel.SuspendLayout();
-			this.c2.SuspendLayout();
+			this.languageMenu.SuspendLayout();
 			this.actionMenu.SuspendLayout();
 			this.toolsMenu.SuspendLayout();
 			this.SuspendLayout();
@@ -533,8 +533,8 @@ namespace renlelia
 			// topPanel
 			// 
 			this.topPanel.BackColor = System.Drawing.Color.White;
-			this.topPanel.Controls.Add(this.p3);
-			this.topPanel.Controls.Add(this.p4);
+			this.topPanel.Controls.Add(this.leftPanel);
+			this.topPanel.Controls.Add(this.rightPanel);
 			this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.topPanel.Location = new System.Drawing.Point(0, 0);
 			this.topPanel.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
@@ -543,21 +543,21 @@ namespace renlelia
 			this.topPanel.TabIndex = 1;
 			this.topPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.topPanel_MouseDown);
 			// 
-			// p3
+			// leftPanel
 			// 
-			this.p3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.p3.Controls.Add(this.newTabButton);
-			this.p3.Controls.Add(this.closeTabButton);
-			this.p3.Controls.Add(this.ro);
-			this.p3.Controls.Add(this.co);
-			this.p3.Controls.Add(this.z0);
-			this.p3.Controls.Add(this.O);
-			this.p3.Dock = System.Windows.Forms.DockStyle.Left;
-			this.p3.Location = new System.Drawing.Point(0, 0);
-			this.p3.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
-			this.p3.Name = "p3";
-			this.p3.Size = new System.Drawing.Size(250, 25);
-			this.p3.TabIndex = 40;
+			this.leftPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.leftPanel.Controls.Add(this.newTabButton);
+			this.leftPanel.Controls.Add(this.closeTabButton);
+			this.leftPanel.Controls.Add(this.rotateButton);
+			this.leftPanel.Controls.Add(this.colorButton);
+			this.leftPanel.Controls.Add(this.screenButton);
+			this.leftPanel.Controls.Add(this.openButton);
+			this.leftPanel.Dock = System.Windows.Forms.DockStyle.Left;
+			this.leftPanel.Location = new System.Drawing.Point(0, 0);
+			this.leftPanel.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+			this.leftPanel.Name = "leftPanel";
+			this.leftPanel.Size = new System.Drawing.Size(250, 25);
+			this.leftPanel.TabIndex = 40;
 			// 
 			// newTabButton
 			// 
@@ -592,148 +592,148 @@ namespace renlelia
 			this.closeTabButton.Visible = false;
 			this.closeTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.closeTabButton_MouseDown);
 			// 
-			// ro
+			// rotateButton
 			// 
-			this.ro.BackColor = System.Drawing.Color.White;
-			this.ro.BackgroundImage = global::renlelia.Properties.Resources.r;
-			this.ro.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
-			this.ro.Dock = System.Windows.Forms.DockStyle.Left;
-			this.ro.FlatAppearance.BorderSize = 0;
-			this.ro.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.ro.Location = new System.Drawing.Point(179, 0);
-			this.ro.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.ro.Name = "ro";
-			this.ro.Size = new System.Drawing.Size(35, 23);
-			this.ro.TabIndex = 38;
-			this.ro.UseVisualStyleBackColor = false;
-			this.ro.MouseDown += new System.Windows.Forms.MouseEventHandler(this.ro_);
+			this.rotateButton.BackColor = System.Drawing.Color.White;
+			this.rotateButton.BackgroundImage = global::renlelia.Properties.Resources.r;
+			this.rotateButton.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
+			this.rotateButton.Dock = System.Windows.Forms.DockStyle.Left;
+			this.rotateButton.FlatAppearance.BorderSize = 0;
+			this.rotateButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.rotateButton.Location = new System.Drawing.Point(179, 0);
+			this.rotateButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.rotateButton.Name = "rotateButton";
+			this.rotateButton.Size = new System.Drawing.Size(35, 23);
+			this.rotateButton.TabIndex = 38;
+			this.rotateButton.UseVisualStyleBackColor = false;
+			this.rotateButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.rotateButton_MouseDown);
 			// 
-			// co
+			// colorButton
 			// 
-			this.co.BackColor = System.Drawing.Color.White;
-			this.co.Dock = System.Windows.Forms.DockStyle.Left;
-			this.co.FlatAppearance.BorderSize = 0;
-			this.co.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.co.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.co.Location = new System.Drawing.Point(144, 0);
-			this.co.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.co.Name = "co";
-			this.co.Size = new System.Drawing.Size(35, 23);
-			this.co.TabIndex = 32;
-			this.co.UseVisualStyleBackColor = false;
-			this.co.MouseDown += new System.Windows.Forms.MouseEventHandler(this.co_);
+			this.colorButton.BackColor = System.Drawing.Color.White;
+			this.colorButton.Dock = System.Windows.Forms.DockStyle.Left;
+			this.colorButton.FlatAppearance.BorderSize = 0;
+			this.colorButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.colorButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.colorButton.Location = new System.Drawing.Point(144, 0);
+			this.colorButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.colorButton.Name = "colorButton";
+			this.colorButton.Size = new System.Drawing.Size(35, 23);
+			this.colorButton.TabIndex = 32;
+			this.colorButton.UseVisualStyleBackColor = false;
+			this.colorButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.colorButton_MouseDown);
 			// 
-			// z0
+			// screenButton
 			// 
-			this.z0.BackColor = System.Drawing.Color.White;
-			this.z0.Dock = System.Windows.Forms.DockStyle.Left;
-			this.z0.FlatAppearance.BorderSize = 0;
-			this.z0.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.z0.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.z0.Location = new System.Drawing.Point(72, 0);
-			this.z0.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.z0.Name = "z0";
-			this.z0.Size = new System.Drawing.Size(72, 23);
-			this.z0.TabIndex = 37;
-			this.z0.Text = "Screen";
-			this.z0.UseVisualStyleBackColor = false;
-			this.z0.MouseDown += new System.Windows.Forms.MouseEventHandler(this.z0_);
+			this.screenButton.BackColor = System.Drawing.Color.White;
+			this.screenButton.Dock = System.Windows.Forms.DockStyle.Left;
+			this.screenButton.FlatAppearance.BorderSize = 0;
+			this.screenButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.screenButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.screenButton.Location = new System.Drawing.Point(72, 0);
+			this.screenButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.screenButton.Name = "screenButton";
+			this.screenButton.Size = new System.Drawing.Size(72, 23);
+			this.screenButton.TabIndex = 37;
+			this.screenButton.Text = "Screen";
+			this.screenButton.UseVisualStyleBackColor = false;
+			this.screenButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.screenButton_MouseDown);
 			// 
-			// O
+			// openButton
 			// 
-			this.O.BackColor = System.Drawing.Color.White;
-			this.O.Dock = System.Windows.Forms.DockStyle.Left;
-			this.O.FlatAppearance.BorderSize = 0;
-			this.O.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.O.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.O.Location = new System.Drawing.Point(0, 0);
-			this.O.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.O.Name = "O";
-			this.O.Size = new System.Drawing.Size(72, 23);
-			this.O.TabIndex = 7;
-			this.O.Text = "Open";
-			this.O.UseVisualStyleBackColor = false;
-			this.O.MouseDown += new System.Windows.Forms.MouseEventHandler(this.O_);
+			this.openButton.BackColor = System.Drawing.Color.White;
+			this.openButton.Dock = System.Windows.Forms.DockStyle.Left;
+			this.openButton.FlatAppearance.BorderSize = 0;
+			this.openButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.openButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.openButton.Location = new System.Drawing.Point(0, 0);
+			this.openButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.openButton.Name = "openButton";
+			this.openButton.Size = new System.Drawing.Size(72, 23);
+			this.openButton.TabIndex = 7;
+			this.openButton.Text = "Open";
+			this.openButton.UseVisualStyleBackColor = false;
+			this.openButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.openButton_MouseDown);
 			// 
-			// p4
+			// rightPanel
 			// 
-			this.p4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.p4.Controls.Add(this.z1);
-			this.p4.Controls.Add(this.z2);
-			this.p4.Controls.Add(this.z3);
-			this.p4.Controls.Add(this.z4);
-			this.p4.Controls.Add(this.menuButton);
-			this.p4.Dock = System.Windows.Forms.DockStyle.Right;
-			this.p4.Location = new System.Drawing.Point(644, 0);
-			this.p4.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
-			this.p4.Name = "p4";
-			this.p4.Size = new System.Drawing.Size(324, 25);
-			this.p4.TabIndex = 39;
+			this.rightPanel.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+			this.rightPanel.Controls.Add(this.normalButton);
+			this.rightPanel.Controls.Add(this.centerButton);
+			this.rightPanel.Controls.Add(this.zoomButton);
+			this.rightPanel.Controls.Add(this.stretchButton);
+			this.rightPanel.Controls.Add(this.menuButton);
+			this.rightPanel.Dock = System.Windows.Forms.DockStyle.Right;
+			this.rightPanel.Location = new System.Drawing.Point(644, 0);
+			this.rightPanel.Margin = new System.Windows.Forms.Padding(2, 1, 2, 1);
+			this.rightPanel.Name = "rightPanel";
+			this.rightPanel.Size = new System.Drawing.Size(324, 25);
+			this.rightPanel.TabIndex = 39;
 			// 
-			// z1
+			// normalButton
 			// 
-			this.z1.BackColor = System.Drawing.Color.White;
-			this.z1.Dock = System.Windows.Forms.DockStyle.Right;
-			this.z1.FlatAppearance.BorderSize = 0;
-			this.z1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.z1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.z1.Location = new System.Drawing.Point(-1, 0);
-			this.z1.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.z1.Name = "z1";
-			this.z1.Size = new System.Drawing.Size(72, 23);
-			this.z1.TabIndex = 36;
-			this.z1.Text = "Normal";
-			this.z1.UseVisualStyleBackColor = false;
-			this.z1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.z1_);
+			this.normalButton.BackColor = System.Drawing.Color.White;
+			this.normalButton.Dock = System.Windows.Forms.DockStyle.Right;
+			this.normalButton.FlatAppearance.BorderSize = 0;
+			this.normalButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.normalButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.normalButton.Location = new System.Drawing.Point(-1, 0);
+			this.normalButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.normalButton.Name = "normalButton";
+			this.normalButton.Size = new System.Drawing.Size(72, 23);
+			this.normalButton.TabIndex = 36;
+			this.normalButton.Text = "Normal";
+			this.normalButton.UseVisualStyleBackColor = false;
+			this.normalButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.normalButton_MouseDown);
 			// 
-			// z2
+			// centerButton
 			// 
-			this.z2.BackColor = System.Drawing.Color.White;
-			this.z2.Dock = System.Windows.Forms.DockStyle.Right;
-			this.z2.FlatAppearance.BorderSize = 0;
-			this.z2.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.z2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.z2.Location = new System.Drawing.Point(71, 0);
-			this.z2.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.z2.Name = "z2";
-			this.z2.Size = new System.Drawing.Size(72, 23);
-			this.z2.TabIndex = 34;
-			this.z2.Text = "Center";
-			this.z2.UseVisualStyleBackColor = false;
-			this.z2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.z2_);
+			this.centerButton.BackColor = System.Drawing.Color.White;
+			this.centerButton.Dock = System.Windows.Forms.DockStyle.Right;
+			this.centerButton.FlatAppearance.BorderSize = 0;
+			this.centerButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.centerButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.centerButton.Location = new System.Drawing.Point(71, 0);
+			this.centerButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.centerButton.Name = "centerButton";
+			this.centerButton.Size = new System.Drawing.Size(72, 23);
+			this.centerButton.TabIndex = 34;
+			this.centerButton.Text = "Center";
+			this.centerButton.UseVisualStyleBackColor = false;
+			this.centerButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.centerButton_MouseDown);
 			// 
-			// z3
+			// zoomButton
 			// 
-			this.z3.BackColor = System.Drawing.SystemColors.ControlLight;
-			this.z3.Dock = System.Windows.Forms.DockStyle.Right;
-			this.z3.Enabled = false;
-			this.z3.FlatAppearance.BorderSize = 0;
-			this.z3.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.z3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.z3.Location = new System.Drawing.Point(143, 0);
-			this.z3.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.z3.Name = "z3";
-			this.z3.Size = new System.Drawing.Size(72, 23);
-			this.z3.TabIndex = 35;
-			this.z3.Text = "Zoom";
-			this.z3.UseVisualStyleBackColor = false;
-			this.z3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.z3_);
+			this.zoomButton.BackColor = System.Drawing.SystemColors.ControlLight;
+			this.zoomButton.Dock = System.Windows.Forms.DockStyle.Right;
+			this.zoomButton.Enabled = false;
+			this.zoomButton.FlatAppearance.BorderSize = 0;
+			this.zoomButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.zoomButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.zoomButton.Location = new System.Drawing.Point(143, 0);
+			this.zoomButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.zoomButton.Name = "zoomButton";
+			this.zoomButton.Size = new System.Drawing.Size(72, 23);
+			this.zoomButton.TabIndex = 35;
+			this.zoomButton.Text = "Zoom";
+			this.zoomButton.UseVisualStyleBackColor = false;
+			this.zoomButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.zoomButton_MouseDown);
 			// 
-			// z4
+			// stretchButton
 			// 
-			this.z4.BackColor = System.Drawing.Color.White;
-			this.z4.Dock = System.Windows.Forms.DockStyle.Right;
-			this.z4.FlatAppearance.BorderSize = 0;
-			this.z4.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.z4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.z4.Location = new System.Drawing.Point(215, 0);
-			this.z4.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
-			this.z4.Name = "z4";
-			this.z4.Size = new System.Drawing.Size(72, 23);
-			this.z4.TabIndex = 33;
-			this.z4.Text = "Stretch";
-			this.z4.UseVisualStyleBackColor = false;
-			this.z4.MouseDown += new System.Windows.Forms.MouseEventHandler(this.z4_);
+			this.stretchButton.BackColor = System.Drawing.Color.White;
+			this.stretchButton.Dock = System.Windows.Forms.DockStyle.Right;
+			this.stretchButton.FlatAppearance.BorderSize = 0;
+			this.stretchButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.stretchButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.stretchButton.Location = new System.Drawing.Point(215, 0);
+			this.stretchButton.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+			this.stretchButton.Name = "stretchButton";
+			this.stretchButton.Size = new System.Drawing.Size(72, 23);
+			this.stretchButton.TabIndex = 33;
+			this.stretchButton.Text = "Stretch";
+			this.stretchButton.UseVisualStyleBackColor = false;
+			this.stretchButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.stretchButton_MouseDown);
 			// 
 			// menuButton
 			// 
@@ -764,21 +764,21 @@ namespace renlelia
 			this.mainPanel.Visible = false;
 			this.mainPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.mainPanel_MouseDown);
 			// 
-			// c2
+			// languageMenu
 			// 
-			this.c2.BackColor = System.Drawing.Color.White;
-			this.c2.DropShadowEnabled = false;
-			this.c2.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-			this.c2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+			this.languageMenu.BackColor = System.Drawing.Color.White;
+			this.languageMenu.DropShadowEnabled = false;
+			this.languageMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+			this.languageMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.languagesHeader,
             this.englishItem,
             this.chineseItem,
             this.russianItem,
             this.germanItem,
             this.frenchItem});
-			this.c2.Name = "c1";
-			this.c2.ShowImageMargin = false;
-			this.c2.Size = new System.Drawing.Size(127, 148);
+			this.languageMenu.Name = "languageMenu";
+			this.languageMenu.ShowImageMargin = false;
+			this.languageMenu.Size = new System.Drawing.Size(127, 148);
 			// 
 			// languagesHeader
 			// 
@@ -855,9 +855,9 @@ namespace renlelia
 			this.updateTabItem.Size = new System.Drawing.Size(44, 22);
 			this.updateTabItem.Click += new System.EventHandler(this.updateTabItem_Click);
 			// 
-			// o1
+			// openFileDialog
 			// 
-			this.o1.FileName = "openFileDialog1";
+			this.openFileDialog.FileName = "openFileDialog1";
 			// 
 			// toolsMenu
 			// 
@@ -866,11 +866,11 @@ namespace renlelia
 			this.toolsMenu.Font = new System.Drawing.Font("Segoe UI", 10.125F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
 			this.toolsMenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolsHeader,
-            this.ec2,
-            this.ec1,
-            this.ec4,
-            this.ec3,
-            this.ec5});
+            this.internetItem,
+            this.engineItem,
+            this.explorerItem,
+            this.textItem,
+            this.mediaItem});
 			this.toolsMenu.Name = "toolsMenu";
 			this.toolsMenu.ShowImageMargin = false;
 			this.toolsMenu.Size = new System.Drawing.Size(103, 148);
@@ -883,40 +883,40 @@ namespace renlelia
 			this.toolsHeader.Size = new System.Drawing.Size(102, 24);
 			this.toolsHeader.Text = "    TOOLS";
 			// 
-			// ec2
+			// internetItem
 			// 
-			this.ec2.Name = "ec2";
-			this.ec2.Size = new System.Drawing.Size(102, 24);
-			this.ec2.Text = "Internet";
-			this.ec2.Click += new System.EventHandler(this.ec2_);
+			this.internetItem.Name = "internetItem";
+			this.internetItem.Size = new System.Drawing.Size(102, 24);
+			this.internetItem.Text = "Internet";
+			this.internetItem.Click += new System.EventHandler(this.internetItem_Click);
 			// 
-			// ec1
+			// engineItem
 			// 
-			this.ec1.Name = "ec1";
-			this.ec1.Size = new System.Drawing.Size(102, 24);
-			this.ec1.Text = "Engine";
-			this.ec1.Click += new System.EventHandler(this.ec1_);
+			this.engineItem.Name = "engineItem";
+			this.engineItem.Size = new System.Drawing.Size(102, 24);
+			this.engineItem.Text = "Engine";
+			this.engineItem.Click += new System.EventHandler(this.engineItem_Click);
 			// 
-			// ec4
+			// explorerItem
 			// 
-			this.ec4.Name = "ec4";
-			this.ec4.Size = new System.Drawing.Size(102, 24);
-			this.ec4.Text = "Explorer";
-			this.ec4.Click += new System.EventHandler(this.ec4_);
+			this.explorerItem.Name = "explorerItem";
+			this.explorerItem.Size = new System.Drawing.Size(102, 24);
+			this.explorerItem.Text = "Explorer";
+			this.explorerItem.Click += new System.EventHandler(this.explorerItem_Click);
 			// 
-			// ec3
+			// textItem
 			// 
-			this.ec3.Name = "ec3";
-			this.ec3.Size = new System.Drawing.Size(102, 24);
-			this.ec3.Text = "Text";
-			this.ec3.Click += new System.EventHandler(this.ec3_);
+			this.textItem.Name = "textItem";
+			this.textItem.Size = new System.Drawing.Size(102, 24);
+			this.textItem.Text = "Text";
+			this.textItem.Click += new System.EventHandler(this.textItem_Click);
 			// 
-			// ec5
+			// mediaItem
 			// 
-			this.ec5.Name = "ec5";
-			this.ec5.Size = new System.Drawing.Size(102, 24);
-			this.ec5.Text = "Media";
-			this.ec5.Click += new System.EventHandler(this.ec5_);
+			this.mediaItem.Name = "mediaItem";
+			this.mediaItem.Size = new System.Drawing.Size(102, 24);
+			this.mediaItem.Text = "Media";
+			this.mediaItem.Click += new System.EventHandler(this.mediaItem_Click);
 			// 
 			// MainForm
 			// 
@@ -937,10 +937,10 @@ namespace renlelia
 			this.Load += new System.EventHandler(this.MainForm_Load);
 			this.mainMenu.ResumeLayout(false);
 			this.topPanel.ResumeLayout(false);
-			this.p3.ResumeLayout(false);
-			this.p4.ResumeLayout(false);
+			this.leftPanel.ResumeLayout(false);
+			this.rightPanel.ResumeLayout(false);
 			this.mainPanel.ResumeLayout(false);
-			this.c2.ResumeLayout(false);
+			this.languageMenu.ResumeLayout(false);
 			this.actionMenu.ResumeLayout(false);
 			this.toolsMenu.ResumeLayout(false);
 			this.ResumeLayout(false);
@@ -960,7 +960,7 @@ namespace renlelia
 		private System.Windows.Forms.ToolStripMenuItem optionsHeader;
 		private System.Windows.Forms.ToolStripMenuItem settingsHeader;
 		private System.Windows.Forms.ToolStripMenuItem languageItem;
-		private System.Windows.Forms.ContextMenuStrip c2;
+		private System.Windows.Forms.ContextMenuStrip languageMenu;
 		private System.Windows.Forms.ToolStripMenuItem languagesHeader;
 		private System.Windows.Forms.ToolStripMenuItem englishItem;
 		private System.Windows.Forms.ToolStripMenuItem chineseItem;
@@ -971,25 +971,25 @@ namespace renlelia
 		private System.Windows.Forms.ToolStripMenuItem updateTabItem;
 		private System.Windows.Forms.ToolStripMenuItem aeroItem;
 		private System.Windows.Forms.ToolStripMenuItem newTabItem;
-		private System.Windows.Forms.Button O;
-		private System.Windows.Forms.OpenFileDialog o1;
-		private System.Windows.Forms.Button ro;
-		private System.Windows.Forms.Button co;
-		private System.Windows.Forms.Button z1;
-		private System.Windows.Forms.Button z2;
-		private System.Windows.Forms.Button z3;
-		private System.Windows.Forms.Button z4;
-		private System.Windows.Forms.Button z0;
-		private System.Windows.Forms.ColorDialog d1;
-		private System.Windows.Forms.Panel p4;
-		private System.Windows.Forms.Panel p3;
+		private System.Windows.Forms.Button openButton;
+		private System.Windows.Forms.OpenFileDialog openFileDialog;
+		private System.Windows.Forms.Button rotateButton;
+		private System.Windows.Forms.Button colorButton;
+		private System.Windows.Forms.Button normalButton;
+		private System.Windows.Forms.Button centerButton;
+		private System.Windows.Forms.Button zoomButton;
+		private System.Windows.Forms.Button stretchButton;
+		private System.Windows.Forms.Button screenButton;
+		private System.Windows.Forms.ColorDialog colorDialog;
+		private System.Windows.Forms.Panel rightPanel;
+		private System.Windows.Forms.Panel leftPanel;
 		private System.Windows.Forms.ToolStripMenuItem toolsItem;
 		private System.Windows.Forms.ContextMenuStrip toolsMenu;
-		private System.Windows.Forms.ToolStripMenuItem ec2;
-		private System.Windows.Forms.ToolStripMenuItem ec1;
-		private System.Windows.Forms.ToolStripMenuItem ec4;
-		private System.Windows.Forms.ToolStripMenuItem ec3;
-		private System.Windows.Forms.ToolStripMenuItem ec5;
+		private System.Windows.Forms.ToolStripMenuItem internetItem;
+		private System.Windows.Forms.ToolStripMenuItem engineItem;
+		private System.Windows.Forms.ToolStripMenuItem explorerItem;
+		private System.Windows.Forms.ToolStripMenuItem textItem;
+		private System.Windows.Forms.ToolStripMenuItem mediaItem;
 		private System.Windows.Forms.ToolStripMenuItem toolsHeader;
 	}
 }
