@@ -11,7 +11,7 @@ using Xunit;
 // ecran text (004): every job through F1, as Main creates it.
 public class Text : Tabs
 {
-    public Text() : base("ecran text.exe", "renlelia.MainForm", "Document", "ecran text 23", new Dictionary<string, string> { { "ec4_", "ecran picture.exe" }, { "ec1_", "ecran engine.exe" }, { "ec3_", "ecran explorer.exe" }, { "ec5_", "ecran media.exe" }, { "ec2_", "ecran internet.exe" } }) { }
+    public Text() : base("ecran text.exe", "renlelia.MainForm", "Document", "ecran text 23", new Dictionary<string, string> { { "pictureItem_Click", "ecran picture.exe" }, { "engineItem_Click", "ecran engine.exe" }, { "explorerItem_Click", "ecran explorer.exe" }, { "mediaItem_Click", "ecran media.exe" }, { "internetItem_Click", "ecran internet.exe" } }) { }
 
     RichTextBox W { get { return (RichTextBox)T.SelectedTab.Controls[0]; } }
 
@@ -20,9 +20,9 @@ public class Text : Tabs
     {
         Ui.Type(W, "hello");
         Assert.Equal("hello", W.Text);
-        Ui.Click(f, "k");
+        Ui.Click(f, "undoButton_MouseDown");
         Assert.Equal("", W.Text);
-        Ui.Click(f, "j");
+        Ui.Click(f, "redoButton_MouseDown");
         Assert.Equal("hello", W.Text);
     }
 
@@ -31,14 +31,14 @@ public class Text : Tabs
     {
         string a = Path.Combine(dir, "a.txt"), b = Path.Combine(dir, "b.txt");
         File.WriteAllText(a, "hello plain\nsecond line\n");
-        Ui.Answer(() => Ui.Click(f, "b2_"), d => Ui.File(d, a));
+        Ui.Answer(() => Ui.Click(f, "openButton_MouseDown"), d => Ui.File(d, a));
         Assert.Equal(new[] { "hello plain", "second line" }, W.Lines.Take(2));
         Assert.Equal(a, T.SelectedTab.Text);
-        Ui.Answer(() => Ui.Click(f, "b11_"), d => Ui.File(d, b));
+        Ui.Answer(() => Ui.Click(f, "saveButton_MouseDown"), d => Ui.File(d, b));
         Assert.Equal(b, T.SelectedTab.Text);
         Assert.Equal(new[] { "hello plain", "second line" }, File.ReadAllLines(b).Take(2));
         W.Clear();
-        Ui.Answer(() => Ui.Click(f, "b2_"), d => Ui.File(d, b));
+        Ui.Answer(() => Ui.Click(f, "openButton_MouseDown"), d => Ui.File(d, b));
         Assert.Equal(new[] { "hello plain", "second line" }, W.Lines.Take(2));
     }
 
@@ -46,8 +46,8 @@ public class Text : Tabs
     public void CancelledOpenAndSaveLeaveTheDocument()
     {
         W.Text = "kept";
-        Ui.Answer(() => Ui.Click(f, "b2_"), DialogResult.Cancel);
-        Ui.Answer(() => Ui.Click(f, "b11_"), DialogResult.Cancel);
+        Ui.Answer(() => Ui.Click(f, "openButton_MouseDown"), DialogResult.Cancel);
+        Ui.Answer(() => Ui.Click(f, "saveButton_MouseDown"), DialogResult.Cancel);
         Assert.Equal("kept", W.Text);
         Assert.Equal("Document", T.SelectedTab.Text);
         Assert.Empty(Directory.GetFiles(dir));
@@ -58,19 +58,19 @@ public class Text : Tabs
     {
         W.Text = "abc";
         W.SelectAll();
-        Ui.Answer(() => Ui.Click(f, "b1_"), d => { ((FontDialog)Ui.Get<object>(d, "owner")).Font = new Font(FontFamily.GenericSerif, 20f); return DialogResult.OK; });
+        Ui.Answer(() => Ui.Click(f, "fontButton_MouseDown"), d => { ((FontDialog)Ui.Get<object>(d, "owner")).Font = new Font(FontFamily.GenericSerif, 20f); return DialogResult.OK; });
         Assert.Equal(20f, W.SelectionFont.Size);
-        Ui.Answer(() => Ui.Click(f, "b9_"), d => { ((ColorDialog)Ui.Get<object>(d, "owner")).Color = Color.Red; return DialogResult.OK; });
+        Ui.Answer(() => Ui.Click(f, "colorButton_MouseDown"), d => { ((ColorDialog)Ui.Get<object>(d, "owner")).Color = Color.Red; return DialogResult.OK; });
         W.SelectAll();
         Assert.Equal(Color.Red.ToArgb(), W.SelectionColor.ToArgb());
-        Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
+        Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "colorButton").BackColor.ToArgb());
     }
 
     // With nothing selected (in an empty document, and inside a line), a colour then a font, or the
     // other way round: what is typed next takes them.
     [Theory]
-    [InlineData("b9_", "b1_", "")]
-    [InlineData("b1_", "b9_", "ab")]
+    [InlineData("colorButton_MouseDown", "fontButton_MouseDown", "")]
+    [InlineData("fontButton_MouseDown", "colorButton_MouseDown", "ab")]
     public void ColourAndFontAtTheCaretThenTyping(string first, string then, string before)
     {
         Ui.Type(W, before);
@@ -93,8 +93,8 @@ public class Text : Tabs
     // A format at the caret, a click on that place, then the other format (Mono throws in it): the program
     // goes on with its text, and typing and formatting a selection still work.
     [Theory]
-    [InlineData("b9_", "b1_")]
-    [InlineData("b1_", "b9_")]
+    [InlineData("colorButton_MouseDown", "fontButton_MouseDown")]
+    [InlineData("fontButton_MouseDown", "colorButton_MouseDown")]
     public void SecondFormatAfterAClickAtTheCaret(string first, string then)
     {
         Ui.Type(W, "abc\rdef");
@@ -119,7 +119,7 @@ public class Text : Tabs
         string pdfs = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
         DateTime start = DateTime.Now.AddSeconds(-1);
         W.Text = "printed words\n" + string.Join("\n", Enumerable.Range(1, 150)) + "\nlast words";
-        Ui.Answer(() => Ui.Click(f, "b12_"), DialogResult.OK);
+        Ui.Answer(() => Ui.Click(f, "printButton_MouseDown"), DialogResult.OK);
         string pdf = null;
         for (int i = 0; i < 150 && pdf == null; i++, Thread.Sleep(200))
             pdf = Directory.Exists(pdfs) ? Directory.GetFiles(pdfs, "*.pdf").FirstOrDefault(x => File.GetLastWriteTime(x) > start) : null;
@@ -136,17 +136,17 @@ public class Text : Tabs
     public void CutCopyPasteSelect()
     {
         W.Text = "abc";
-        Ui.Call(f, "s_", EventArgs.Empty);
+        Ui.Call(f, "selectItem_Click", EventArgs.Empty);
         Assert.Equal(3, W.SelectionLength);
-        Ui.Call(f, "co_", EventArgs.Empty);
+        Ui.Call(f, "copyItem_Click", EventArgs.Empty);
         W.Select(3, 0);
-        Ui.Call(f, "p_Click", EventArgs.Empty);
+        Ui.Call(f, "pasteItem_Click", EventArgs.Empty);
         Assert.Equal("abcabc", W.Text.TrimEnd('\n'));
         W.Select(0, 2);
-        Ui.Call(f, "cu_", EventArgs.Empty);
+        Ui.Call(f, "cutItem_Click", EventArgs.Empty);
         Assert.Equal("cabc", W.Text.TrimEnd('\n'));
         W.Select(4, 0);
-        Ui.Call(f, "p_Click", EventArgs.Empty);
+        Ui.Call(f, "pasteItem_Click", EventArgs.Empty);
         Assert.Equal("cabcab", W.Text.Replace("\n", ""));
     }
 
@@ -157,10 +157,10 @@ public class Text : Tabs
         W.SelectAll();
         W.SelectionColor = Color.Red;
         Ui.Click(f, "newTabButton_MouseDown");
-        Assert.Equal(Color.Black.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
+        Assert.Equal(Color.Black.ToArgb(), Ui.Get<Button>(f, "colorButton").BackColor.ToArgb());
         T.SelectedIndex = 0;
         Ui.Pump();
-        Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "b9").BackColor.ToArgb());
+        Assert.Equal(Color.Red.ToArgb(), Ui.Get<Button>(f, "colorButton").BackColor.ToArgb());
     }
 
     [Theory]
@@ -172,8 +172,8 @@ public class Text : Tabs
     public void LanguageRelabels(string lang, string open, string print, string tab)
     {
         Ui.Call(f, lang, EventArgs.Empty);
-        Assert.Equal(open, Ui.Get<Button>(f, "b2").Text);
-        Assert.Equal(print, Ui.Get<Button>(f, "b12").Text);
+        Assert.Equal(open, Ui.Get<Button>(f, "openButton").Text);
+        Assert.Equal(print, Ui.Get<Button>(f, "printButton").Text);
         Assert.Equal(tab, T.SelectedTab.Text);
         Ui.Click(f, "newTabButton_MouseDown");
         Assert.Equal(tab, T.SelectedTab.Text);

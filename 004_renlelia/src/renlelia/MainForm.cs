@@ -30,8 +30,8 @@ namespace renlelia
         public MainForm.DWM.MARGINS frameMargins;
 
         private Panel topPanel;
-        private Button L;
-        private Button V;
+        private Button redoButton;
+        private Button undoButton;
         private Button newTabButton;
         private Button closeTabButton;
         private Panel mainPanel;
@@ -45,7 +45,7 @@ namespace renlelia
         private ToolStripMenuItem optionsHeader;
         private ToolStripMenuItem settingsHeader;
         private ToolStripMenuItem languageItem;
-        private ContextMenuStrip c2;
+        private ContextMenuStrip languageMenu;
         private ToolStripMenuItem languagesHeader;
         private ToolStripMenuItem englishItem;
         private ToolStripMenuItem chineseItem;
@@ -56,31 +56,31 @@ namespace renlelia
         private ToolStripMenuItem updateTabItem;
         private ToolStripMenuItem aeroItem;
         private ToolStripMenuItem newTabItem;
-        private Button b1;
-        private Button b9;
-        private Button b12;
-        private Button b11;
-        private Button b2;
-        private ContextMenuStrip c3;
-        private ToolStripMenuItem cu;
-        private ToolStripMenuItem co;
-        private ToolStripMenuItem p;
-        private ToolStripMenuItem se;
-        private OpenFileDialog o1;
-        private SaveFileDialog s1;
-        private FontDialog n1;
-        private ColorDialog l1;
-        private PrintDialog r1;
-        private PrintDocument d1;
-        private Panel p4;
-        private Panel p3;
+        private Button fontButton;
+        private Button colorButton;
+        private Button printButton;
+        private Button saveButton;
+        private Button openButton;
+        private ContextMenuStrip editMenu;
+        private ToolStripMenuItem cutItem;
+        private ToolStripMenuItem copyItem;
+        private ToolStripMenuItem pasteItem;
+        private ToolStripMenuItem selectItem;
+        private OpenFileDialog openFileDialog;
+        private SaveFileDialog saveFileDialog;
+        private FontDialog fontDialog;
+        private ColorDialog colorDialog;
+        private PrintDialog printDialog;
+        private PrintDocument printDocument;
+        private Panel rightPanel;
+        private Panel leftPanel;
         private ToolStripMenuItem toolsItem;
         private ContextMenuStrip toolsMenu;
-        private ToolStripMenuItem ec2;
-        private ToolStripMenuItem ec1;
-        private ToolStripMenuItem ec3;
-        private ToolStripMenuItem ec4;
-        private ToolStripMenuItem ec5;
+        private ToolStripMenuItem internetItem;
+        private ToolStripMenuItem engineItem;
+        private ToolStripMenuItem explorerItem;
+        private ToolStripMenuItem pictureItem;
+        private ToolStripMenuItem mediaItem;
         private ToolStripMenuItem toolsHeader;
 
         public class DWM
@@ -136,7 +136,7 @@ namespace renlelia
                 return this.tabControl.SelectedTab;
             }
         }
-        RichTextBox W
+        RichTextBox Editor
         {
             get
             {
@@ -150,13 +150,13 @@ namespace renlelia
             this.tabControl.SelectTab(this.nextTab - 1);
             this.tabControl.SelectedTab.BackColor = Color.White;
             R.Dock = DockStyle.Fill;
-            R.ContextMenuStrip = this.c3;
+            R.ContextMenuStrip = this.editMenu;
             R.Font = new Font("Microsoft Sans Serif", 11.25f);
             this.CurrentTab.Controls.Add(R);
             this.nextTab++;
             this.updateTabItem.PerformClick();
             this.mainPanel.Show();
-            this.V.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
+            this.undoButton.BackgroundImage.RotateFlip(RotateFlipType.Rotate180FlipNone);
             if (Environment.OSVersion.Version.Build >= 7000)
             {
                 this.aeroItem.PerformClick();
@@ -165,63 +165,63 @@ namespace renlelia
             {
                 this.topPanel.BackColor = Color.White;
                 this.mainPanel.BackColor = Color.White;
-                this.p3.BorderStyle = BorderStyle.None;
-                this.p4.BorderStyle = BorderStyle.None;
+                this.leftPanel.BorderStyle = BorderStyle.None;
+                this.rightPanel.BorderStyle = BorderStyle.None;
             }
             Graphics DPI = this.CreateGraphics();
             if (DPI.DpiX < 120)
             {
-                p3.Size = new Size(249, 25);
+                leftPanel.Size = new Size(249, 25);
             }
             else if (DPI.DpiX >= 120 && DPI.DpiX < 144)
             {
-                p3.Size = new Size(333, 31);
+                leftPanel.Size = new Size(333, 31);
             }
             else if (DPI.DpiX == 144)
             {
                 if (DPI.DpiX > 144)
                 {
-                    p3.Size = new Size(498, 48);
+                    leftPanel.Size = new Size(498, 48);
                 }
                 else
                 {
-                    p3.Size = new Size(372, 38);
+                    leftPanel.Size = new Size(372, 38);
                 }
             }
             else
             {
-                p3.Size = new Size(498, 48);
+                leftPanel.Size = new Size(498, 48);
             }
             DPI.Dispose();
             this.WindowState = FormWindowState.Maximized;
-            this.W.Select();
+            this.Editor.Select();
         }
         private void tabControl_SelectedIndexChanged(object s, EventArgs e)
         {
             try
             {
-                this.b9.BackColor=this.W.SelectionColor;
-                this.W.Select();
+                this.colorButton.BackColor=this.Editor.SelectionColor;
+                this.Editor.Select();
             }
             catch
             {
             }
             this.updateTabItem.PerformClick();
         }
-        private void k(object s, MouseEventArgs e)
+        private void undoButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.W.Undo();
-                this.W.Select();
+                this.Editor.Undo();
+                this.Editor.Select();
             }
         }
-        private void j(object s, MouseEventArgs e)
+        private void redoButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.W.Redo();
-                this.W.Select();
+                this.Editor.Redo();
+                this.Editor.Select();
             }
         }
         private void newTabButton_MouseDown(object s, MouseEventArgs e)
@@ -241,7 +241,7 @@ namespace renlelia
                     this.tabControl.SelectedIndex = -1;
                     this.tabControl.SelectTab(this.tabControl.TabPages.Count - 1);
                     this.nextTab--;
-                    this.W.Select();
+                    this.Editor.Select();
                 }
                 if (this.tabControl.TabPages.Count == 1)
                 {
@@ -249,26 +249,26 @@ namespace renlelia
                     Graphics DPI = this.CreateGraphics();
                     if (DPI.DpiX < 120)
                     {
-                        p3.Size = new Size(249, 25);
+                        leftPanel.Size = new Size(249, 25);
                     }
                     else if (DPI.DpiX >= 120 && DPI.DpiX < 144)
                     {
-                        p3.Size = new Size(333, 31);
+                        leftPanel.Size = new Size(333, 31);
                     }
                     else if (DPI.DpiX == 144)
                     {
                         if (DPI.DpiX > 144)
                         {
-                            p3.Size = new Size(498, 48);
+                            leftPanel.Size = new Size(498, 48);
                         }
                         else
                         {
-                            p3.Size = new Size(372, 38);
+                            leftPanel.Size = new Size(372, 38);
                         }
                     }
                     else
                     {
-                        p3.Size = new Size(498, 48);
+                        leftPanel.Size = new Size(498, 48);
                     }
                     DPI.Dispose();
                 }
@@ -300,60 +300,60 @@ namespace renlelia
             this.tabControl.SelectTab(this.nextTab - 1);
             this.tabControl.SelectedTab.BackColor = Color.White;
             R.Dock = DockStyle.Fill;
-            R.ContextMenuStrip = this.c3;
+            R.ContextMenuStrip = this.editMenu;
             R.Font = new Font("Microsoft Sans Serif", 11.25f);
             this.CurrentTab.Controls.Add(R);
             this.nextTab++;
             this.closeTabButton.Show();
-            this.W.Select();
+            this.Editor.Select();
             Graphics DPI = this.CreateGraphics();
             if (DPI.DpiX < 120)
             {
-                p3.Size = new Size(285, 25);
+                leftPanel.Size = new Size(285, 25);
             }
             else if (DPI.DpiX >= 120 && DPI.DpiX < 144)
             {
-                p3.Size = new Size(380, 31);
+                leftPanel.Size = new Size(380, 31);
             }
             else if (DPI.DpiX == 144)
             {
                 if (DPI.DpiX > 144)
                 {
-                    p3.Size = new Size(568, 48);
+                    leftPanel.Size = new Size(568, 48);
                 }
                 else
                 {
-                    p3.Size = new Size(427, 38);
+                    leftPanel.Size = new Size(427, 38);
                 }
             }
             else
             {
-                p3.Size = new Size(568, 48);
+                leftPanel.Size = new Size(568, 48);
             }
             DPI.Dispose();
-            this.b9.BackColor = Color.Black;
+            this.colorButton.BackColor = Color.Black;
         }
         private void updateTabItem_Click(object s, EventArgs e)
         {
             try
             {
-                if (this.languageItem.Text == "English" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
+                if (this.languageItem.Text == "English" && string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Document")
                 {
                     this.tabControl.SelectedTab.Text = "Document";
                 }
-                if (this.languageItem.Text == "简体中文版" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "文件")
+                if (this.languageItem.Text == "简体中文版" && string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "文件")
                 {
                     this.tabControl.SelectedTab.Text = "文件";
                 }
-                if (this.languageItem.Text == "Русский" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Документ")
+                if (this.languageItem.Text == "Русский" && string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Документ")
                 {
                     this.tabControl.SelectedTab.Text = "Документ";
                 }
-                if (this.languageItem.Text == "Deutsch" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Dokument")
+                if (this.languageItem.Text == "Deutsch" && string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Dokument")
                 {
                     this.tabControl.SelectedTab.Text = "Dokument";
                 }
-                if (this.languageItem.Text == "Français" && string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
+                if (this.languageItem.Text == "Français" && string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Document")
                 {
                     this.tabControl.SelectedTab.Text = "Document";
                 }
@@ -399,15 +399,15 @@ namespace renlelia
                 margins.Top = 1800;
                 IntPtr hWnd = Handle;
                 DwmExtendFrameIntoClientArea(hWnd, ref margins);
-                this.p3.BorderStyle = BorderStyle.FixedSingle;
-                this.p4.BorderStyle = BorderStyle.FixedSingle;
+                this.leftPanel.BorderStyle = BorderStyle.FixedSingle;
+                this.rightPanel.BorderStyle = BorderStyle.FixedSingle;
             }
             else
             {
                 this.topPanel.BackColor = Color.White;
                 this.mainPanel.BackColor = Color.White;
-                this.p3.BorderStyle = BorderStyle.None;
-                this.p4.BorderStyle = BorderStyle.None;
+                this.leftPanel.BorderStyle = BorderStyle.None;
+                this.rightPanel.BorderStyle = BorderStyle.None;
             }
         }
         private void topPanel_MouseDown(object s, MouseEventArgs e)
@@ -462,8 +462,8 @@ namespace renlelia
                 this.WindowState = FormWindowState.Maximized;
                 this.topPanel.BackColor = Color.White;
                 this.mainPanel.BackColor = Color.White;
-                this.p3.BorderStyle = BorderStyle.None;
-                this.p4.BorderStyle = BorderStyle.None;
+                this.leftPanel.BorderStyle = BorderStyle.None;
+                this.rightPanel.BorderStyle = BorderStyle.None;
                 this.TopMost = true;
                 this.newWindowItem.Visible = false;
                 this.infoItem.Visible = false;
@@ -500,8 +500,8 @@ namespace renlelia
                 {
                     this.topPanel.BackColor = Color.White;
                     this.mainPanel.BackColor = Color.White;
-                    this.p3.BorderStyle = BorderStyle.None;
-                    this.p4.BorderStyle = BorderStyle.None;
+                    this.leftPanel.BorderStyle = BorderStyle.None;
+                    this.rightPanel.BorderStyle = BorderStyle.None;
                 }
                 this.TopMost = false;
                 this.newWindowItem.Visible = true;
@@ -562,7 +562,7 @@ namespace renlelia
             if (e.Button == MouseButtons.Left)
             {
                 this.mainMenu.Show(this.menuButton, new Point(0, this.menuButton.Height));
-                this.W.Select();
+                this.Editor.Select();
             }
         }
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -639,7 +639,7 @@ namespace renlelia
 
         private void languageItem_Click(object s, EventArgs e)
         {
-            this.c2.Show(this.menuButton, new Point(0, this.menuButton.Height));
+            this.languageMenu.Show(this.menuButton, new Point(0, this.menuButton.Height));
         }
         private void englishItem_Click(object s, EventArgs e)
         {
@@ -649,7 +649,7 @@ namespace renlelia
             this.germanItem.Enabled = true;
             this.frenchItem.Enabled = true;
             this.languageItem.Text = "English";
-            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
+            if (string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Document")
             {
                 this.tabControl.SelectedTab.Text = "Document";
             }
@@ -660,21 +660,21 @@ namespace renlelia
             newWindowItem.Text = "New Window";
             fullScreenItem.Text = "Full Screen";
             infoItem.Text = "Info";
-            b2.Text = "Open";
-            b11.Text = "Save";
-            b1.Text = "Font";
-            b12.Text = "Print";
-            cu.Text = "Cut";
-            co.Text = "Copy";
-            p.Text = "Paste";
-            se.Text = "Select";
+            openButton.Text = "Open";
+            saveButton.Text = "Save";
+            fontButton.Text = "Font";
+            printButton.Text = "Print";
+            cutItem.Text = "Cut";
+            copyItem.Text = "Copy";
+            pasteItem.Text = "Paste";
+            selectItem.Text = "Select";
             toolsItem.Text = "Tools";
             toolsHeader.Text = "    TOOLS";
             if(this.FormBorderStyle==FormBorderStyle.None)
             {
                 this.fullScreenItem.Text = "Exit Full Screen";
             }
-            this.W.Select();
+            this.Editor.Select();
         }
         private void chineseItem_Click(object s, EventArgs e)
         {
@@ -684,7 +684,7 @@ namespace renlelia
             this.germanItem.Enabled = true;
             this.frenchItem.Enabled = true;
             this.languageItem.Text = "简体中文版";
-            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "文件")
+            if (string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "文件")
             {
                 this.tabControl.SelectedTab.Text = "文件";
             }
@@ -695,21 +695,21 @@ namespace renlelia
             this.newWindowItem.Text = "新窗口";
             this.fullScreenItem.Text = "全屏";
             this.infoItem.Text = "信息";
-            this.b2.Text = "打开";
-            this.b11.Text = "节省";
-            this.b1.Text = "字形";
-            this.b12.Text = "打印";
-            this.cu.Text = "切";
-            this.co.Text = "复制";
-            this.p.Text = "贴";
-            this.se.Text = "选择";
+            this.openButton.Text = "打开";
+            this.saveButton.Text = "节省";
+            this.fontButton.Text = "字形";
+            this.printButton.Text = "打印";
+            this.cutItem.Text = "切";
+            this.copyItem.Text = "复制";
+            this.pasteItem.Text = "贴";
+            this.selectItem.Text = "选择";
             this.toolsItem.Text = "工具";
             this.toolsHeader.Text = "    工具";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
                 this.fullScreenItem.Text = "退出全屏";
             }
-            this.W.Select();
+            this.Editor.Select();
         }
         private void russianItem_Click(object s, EventArgs e)
         {
@@ -719,7 +719,7 @@ namespace renlelia
             this.germanItem.Enabled = true;
             this.frenchItem.Enabled = true;
             this.languageItem.Text = "Русский";
-            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Документ")
+            if (string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Документ")
             {
                 this.tabControl.SelectedTab.Text = "Документ";
             }
@@ -730,21 +730,21 @@ namespace renlelia
             this.newWindowItem.Text = "Новое Окно";
             this.fullScreenItem.Text = "Большой";
             this.infoItem.Text = "Информация";
-            this.b2.Text = "Открыть";
-            this.b11.Text = "Спасать";
-            this.b1.Text = "Шрифт";
-            this.b12.Text = "Печатать";
-            this.cu.Text = "Вырезать";
-            this.co.Text = "Скопируйте";
-            this.p.Text = "Паста";
-            this.se.Text = "Выбирать";
+            this.openButton.Text = "Открыть";
+            this.saveButton.Text = "Спасать";
+            this.fontButton.Text = "Шрифт";
+            this.printButton.Text = "Печатать";
+            this.cutItem.Text = "Вырезать";
+            this.copyItem.Text = "Скопируйте";
+            this.pasteItem.Text = "Паста";
+            this.selectItem.Text = "Выбирать";
             this.toolsItem.Text = "Инструменты";
             this.toolsHeader.Text = "    ИНСТРУМЕНТЫ";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
                 this.fullScreenItem.Text = "Небольшой";
             }
-            this.W.Select();
+            this.Editor.Select();
         }
         private void germanItem_Click(object s, EventArgs e)
         {
@@ -754,7 +754,7 @@ namespace renlelia
             this.germanItem.Enabled = false;
             this.frenchItem.Enabled = true;
             this.languageItem.Text = "Deutsch";
-            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Dokument")
+            if (string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Dokument")
             {
                 this.tabControl.SelectedTab.Text = "Dokument";
             }
@@ -765,21 +765,21 @@ namespace renlelia
             this.newWindowItem.Text = "Neues Fenster";
             this.fullScreenItem.Text = "Vollbild";
             this.infoItem.Text = "Info";
-            this.b2.Text = "Öffnen";
-            this.b11.Text = "Speichern";
-            this.b1.Text = "Schriftart";
-            this.b12.Text = "Drucken";
-            this.cu.Text = "Schneiden";
-            this.co.Text = "Kopieren";
-            this.p.Text = "Einfügen";
-            this.se.Text = "Selektieren";
+            this.openButton.Text = "Öffnen";
+            this.saveButton.Text = "Speichern";
+            this.fontButton.Text = "Schriftart";
+            this.printButton.Text = "Drucken";
+            this.cutItem.Text = "Schneiden";
+            this.copyItem.Text = "Kopieren";
+            this.pasteItem.Text = "Einfügen";
+            this.selectItem.Text = "Selektieren";
             this.toolsItem.Text = "Werkzeuge";
             this.toolsHeader.Text = "    WERKZEUGE";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
                 this.fullScreenItem.Text = "Vollbild verlassen";
             }
-            this.W.Select();
+            this.Editor.Select();
         }
         private void frenchItem_Click(object s, EventArgs e)
         {
@@ -789,7 +789,7 @@ namespace renlelia
             this.germanItem.Enabled = true;
             this.frenchItem.Enabled = false;
             this.languageItem.Text = "Français";
-            if (string.IsNullOrEmpty(this.W.Text) && this.tabControl.SelectedTab.Text != "Document")
+            if (string.IsNullOrEmpty(this.Editor.Text) && this.tabControl.SelectedTab.Text != "Document")
             {
                 this.tabControl.SelectedTab.Text = "Document";
             }
@@ -800,129 +800,129 @@ namespace renlelia
             this.newWindowItem.Text = "Nouvelle fenêtre";
             this.fullScreenItem.Text = "Plein écran";
             this.infoItem.Text = "Info";
-            this.b2.Text = "Ouvrir";
-            this.b11.Text = "Sauver";
-            this.b1.Text = "TypeFace";
-            this.b12.Text = "Imprimer";
-            this.cu.Text = "Couper";
-            this.co.Text = "Copier";
-            this.p.Text = "Coller";
-            this.se.Text = "Sélectionner";
+            this.openButton.Text = "Ouvrir";
+            this.saveButton.Text = "Sauver";
+            this.fontButton.Text = "TypeFace";
+            this.printButton.Text = "Imprimer";
+            this.cutItem.Text = "Couper";
+            this.copyItem.Text = "Copier";
+            this.pasteItem.Text = "Coller";
+            this.selectItem.Text = "Sélectionner";
             this.toolsItem.Text = "Outils";
             this.toolsHeader.Text = "    OUTILS";
             if (this.FormBorderStyle == FormBorderStyle.None)
             {
                 this.fullScreenItem.Text = "Écran normal";
             }
-            this.W.Select();
+            this.Editor.Select();
         }
-        private void cu_(object s, EventArgs e)
+        private void cutItem_Click(object s, EventArgs e)
         {
-            this.W.Cut();
+            this.Editor.Cut();
         }
-        private void co_(object s, EventArgs e)
+        private void copyItem_Click(object s, EventArgs e)
         {
-            this.W.Copy();
+            this.Editor.Copy();
         }
-        private void p_Click(object s, EventArgs e)
+        private void pasteItem_Click(object s, EventArgs e)
         {
-            this.W.Paste();
+            this.Editor.Paste();
         }
-        private void s_(object s, EventArgs e)
+        private void selectItem_Click(object s, EventArgs e)
         {
-            this.W.SelectAll();
+            this.Editor.SelectAll();
         }
 
-        private void b2_(object s, MouseEventArgs e)
+        private void openButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
                 this.tabControl.SelectedTab.Select();
-                this.o1.Filter = "Text (*.txt) | *.txt";
-                this.o1.FileName = "";
-                if (this.o1.ShowDialog() == DialogResult.OK)
+                this.openFileDialog.Filter = "Text (*.txt) | *.txt";
+                this.openFileDialog.FileName = "";
+                if (this.openFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.W.LoadFile(this.o1.FileName, RichTextBoxStreamType.PlainText);
-                    this.tabControl.SelectedTab.Text = this.o1.FileName;
+                    this.Editor.LoadFile(this.openFileDialog.FileName, RichTextBoxStreamType.PlainText);
+                    this.tabControl.SelectedTab.Text = this.openFileDialog.FileName;
                     this.updateTabItem.PerformClick();
                 }
             }
         }
-        private void b11_(object s, MouseEventArgs e)
+        private void saveButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.W.Select();
-                this.s1.Filter = "Text (*.txt) | *.txt";
-                this.s1.FileName = this.tabControl.SelectedTab.Text;
-                if (this.s1.ShowDialog() == DialogResult.OK)
+                this.Editor.Select();
+                this.saveFileDialog.Filter = "Text (*.txt) | *.txt";
+                this.saveFileDialog.FileName = this.tabControl.SelectedTab.Text;
+                if (this.saveFileDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.W.SaveFile(this.s1.FileName, RichTextBoxStreamType.PlainText);
-                    this.tabControl.SelectedTab.Text = this.s1.FileName;
+                    this.Editor.SaveFile(this.saveFileDialog.FileName, RichTextBoxStreamType.PlainText);
+                    this.tabControl.SelectedTab.Text = this.saveFileDialog.FileName;
                     this.updateTabItem.PerformClick();
                 }
             }
         }
 
-        private void b1_(object s, MouseEventArgs e)
+        private void fontButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.W.Select();
-                if (this.n1.ShowDialog() == DialogResult.OK)
+                this.Editor.Select();
+                if (this.fontDialog.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
-                        this.W.SelectionFont = this.n1.Font;
+                        this.Editor.SelectionFont = this.fontDialog.Font;
                     }
                     catch
                     {
-                        this.W.Select(this.W.SelectionStart, 0);
+                        this.Editor.Select(this.Editor.SelectionStart, 0);
                     }
                 }
             }
         }
-        private void b9_(object s, MouseEventArgs e)
+        private void colorButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.W.Select();
-                if (this.l1.ShowDialog() == DialogResult.OK)
+                this.Editor.Select();
+                if (this.colorDialog.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
-                        this.W.SelectionColor = this.l1.Color;
-                        this.b9.BackColor = this.l1.Color;
+                        this.Editor.SelectionColor = this.colorDialog.Color;
+                        this.colorButton.BackColor = this.colorDialog.Color;
                     }
                     catch
                     {
-                        this.W.Select(this.W.SelectionStart, 0);
+                        this.Editor.Select(this.Editor.SelectionStart, 0);
                     }
                 }
             }
         }
-        private void b12_(object s, MouseEventArgs e)
+        private void printButton_MouseDown(object s, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
-                this.W.Select();
-                if (r1.ShowDialog() == DialogResult.OK)
+                this.Editor.Select();
+                if (printDialog.ShowDialog() == DialogResult.OK)
                 {
-                    this.d1.Print();
+                    this.printDocument.Print();
                 }
             }
         }
-        private int d1p;
-        private void d1_(object s, PrintPageEventArgs e)
+        private int printPosition;
+        private void printDocument_PrintPage(object s, PrintPageEventArgs e)
         {
             int c, l;
             StringFormat f = new StringFormat(StringFormatFlags.LineLimit);
-            string x = this.W.Text.Substring(this.d1p);
-            e.Graphics.MeasureString(x, this.W.Font, e.MarginBounds.Size, f, out c, out l);
-            e.Graphics.DrawString(x, this.W.Font, Brushes.Black, e.MarginBounds, f);
-            this.d1p += c;
-            e.HasMorePages = this.d1p < this.W.Text.Length;
-            if (!e.HasMorePages) this.d1p = 0;
+            string x = this.Editor.Text.Substring(this.printPosition);
+            e.Graphics.MeasureString(x, this.Editor.Font, e.MarginBounds.Size, f, out c, out l);
+            e.Graphics.DrawString(x, this.Editor.Font, Brushes.Black, e.MarginBounds, f);
+            this.printPosition += c;
+            e.HasMorePages = this.printPosition < this.Editor.Text.Length;
+            if (!e.HasMorePages) this.printPosition = 0;
         }
 
         private void tabControl_MouseMove(object s, MouseEventArgs e)
@@ -985,7 +985,7 @@ namespace renlelia
         {
             this.toolsMenu.Show(this.menuButton, new Point(0, this.menuButton.Height));   
         }
-        private void ec2_(object s, EventArgs e)
+        private void internetItem_Click(object s, EventArgs e)
         {
             try
             {
@@ -996,7 +996,7 @@ namespace renlelia
                 MessageBox.Show("ecran internet.exe is missing.");
             }
         }
-        private void ec1_(object s, EventArgs e)
+        private void engineItem_Click(object s, EventArgs e)
         {
             try
             {
@@ -1007,7 +1007,7 @@ namespace renlelia
                 MessageBox.Show("ecran engine.exe is missing.");
             }
         }
-        private void ec3_(object s, EventArgs e)
+        private void explorerItem_Click(object s, EventArgs e)
         {
             try
             {
@@ -1018,7 +1018,7 @@ namespace renlelia
                 MessageBox.Show("ecran explorer.exe is missing.");
             }
         }
-        private void ec4_(object s, EventArgs e)
+        private void pictureItem_Click(object s, EventArgs e)
         {
             try
             {
@@ -1029,7 +1029,7 @@ namespace renlelia
                 MessageBox.Show("ecran picture.exe is missing.");
             }
         }
-        private void ec5_(object s, EventArgs e)
+        private void mediaItem_Click(object s, EventArgs e)
         {
             try
             {
@@ -1054,20 +1054,20 @@ namespace renlelia
             this.settingsHeader = new ToolStripMenuItem();
             this.languageItem = new ToolStripMenuItem();
             this.topPanel = new Panel();
-            this.p3 = new Panel();
-            this.b11 = new Button();
-            this.b2 = new Button();
+            this.leftPanel = new Panel();
+            this.saveButton = new Button();
+            this.openButton = new Button();
             this.newTabButton = new Button();
             this.closeTabButton = new Button();
-            this.L = new Button();
-            this.V = new Button();
-            this.p4 = new Panel();
-            this.b1 = new Button();
-            this.b9 = new Button();
-            this.b12 = new Button();
+            this.redoButton = new Button();
+            this.undoButton = new Button();
+            this.rightPanel = new Panel();
+            this.fontButton = new Button();
+            this.colorButton = new Button();
+            this.printButton = new Button();
             this.menuButton = new Button();
             this.mainPanel = new Panel();
-            this.c2 = new ContextMenuStrip(this.components);
+            this.languageMenu = new ContextMenuStrip(this.components);
             this.languagesHeader = new ToolStripMenuItem();
             this.englishItem = new ToolStripMenuItem();
             this.chineseItem = new ToolStripMenuItem();
@@ -1078,32 +1078,32 @@ namespace renlelia
             this.aeroItem = new ToolStripMenuItem();
             this.newTabItem = new ToolStripMenuItem();
             this.updateTabItem = new ToolStripMenuItem();
-            this.c3 = new ContextMenuStrip(this.components);
-            this.cu = new ToolStripMenuItem();
-            this.co = new ToolStripMenuItem();
-            this.p = new ToolStripMenuItem();
-            this.se = new ToolStripMenuItem();
-            this.o1 = new OpenFileDialog();
-            this.s1 = new SaveFileDialog();
-            this.n1 = new FontDialog();
-            this.l1 = new ColorDialog();
-            this.r1 = new PrintDialog();
-            this.d1 = new PrintDocument();
+            this.editMenu = new ContextMenuStrip(this.components);
+            this.cutItem = new ToolStripMenuItem();
+            this.copyItem = new ToolStripMenuItem();
+            this.pasteItem = new ToolStripMenuItem();
+            this.selectItem = new ToolStripMenuItem();
+            this.openFileDialog = new OpenFileDialog();
+            this.saveFileDialog = new SaveFileDialog();
+            this.fontDialog = new FontDialog();
+            this.colorDialog = new ColorDialog();
+            this.printDialog = new PrintDialog();
+            this.printDocument = new PrintDocument();
             this.toolsMenu = new ContextMenuStrip(this.components);
             this.toolsHeader = new ToolStripMenuItem();
-            this.ec2 = new ToolStripMenuItem();
-            this.ec1 = new ToolStripMenuItem();
-            this.ec3 = new ToolStripMenuItem();
-            this.ec4 = new ToolStripMenuItem();
-            this.ec5 = new ToolStripMenuItem();
+            this.internetItem = new ToolStripMenuItem();
+            this.engineItem = new ToolStripMenuItem();
+            this.explorerItem = new ToolStripMenuItem();
+            this.pictureItem = new ToolStripMenuItem();
+            this.mediaItem = new ToolStripMenuItem();
             this.mainMenu.SuspendLayout();
             this.topPanel.SuspendLayout();
-            this.p3.SuspendLayout();
-            this.p4.SuspendLayout();
+            this.leftPanel.SuspendLayout();
+            this.rightPanel.SuspendLayout();
             this.mainPanel.SuspendLayout();
-            this.c2.SuspendLayout();
+            this.languageMenu.SuspendLayout();
             this.actionMenu.SuspendLayout();
-            this.c3.SuspendLayout();
+            this.editMenu.SuspendLayout();
             this.toolsMenu.SuspendLayout();
             this.SuspendLayout();
             // tabControl
@@ -1176,54 +1176,54 @@ namespace renlelia
             this.languageItem.Click += new EventHandler(this.languageItem_Click);
             // topPanel
             this.topPanel.BackColor = Color.White;
-            this.topPanel.Controls.Add(this.p3);
-            this.topPanel.Controls.Add(this.p4);
+            this.topPanel.Controls.Add(this.leftPanel);
+            this.topPanel.Controls.Add(this.rightPanel);
             this.topPanel.Dock = DockStyle.Top;
             this.topPanel.Location = new Point(0, 0);
             this.topPanel.Name = "topPanel";
             this.topPanel.Size = new Size(968, 25);
             this.topPanel.TabIndex = 1;
             this.topPanel.MouseDown += new MouseEventHandler(this.topPanel_MouseDown);
-            // p3
-            this.p3.BorderStyle = BorderStyle.FixedSingle;
-            this.p3.Controls.Add(this.b11);
-            this.p3.Controls.Add(this.b2);
-            this.p3.Controls.Add(this.newTabButton);
-            this.p3.Controls.Add(this.closeTabButton);
-            this.p3.Controls.Add(this.L);
-            this.p3.Controls.Add(this.V);
-            this.p3.Dock = DockStyle.Left;
-            this.p3.Location = new Point(0, 0);
-            this.p3.Margin = new Padding(2);
-            this.p3.Name = "p3";
-            this.p3.Size = new Size(250, 25);
-            this.p3.TabIndex = 30;
-            // b11
-            this.b11.BackColor = Color.White;
-            this.b11.Dock = DockStyle.Left;
-            this.b11.FlatAppearance.BorderSize = 0;
-            this.b11.FlatStyle = FlatStyle.Flat;
-            this.b11.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.b11.Location = new Point(212, 0);
-            this.b11.Name = "b11";
-            this.b11.Size = new Size(72, 23);
-            this.b11.TabIndex = 25;
-            this.b11.Text = "Save";
-            this.b11.UseVisualStyleBackColor = false;
-            this.b11.MouseDown += new MouseEventHandler(this.b11_);
-            // b2
-            this.b2.BackColor = Color.White;
-            this.b2.Dock = DockStyle.Left;
-            this.b2.FlatAppearance.BorderSize = 0;
-            this.b2.FlatStyle = FlatStyle.Flat;
-            this.b2.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.b2.Location = new Point(140, 0);
-            this.b2.Name = "b2";
-            this.b2.Size = new Size(72, 23);
-            this.b2.TabIndex = 26;
-            this.b2.Text = "Open";
-            this.b2.UseVisualStyleBackColor = false;
-            this.b2.MouseDown += new MouseEventHandler(this.b2_);
+            // leftPanel
+            this.leftPanel.BorderStyle = BorderStyle.FixedSingle;
+            this.leftPanel.Controls.Add(this.saveButton);
+            this.leftPanel.Controls.Add(this.openButton);
+            this.leftPanel.Controls.Add(this.newTabButton);
+            this.leftPanel.Controls.Add(this.closeTabButton);
+            this.leftPanel.Controls.Add(this.redoButton);
+            this.leftPanel.Controls.Add(this.undoButton);
+            this.leftPanel.Dock = DockStyle.Left;
+            this.leftPanel.Location = new Point(0, 0);
+            this.leftPanel.Margin = new Padding(2);
+            this.leftPanel.Name = "leftPanel";
+            this.leftPanel.Size = new Size(250, 25);
+            this.leftPanel.TabIndex = 30;
+            // saveButton
+            this.saveButton.BackColor = Color.White;
+            this.saveButton.Dock = DockStyle.Left;
+            this.saveButton.FlatAppearance.BorderSize = 0;
+            this.saveButton.FlatStyle = FlatStyle.Flat;
+            this.saveButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.saveButton.Location = new Point(212, 0);
+            this.saveButton.Name = "saveButton";
+            this.saveButton.Size = new Size(72, 23);
+            this.saveButton.TabIndex = 25;
+            this.saveButton.Text = "Save";
+            this.saveButton.UseVisualStyleBackColor = false;
+            this.saveButton.MouseDown += new MouseEventHandler(this.saveButton_MouseDown);
+            // openButton
+            this.openButton.BackColor = Color.White;
+            this.openButton.Dock = DockStyle.Left;
+            this.openButton.FlatAppearance.BorderSize = 0;
+            this.openButton.FlatStyle = FlatStyle.Flat;
+            this.openButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.openButton.Location = new Point(140, 0);
+            this.openButton.Name = "openButton";
+            this.openButton.Size = new Size(72, 23);
+            this.openButton.TabIndex = 26;
+            this.openButton.Text = "Open";
+            this.openButton.UseVisualStyleBackColor = false;
+            this.openButton.MouseDown += new MouseEventHandler(this.openButton_MouseDown);
             // newTabButton
             this.newTabButton.BackColor = Color.White;
             this.newTabButton.BackgroundImage = Resources.p;
@@ -1252,83 +1252,83 @@ namespace renlelia
             this.closeTabButton.Visible = false;
             this.closeTabButton.MouseDown += new MouseEventHandler(this.closeTabButton_MouseDown);
             // Left
-            this.L.BackColor = Color.White;
-            this.L.BackgroundImage = Resources.f;
-            this.L.BackgroundImageLayout = ImageLayout.Zoom;
-            this.L.Dock = DockStyle.Left;
-            this.L.FlatAppearance.BorderSize = 0;
-            this.L.FlatStyle = FlatStyle.Flat;
-            this.L.Location = new Point(35, 0);
-            this.L.Name = "L";
-            this.L.Size = new Size(35, 23);
-            this.L.TabIndex = 7;
-            this.L.UseVisualStyleBackColor = false;
-            this.L.MouseDown += new MouseEventHandler(this.j);
-            // V
-            this.V.AccessibleDescription = "";
-            this.V.AccessibleName = "";
-            this.V.BackColor = Color.White;
-            this.V.BackgroundImage = Resources.f;
-            this.V.BackgroundImageLayout = ImageLayout.Zoom;
-            this.V.Dock = DockStyle.Left;
-            this.V.FlatAppearance.BorderSize = 0;
-            this.V.FlatStyle = FlatStyle.Flat;
-            this.V.Location = new Point(0, 0);
-            this.V.Name = "V";
-            this.V.Size = new Size(35, 23);
-            this.V.TabIndex = 8;
-            this.V.UseVisualStyleBackColor = false;
-            this.V.MouseDown += new MouseEventHandler(this.k);
-            // p4
-            this.p4.BorderStyle = BorderStyle.FixedSingle;
-            this.p4.Controls.Add(this.b1);
-            this.p4.Controls.Add(this.b9);
-            this.p4.Controls.Add(this.b12);
-            this.p4.Controls.Add(this.menuButton);
-            this.p4.Dock = DockStyle.Right;
-            this.p4.Location = new Point(753, 0);
-            this.p4.Margin = new Padding(2);
-            this.p4.Name = "p4";
-            this.p4.Size = new Size(215, 25);
-            this.p4.TabIndex = 29;
-            // b1
-            this.b1.BackColor = Color.White;
-            this.b1.Dock = DockStyle.Right;
-            this.b1.FlatAppearance.BorderSize = 0;
-            this.b1.FlatStyle = FlatStyle.Flat;
-            this.b1.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.b1.Location = new Point(-1, 0);
-            this.b1.Name = "b1";
-            this.b1.Size = new Size(72, 23);
-            this.b1.TabIndex = 28;
-            this.b1.Text = "Font";
-            this.b1.UseVisualStyleBackColor = false;
-            this.b1.MouseDown += new MouseEventHandler(this.b1_);
-            // b9
-            this.b9.BackColor = Color.Black;
-            this.b9.Dock = DockStyle.Right;
-            this.b9.FlatAppearance.BorderSize = 0;
-            this.b9.FlatStyle = FlatStyle.Flat;
-            this.b9.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.b9.Location = new Point(71, 0);
-            this.b9.Name = "b9";
-            this.b9.Size = new Size(35, 23);
-            this.b9.TabIndex = 27;
-            this.b9.UseVisualStyleBackColor = false;
-            this.b9.MouseDown += new MouseEventHandler(this.b9_);
-            // b12
-            this.b12.BackColor = Color.White;
-            this.b12.Dock = DockStyle.Right;
-            this.b12.FlatAppearance.BorderSize = 0;
-            this.b12.FlatStyle = FlatStyle.Flat;
-            this.b12.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-            this.b12.Location = new Point(106, 0);
-            this.b12.Name = "b12";
-            this.b12.Size = new Size(72, 23);
-            this.b12.TabIndex = 24;
-            this.b12.Text = "Print";
-            this.b12.UseVisualStyleBackColor = false;
-            this.b12.MouseDown += new MouseEventHandler(this.b12_);
+            this.redoButton.BackColor = Color.White;
+            this.redoButton.BackgroundImage = Resources.f;
+            this.redoButton.BackgroundImageLayout = ImageLayout.Zoom;
+            this.redoButton.Dock = DockStyle.Left;
+            this.redoButton.FlatAppearance.BorderSize = 0;
+            this.redoButton.FlatStyle = FlatStyle.Flat;
+            this.redoButton.Location = new Point(35, 0);
+            this.redoButton.Name = "redoButton";
+            this.redoButton.Size = new Size(35, 23);
+            this.redoButton.TabIndex = 7;
+            this.redoButton.UseVisualStyleBackColor = false;
+            this.redoButton.MouseDown += new MouseEventHandler(this.redoButton_MouseDown);
+            // undoButton
+            this.undoButton.AccessibleDescription = "";
+            this.undoButton.AccessibleName = "";
+            this.undoButton.BackColor = Color.White;
+            this.undoButton.BackgroundImage = Resources.f;
+            this.undoButton.BackgroundImageLayout = ImageLayout.Zoom;
+            this.undoButton.Dock = DockStyle.Left;
+            this.undoButton.FlatAppearance.BorderSize = 0;
+            this.undoButton.FlatStyle = FlatStyle.Flat;
+            this.undoButton.Location = new Point(0, 0);
+            this.undoButton.Name = "undoButton";
+            this.undoButton.Size = new Size(35, 23);
+            this.undoButton.TabIndex = 8;
+            this.undoButton.UseVisualStyleBackColor = false;
+            this.undoButton.MouseDown += new MouseEventHandler(this.undoButton_MouseDown);
+            // rightPanel
+            this.rightPanel.BorderStyle = BorderStyle.FixedSingle;
+            this.rightPanel.Controls.Add(this.fontButton);
+            this.rightPanel.Controls.Add(this.colorButton);
+            this.rightPanel.Controls.Add(this.printButton);
+            this.rightPanel.Controls.Add(this.menuButton);
+            this.rightPanel.Dock = DockStyle.Right;
+            this.rightPanel.Location = new Point(753, 0);
+            this.rightPanel.Margin = new Padding(2);
+            this.rightPanel.Name = "rightPanel";
+            this.rightPanel.Size = new Size(215, 25);
+            this.rightPanel.TabIndex = 29;
+            // fontButton
+            this.fontButton.BackColor = Color.White;
+            this.fontButton.Dock = DockStyle.Right;
+            this.fontButton.FlatAppearance.BorderSize = 0;
+            this.fontButton.FlatStyle = FlatStyle.Flat;
+            this.fontButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.fontButton.Location = new Point(-1, 0);
+            this.fontButton.Name = "fontButton";
+            this.fontButton.Size = new Size(72, 23);
+            this.fontButton.TabIndex = 28;
+            this.fontButton.Text = "Font";
+            this.fontButton.UseVisualStyleBackColor = false;
+            this.fontButton.MouseDown += new MouseEventHandler(this.fontButton_MouseDown);
+            // colorButton
+            this.colorButton.BackColor = Color.Black;
+            this.colorButton.Dock = DockStyle.Right;
+            this.colorButton.FlatAppearance.BorderSize = 0;
+            this.colorButton.FlatStyle = FlatStyle.Flat;
+            this.colorButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.colorButton.Location = new Point(71, 0);
+            this.colorButton.Name = "colorButton";
+            this.colorButton.Size = new Size(35, 23);
+            this.colorButton.TabIndex = 27;
+            this.colorButton.UseVisualStyleBackColor = false;
+            this.colorButton.MouseDown += new MouseEventHandler(this.colorButton_MouseDown);
+            // printButton
+            this.printButton.BackColor = Color.White;
+            this.printButton.Dock = DockStyle.Right;
+            this.printButton.FlatAppearance.BorderSize = 0;
+            this.printButton.FlatStyle = FlatStyle.Flat;
+            this.printButton.Font = new Font("Microsoft Sans Serif", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+            this.printButton.Location = new Point(106, 0);
+            this.printButton.Name = "printButton";
+            this.printButton.Size = new Size(72, 23);
+            this.printButton.TabIndex = 24;
+            this.printButton.Text = "Print";
+            this.printButton.UseVisualStyleBackColor = false;
+            this.printButton.MouseDown += new MouseEventHandler(this.printButton_MouseDown);
             // menuButton
             this.menuButton.BackColor = Color.White;
             this.menuButton.BackgroundImage = Resources.e;
@@ -1352,20 +1352,20 @@ namespace renlelia
             this.mainPanel.TabIndex = 2;
             this.mainPanel.Visible = false;
             this.mainPanel.MouseDown += new MouseEventHandler(this.mainPanel_MouseDown);
-            // c2
-            this.c2.BackColor = Color.White;
-            this.c2.DropShadowEnabled = false;
-            this.c2.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.c2.Items.AddRange(new ToolStripItem[] {
+            // languageMenu
+            this.languageMenu.BackColor = Color.White;
+            this.languageMenu.DropShadowEnabled = false;
+            this.languageMenu.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.languageMenu.Items.AddRange(new ToolStripItem[] {
                 this.languagesHeader,
                 this.englishItem,
                 this.chineseItem,
                 this.russianItem,
                 this.germanItem,
                 this.frenchItem});
-            this.c2.Name = "c1";
-            this.c2.ShowImageMargin = false;
-            this.c2.Size = new Size(127, 148);
+            this.languageMenu.Name = "languageMenu";
+            this.languageMenu.ShowImageMargin = false;
+            this.languageMenu.Size = new Size(127, 148);
             // languagesHeader
             this.languagesHeader.Enabled = false;
             this.languagesHeader.Font = new Font("Segoe UI", 7.875F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
@@ -1421,55 +1421,55 @@ namespace renlelia
             this.updateTabItem.Name = "updateTabItem";
             this.updateTabItem.Size = new Size(44, 22);
             this.updateTabItem.Click += new EventHandler(this.updateTabItem_Click);
-            // c3
-            this.c3.BackColor = Color.White;
-            this.c3.DropShadowEnabled = false;
-            this.c3.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
-            this.c3.Items.AddRange(new ToolStripItem[] {
-                this.cu,
-                this.co,
-                this.p,
-                this.se});
-            this.c3.Name = "c1";
-            this.c3.ShowImageMargin = false;
-            this.c3.Size = new Size(89, 100);
-            // cu
-            this.cu.Name = "cu";
-            this.cu.Size = new Size(88, 24);
-            this.cu.Text = "Cut";
-            this.cu.Click += new EventHandler(this.cu_);
-            // co
-            this.co.Name = "co";
-            this.co.Size = new Size(88, 24);
-            this.co.Text = "Copy";
-            this.co.Click += new EventHandler(this.co_);
-            // p
-            this.p.Name = "p";
-            this.p.Size = new Size(88, 24);
-            this.p.Text = "Paste";
-            this.p.Click += new EventHandler(this.p_Click);
-            // se
-            this.se.Name = "se";
-            this.se.Size = new Size(88, 24);
-            this.se.Text = "Select";
-            this.se.Click += new EventHandler(this.s_);
-            // o1
-            this.o1.FileName = "openFileDialog1";
-            // r1
-            this.r1.UseEXDialog = true;
-            this.r1.Document = this.d1;
-            this.d1.PrintPage += new PrintPageEventHandler(this.d1_);
+            // editMenu
+            this.editMenu.BackColor = Color.White;
+            this.editMenu.DropShadowEnabled = false;
+            this.editMenu.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
+            this.editMenu.Items.AddRange(new ToolStripItem[] {
+                this.cutItem,
+                this.copyItem,
+                this.pasteItem,
+                this.selectItem});
+            this.editMenu.Name = "editMenu";
+            this.editMenu.ShowImageMargin = false;
+            this.editMenu.Size = new Size(89, 100);
+            // cutItem
+            this.cutItem.Name = "cutItem";
+            this.cutItem.Size = new Size(88, 24);
+            this.cutItem.Text = "Cut";
+            this.cutItem.Click += new EventHandler(this.cutItem_Click);
+            // copyItem
+            this.copyItem.Name = "copyItem";
+            this.copyItem.Size = new Size(88, 24);
+            this.copyItem.Text = "Copy";
+            this.copyItem.Click += new EventHandler(this.copyItem_Click);
+            // pasteItem
+            this.pasteItem.Name = "pasteItem";
+            this.pasteItem.Size = new Size(88, 24);
+            this.pasteItem.Text = "Paste";
+            this.pasteItem.Click += new EventHandler(this.pasteItem_Click);
+            // selectItem
+            this.selectItem.Name = "selectItem";
+            this.selectItem.Size = new Size(88, 24);
+            this.selectItem.Text = "Select";
+            this.selectItem.Click += new EventHandler(this.selectItem_Click);
+            // openFileDialog
+            this.openFileDialog.FileName = "openFileDialog1";
+            // printDialog
+            this.printDialog.UseEXDialog = true;
+            this.printDialog.Document = this.printDocument;
+            this.printDocument.PrintPage += new PrintPageEventHandler(this.printDocument_PrintPage);
             // toolsMenu
             this.toolsMenu.BackColor = Color.White;
             this.toolsMenu.DropShadowEnabled = false;
             this.toolsMenu.Font = new Font("Segoe UI", 10.125F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(204)));
             this.toolsMenu.Items.AddRange(new ToolStripItem[] {
                 this.toolsHeader,
-                this.ec2,
-                this.ec1,
-                this.ec3,
-                this.ec4,
-                this.ec5});
+                this.internetItem,
+                this.engineItem,
+                this.explorerItem,
+                this.pictureItem,
+                this.mediaItem});
             this.toolsMenu.Name = "toolsMenu";
             this.toolsMenu.ShowImageMargin = false;
             this.toolsMenu.Size = new Size(103, 148);
@@ -1479,31 +1479,31 @@ namespace renlelia
             this.toolsHeader.Name = "toolsHeader";
             this.toolsHeader.Size = new Size(102, 24);
             this.toolsHeader.Text = "    TOOLS";
-            // ec2
-            this.ec2.Name = "ec2";
-            this.ec2.Size = new Size(102, 24);
-            this.ec2.Text = "Internet";
-            this.ec2.Click += new EventHandler(this.ec2_);
-            // ec1
-            this.ec1.Name = "ec1";
-            this.ec1.Size = new Size(102, 24);
-            this.ec1.Text = "Engine";
-            this.ec1.Click += new EventHandler(this.ec1_);
-            // ec3
-            this.ec3.Name = "ec3";
-            this.ec3.Size = new Size(102, 24);
-            this.ec3.Text = "Explorer";
-            this.ec3.Click += new EventHandler(this.ec3_);
-            // ec4
-            this.ec4.Name = "ec4";
-            this.ec4.Size = new Size(102, 24);
-            this.ec4.Text = "Picture";
-            this.ec4.Click += new EventHandler(this.ec4_);
-            // ec5
-            this.ec5.Name = "ec5";
-            this.ec5.Size = new Size(102, 24);
-            this.ec5.Text = "Media";
-            this.ec5.Click += new EventHandler(this.ec5_);
+            // internetItem
+            this.internetItem.Name = "internetItem";
+            this.internetItem.Size = new Size(102, 24);
+            this.internetItem.Text = "Internet";
+            this.internetItem.Click += new EventHandler(this.internetItem_Click);
+            // engineItem
+            this.engineItem.Name = "engineItem";
+            this.engineItem.Size = new Size(102, 24);
+            this.engineItem.Text = "Engine";
+            this.engineItem.Click += new EventHandler(this.engineItem_Click);
+            // explorerItem
+            this.explorerItem.Name = "explorerItem";
+            this.explorerItem.Size = new Size(102, 24);
+            this.explorerItem.Text = "Explorer";
+            this.explorerItem.Click += new EventHandler(this.explorerItem_Click);
+            // pictureItem
+            this.pictureItem.Name = "pictureItem";
+            this.pictureItem.Size = new Size(102, 24);
+            this.pictureItem.Text = "Picture";
+            this.pictureItem.Click += new EventHandler(this.pictureItem_Click);
+            // mediaItem
+            this.mediaItem.Name = "mediaItem";
+            this.mediaItem.Size = new Size(102, 24);
+            this.mediaItem.Text = "Media";
+            this.mediaItem.Click += new EventHandler(this.mediaItem_Click);
             // MainForm
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -1521,12 +1521,12 @@ namespace renlelia
             this.Load += new EventHandler(this.MainForm_Load);
             this.mainMenu.ResumeLayout(false);
             this.topPanel.ResumeLayout(false);
-            this.p3.ResumeLayout(false);
-            this.p4.ResumeLayout(false);
+            this.leftPanel.ResumeLayout(false);
+            this.rightPanel.ResumeLayout(false);
             this.mainPanel.ResumeLayout(false);
-            this.c2.ResumeLayout(false);
+            this.languageMenu.ResumeLayout(false);
             this.actionMenu.ResumeLayout(false);
-            this.c3.ResumeLayout(false);
+            this.editMenu.ResumeLayout(false);
             this.toolsMenu.ResumeLayout(false);
             this.ResumeLayout(false);
         }
