@@ -310,8 +310,7 @@ namespace renlelia
                 this.mainPanel.BackColor = c;
                 MARGINS M = new MARGINS();
                 M.Top= 1800;
-                IntPtr h = this.Handle;
-                DwmExtendFrameIntoClientArea(h, ref M );
+                DwmExtendFrameIntoClientArea(this.Handle, ref M);
                 topPanel.BorderStyle = BorderStyle.FixedSingle;
                 
             }
@@ -426,48 +425,23 @@ namespace renlelia
         }
         public static bool ConfirmCloseAllEn()
         {
-            DialogResult v = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);
-            if (v == DialogResult.Yes)
-            {
-                return true;
-            }
-            else { return false; }
+            return MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllZh()
         {
-            DialogResult v = MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo);
-            if (v == DialogResult.Yes)
-            {
-                return true;
-            }
-            else { return false; }
+            return MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllRu()
         {
-            DialogResult v = MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo);
-            if (v == DialogResult.Yes)
-            {
-                return true;
-            }
-            else { return false; }
+            return MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllDe()
         {
-            DialogResult v = MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo);
-            if (v == DialogResult.Yes)
-            {
-                return true;
-            }
-            else { return false; }
+            return MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllFr()
         {
-            DialogResult v = MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo);
-            if (v == DialogResult.Yes)
-            {
-                return true;
-            }
-            else { return false; }
+            return MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
 

@@ -29,11 +29,10 @@ namespace renlelia
             if (DWM.DwmIsCompositionEnabled()) {
                 this.frameMargins = default(DWM.MARGINS);
                  DWM.DwmExtendFrameIntoClientArea(this.Handle, ref this.frameMargins);
-                 DWM.WTA_OPTIONS a;
-                a = default(DWM.WTA_OPTIONS);
+                 DWM.WTA_OPTIONS a = default(DWM.WTA_OPTIONS);
                 a.Flags = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
                 a.Mask = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
-                DWM.SetWindowThemeAttribute(this.Handle, DWM.WindowThemeAttributeType.WTA_NONCLIENT, ref a, (uint)System.Runtime.InteropServices.Marshal.SizeOf(typeof(DWM.WTA_OPTIONS)));
+                DWM.SetWindowThemeAttribute(this.Handle, DWM.WindowThemeAttributeType.WTA_NONCLIENT, ref a, (uint)Marshal.SizeOf(typeof(DWM.WTA_OPTIONS)));
 			}
             base.OnLoad(e);
 		}
@@ -195,7 +194,7 @@ namespace renlelia
 			g.Dispose();
 		}
 		void aeroItem_Click(object s,EventArgs e) {if(DWM.DwmIsCompositionEnabled()){Color c=Color.FromArgb(255,221,220,220);this.TransparencyKey=c;topPanel.BackColor=c;mainPanel.BackColor=c;
-				MainForm.MARGINS m;m=default(MainForm.MARGINS);m.Top=1800;IntPtr x=this.Handle;DwmExtendFrameIntoClientArea(x,ref m);leftPanel.BorderStyle=BorderStyle.FixedSingle;rightPanel.BorderStyle=BorderStyle.FixedSingle;}
+				MARGINS m=default(MARGINS);m.Top=1800;DwmExtendFrameIntoClientArea(this.Handle,ref m);leftPanel.BorderStyle=BorderStyle.FixedSingle;rightPanel.BorderStyle=BorderStyle.FixedSingle;}
 			else{topPanel.BackColor=Color.White;mainPanel.BackColor=Color.White;leftPanel.BorderStyle=BorderStyle.None;rightPanel.BorderStyle=BorderStyle.None;}
 		}
 		
@@ -250,15 +249,15 @@ namespace renlelia
 				if(!germanItem.Enabled && !(ConfirmCloseAllDe())){e.Cancel=true;}
 				if(!frenchItem.Enabled && !(ConfirmCloseAllFr())){e.Cancel=true;}}}
 		public static bool ConfirmCloseAllEn(){
-			DialogResult x=MessageBox.Show("Close all tabs?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
+			return MessageBox.Show("Close all tabs?","",MessageBoxButtons.YesNo)==DialogResult.Yes;}
 		public static bool ConfirmCloseAllZh(){
-			DialogResult x=MessageBox.Show("关闭所有标签吗？","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
+			return MessageBox.Show("关闭所有标签吗？","",MessageBoxButtons.YesNo)==DialogResult.Yes;}
 		public static bool ConfirmCloseAllRu(){
-			DialogResult x=MessageBox.Show("Закрыть все вкладки?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
+			return MessageBox.Show("Закрыть все вкладки?","",MessageBoxButtons.YesNo)==DialogResult.Yes;}
 		public static bool ConfirmCloseAllDe(){
-			DialogResult x=MessageBox.Show("Alle Tabs schließen?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
+			return MessageBox.Show("Alle Tabs schließen?","",MessageBoxButtons.YesNo)==DialogResult.Yes;}
 		public static bool ConfirmCloseAllFr(){
-			DialogResult x=MessageBox.Show("Fermer tous les onglets?","",MessageBoxButtons.YesNo);if(x==DialogResult.Yes){return true;}return false;}
+			return MessageBox.Show("Fermer tous les onglets?","",MessageBoxButtons.YesNo)==DialogResult.Yes;}
 		void languageItem_Click(object s,EventArgs e) {languageMenu.Show(menuButton,new Point(0,menuButton.Height));}
 		void englishItem_Click(object s,EventArgs e) {englishItem.Enabled=false;chineseItem.Enabled=true;russianItem.Enabled=true;germanItem.Enabled=true;frenchItem.Enabled=true;
 			openButton.Text="Open";screenButton.Text="Screen";normalButton.Text="Normal";centerButton.Text="Center";zoomButton.Text="Zoom";stretchButton.Text="Stretch";languageItem.Text="English";

@@ -397,8 +397,7 @@ namespace renlelia
                 this.mainPanel.BackColor = L;
                 MARGINS margins = new MARGINS();
                 margins.Top = 1800;
-                IntPtr hWnd = Handle;
-                DwmExtendFrameIntoClientArea(hWnd, ref margins);
+                DwmExtendFrameIntoClientArea(Handle, ref margins);
                 this.leftPanel.BorderStyle = BorderStyle.FixedSingle;
                 this.rightPanel.BorderStyle = BorderStyle.FixedSingle;
             }
@@ -593,48 +592,23 @@ namespace renlelia
         }
         public static bool ConfirmCloseAllEn()
         {
-            DialogResult D = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);
-            if (D == DialogResult.Yes)
-            {
-                return true;
-            }
-            return false;
+            return MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllZh()
         {
-            DialogResult D = MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo);
-            if (D == DialogResult.Yes)
-            {
-                return true;
-            }
-            return false;
+            return MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllRu()
         {
-            DialogResult D = MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo);
-            if (D == DialogResult.Yes)
-            {
-                return true;
-            }
-            return false;
+            return MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllDe()
         {
-            DialogResult D = MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo);
-            if (D == DialogResult.Yes)
-            {
-                return true;
-            }
-            return false;
+            return MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
         public static bool ConfirmCloseAllFr()
         {
-            DialogResult D = MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo);
-            if (D == DialogResult.Yes)
-            {
-                return true;
-            }
-            return false;
+            return MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         private void languageItem_Click(object s, EventArgs e)

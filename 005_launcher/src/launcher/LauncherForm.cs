@@ -57,8 +57,7 @@ namespace renlelia
                 MARGINS margins = new MARGINS {
                     Top = 1800
                 };
-                IntPtr handle = base.Handle;
-                DwmExtendFrameIntoClientArea(handle, ref margins);
+                DwmExtendFrameIntoClientArea(base.Handle, ref margins);
             }
             this.buttonPanel.Select();
         }

@@ -222,7 +222,7 @@ namespace renlelia {
         }
 
         private void updateAddressItem_Click(object s, EventArgs e) {
-            addressBox.Text = Browser.Url.ToString() ?? "";
+            addressBox.Text = Browser.Url.ToString();
             if (addressBox.Text.StartsWith("http://www.")) {
                 addressBox.Text = addressBox.Text.Substring("http://www.".Length);
                 if (addressBox.Text.EndsWith("/")) {
@@ -235,7 +235,7 @@ namespace renlelia {
                     addressBox.Text = addressBox.Text.Substring(0, addressBox.Text.Length - 1);
                 }
             }
-            tabControl.SelectedTab.Text = Browser.DocumentTitle.ToString() ?? "";
+            tabControl.SelectedTab.Text = Browser.DocumentTitle;
 
             updateTabItem.PerformClick();
             Browser.Select();
@@ -286,8 +286,7 @@ namespace renlelia {
 
                     var M = new MARGINS();
                     M.Top = 1800;
-                    IntPtr h = Handle;
-                    DwmExtendFrameIntoClientArea(h, ref M);
+                    DwmExtendFrameIntoClientArea(Handle, ref M);
                     topPanel.BorderStyle = BorderStyle.FixedSingle;
                 } else {
                     topPanel.BorderStyle = BorderStyle.None;
@@ -546,43 +545,23 @@ namespace renlelia {
         }
 
         public static bool ConfirmCloseAllEn() {
-            var r = MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo);
-            if (r == DialogResult.Yes)
-                return true;
-            else
-                return false;
+            return MessageBox.Show("Close all tabs?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         public static bool ConfirmCloseAllZh() {
-            var r = MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo);
-            if (r == DialogResult.Yes)
-                return true;
-            else
-                return false;
+            return MessageBox.Show("关闭所有标签吗？", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         public static bool ConfirmCloseAllRu() {
-            var r = MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo);
-            if (r == DialogResult.Yes)
-                return true;
-            else
-                return false;
+            return MessageBox.Show("Закрыть все вкладки?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         public static bool ConfirmCloseAllDe() {
-            var r = MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo);
-            if (r == DialogResult.Yes)
-                return true;
-            else
-                return false;
+            return MessageBox.Show("Alle Tabs schließen?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         public static bool ConfirmCloseAllFr() {
-            var r = MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo);
-            if (r == DialogResult.Yes)
-                return true;
-            else
-                return false;
+            return MessageBox.Show("Fermer tous les onglets?", "", MessageBoxButtons.YesNo) == DialogResult.Yes;
         }
 
         private void websitesItem_Click(object s, EventArgs e) {
