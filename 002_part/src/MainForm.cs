@@ -13,9 +13,9 @@ namespace renlelia
 {
     public partial class MainForm : Form
     {
-        [DllImport("user32.DLL")] public static extern int SendMessage(IntPtr h, int M, int w, int l);
+        [DllImport("user32.DLL")] public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
         [DllImport("user32.DLL")] public static extern bool ReleaseCapture();
-        [DllImport("dwmapi.DLL")] public static extern int DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS p);
+        [DllImport("dwmapi.DLL")] public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS margins);
         public const int WM_NCLBUTTONDOWN = 0xA1;
         public const int HT_CAPTION = 0x2;
         public struct MARGINS
@@ -55,11 +55,11 @@ namespace renlelia
             };
             
             [DllImport("dwmapi.DLL", PreserveSig = false)]
-            public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
+            public static extern void DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS margins);
             [DllImport("dwmapi.dll", PreserveSig = false)]
             public static extern bool DwmIsCompositionEnabled();
             [DllImport("uxtheme.DLL")]
-            public static extern int SetWindowThemeAttribute(IntPtr h, WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
+            public static extern int SetWindowThemeAttribute(IntPtr hWnd, WindowThemeAttributeType attribute, ref WTA_OPTIONS options, uint size);
         };
 
         public DwmInterop.MARGINS frameMargins;

@@ -18,9 +18,9 @@ namespace renlelia
 
 		public const int
 		WM_NCLBUTTONDOWN = 0xA1, HT_CAPTION = 0x2;
-		[DllImport("user32.dll")]public static extern int SendMessage(IntPtr h,int M,int w,int l);
+		[DllImport("user32.dll")]public static extern int SendMessage(IntPtr hWnd,int msg,int wParam,int lParam);
 		[DllImport("user32.dll")]public static extern bool ReleaseCapture();
-		[DllImport("dwmapi.dll")]public static extern int DwmExtendFrameIntoClientArea(IntPtr h,ref MARGINS p);
+		[DllImport("dwmapi.dll")]public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd,ref MARGINS margins);
 		public struct MARGINS{public int Left;public int Right;public int Top;public int Bottom;}
 		
 		public DWM.MARGINS frameMargins;
@@ -373,9 +373,9 @@ namespace renlelia
 		void mediaItem_Click(object s, EventArgs e){try {System.Diagnostics.Process.Start("ecran media.exe");} catch {MessageBox.Show("ecran media.exe is missing.");}}
 		
 		public class DWM {
-			[DllImport("dwmapi.dll", PreserveSig = false)]public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
+			[DllImport("dwmapi.dll", PreserveSig = false)]public static extern void DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS margins);
 			[DllImport("dwmapi.dll", PreserveSig = false)]public static extern bool DwmIsCompositionEnabled();
-			[DllImport("UxTheme.dll")]public static extern int SetWindowThemeAttribute(IntPtr h, WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
+			[DllImport("UxTheme.dll")]public static extern int SetWindowThemeAttribute(IntPtr hWnd, WindowThemeAttributeType attribute, ref WTA_OPTIONS options, uint size);
 			public static uint WTNCA_NODRAWCAPTION = 1;
 			public static uint WTNCA_NODRAWICON = 2;
 			public static uint WTNCA_NOSYSMENU = 4;

@@ -15,7 +15,7 @@ namespace renlelia
         public const int HT_CAPTION = 0x2;
 
         [DllImport("user32.dll")]
-        public static extern int SendMessage(IntPtr h, int M, int w, int l);
+        public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
 
@@ -25,7 +25,7 @@ namespace renlelia
         }
 
         [DllImport("dwmapi.dll")]
-        public static extern int DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS p);
+        public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS margins);
 
         public MainForm.DWM.MARGINS frameMargins;
 
@@ -86,12 +86,12 @@ namespace renlelia
         public class DWM
         {
             [DllImport("dwmapi.dll", PreserveSig = false)]
-            public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref DWM.MARGINS M);
+            public static extern void DwmExtendFrameIntoClientArea(IntPtr hWnd, ref DWM.MARGINS margins);
             [DllImport("dwmapi.dll", PreserveSig = false)]
             public static extern bool DwmIsCompositionEnabled();
             [DllImport("UxTheme.dll")]
-            public static extern int SetWindowThemeAttribute(IntPtr h,
-                WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
+            public static extern int SetWindowThemeAttribute(IntPtr hWnd,
+                WindowThemeAttributeType attribute, ref WTA_OPTIONS options, uint size);
             public static uint WTNCA_NODRAWCAPTION = 0x00000001;
             public static uint WTNCA_NODRAWICON = 0x00000002;
             public static uint WTNCA_NOSYSMENU = 0x00000004;

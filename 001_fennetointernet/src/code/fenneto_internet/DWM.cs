@@ -5,13 +5,13 @@ namespace renlelia {
     public partial class MainForm {
         public class DWM {
             [DllImport("dwmapi.dll", PreserveSig = false)]
-            public static extern void DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS M);
+            public static extern void DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS margins);
 
             [DllImport("dwmapi.dll", PreserveSig = false)]
             public static extern bool DwmIsCompositionEnabled();
 
             [DllImport("UxTheme.dll")]
-            public static extern int SetWindowThemeAttribute(IntPtr h, WindowThemeAttributeType w, ref WTA_OPTIONS a, uint s);
+            public static extern int SetWindowThemeAttribute(IntPtr hWnd, WindowThemeAttributeType attribute, ref WTA_OPTIONS options, uint size);
 
             public static uint WTNCA_NODRAWCAPTION = 0x1;
             public static uint WTNCA_NODRAWICON = 0x2;

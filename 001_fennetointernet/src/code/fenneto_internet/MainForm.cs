@@ -9,7 +9,7 @@ namespace renlelia {
         private int nextTab = 1;
 
         [DllImport("user32.dll")]
-        public static extern int SendMessage(IntPtr h, int M, int w, int l);
+        public static extern int SendMessage(IntPtr hWnd, int msg, int wParam, int lParam);
 
         [DllImport("user32.dll")]
         public static extern bool ReleaseCapture();
@@ -21,7 +21,7 @@ namespace renlelia {
         public DWM.MARGINS frameMargins;
 
         [DllImport("dwmapi.dll")]
-        public static extern int DwmExtendFrameIntoClientArea(IntPtr h, ref MARGINS p);
+        public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref MARGINS margins);
 
         public MainForm() {
             InitializeComponent();
