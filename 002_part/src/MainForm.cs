@@ -30,7 +30,7 @@ namespace renlelia
         {
             InitializeComponent();
         }
-        public class DwmInterop
+        public class DWM
         {
             static public uint WTNCA_NODRAWCAPTION = 0x0001;
             static public uint WTNCA_NODRAWICON = 0x0002;
@@ -62,20 +62,20 @@ namespace renlelia
             public static extern int SetWindowThemeAttribute(IntPtr hWnd, WindowThemeAttributeType attribute, ref WTA_OPTIONS options, uint size);
         };
 
-        public DwmInterop.MARGINS frameMargins;
+        public DWM.MARGINS frameMargins;
         
         protected override void OnLoad(EventArgs e)
         {
-            if (DwmInterop.DwmIsCompositionEnabled())
+            if (DWM.DwmIsCompositionEnabled())
             {
 
-                frameMargins = new DwmInterop.MARGINS();
-                DwmInterop.DwmExtendFrameIntoClientArea(this.Handle, ref frameMargins);
+                frameMargins = new DWM.MARGINS();
+                DWM.DwmExtendFrameIntoClientArea(this.Handle, ref frameMargins);
 
-                DwmInterop.WTA_OPTIONS wtaOptions = new DwmInterop.WTA_OPTIONS();
-                wtaOptions.Flags = (DwmInterop.WTNCA_NODRAWCAPTION | DwmInterop.WTNCA_NODRAWICON);
-                wtaOptions.Mask = (DwmInterop.WTNCA_NODRAWCAPTION | DwmInterop.WTNCA_NODRAWICON);
-                DwmInterop.SetWindowThemeAttribute(this.Handle, DwmInterop.WindowThemeAttributeType.WTA_NONCLIENT, ref wtaOptions, (uint)Marshal.SizeOf(typeof(DwmInterop.WTA_OPTIONS)));
+                DWM.WTA_OPTIONS wtaOptions = new DWM.WTA_OPTIONS();
+                wtaOptions.Flags = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
+                wtaOptions.Mask = (DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON);
+                DWM.SetWindowThemeAttribute(this.Handle, DWM.WindowThemeAttributeType.WTA_NONCLIENT, ref wtaOptions, (uint)Marshal.SizeOf(typeof(DWM.WTA_OPTIONS)));
 
             }
             base.OnLoad(e);
@@ -302,7 +302,7 @@ namespace renlelia
         }
         private void aeroItem_Click(object s, EventArgs e)
         {
-            if (DwmInterop.DwmIsCompositionEnabled())
+            if (DWM.DwmIsCompositionEnabled())
             {
                 Color c = Color.FromArgb(255, 221, 220, 220);
                 this.TransparencyKey = c;
