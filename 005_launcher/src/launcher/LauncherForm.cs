@@ -10,7 +10,7 @@ namespace renlelia
     {
         public const int WM_NCLBUTTONDOWN = 0xa1;
         public const int HT_CAPTION = 2;
-        public DWM.MARGINS FrameMargins;
+        public DWM.MARGINS frameMargins;
         private Panel buttonPanel;
         private System.ComponentModel.IContainer components;
         private Button internetButton;
@@ -36,8 +36,8 @@ namespace renlelia
         {
             if (DWM.DwmIsCompositionEnabled())
             {
-                this.FrameMargins = new DWM.MARGINS();
-                DWM.DwmExtendFrameIntoClientArea(base.Handle, ref this.FrameMargins);
+                this.frameMargins = new DWM.MARGINS();
+                DWM.DwmExtendFrameIntoClientArea(base.Handle, ref this.frameMargins);
                 DWM.WTA_OPTIONS options = new DWM.WTA_OPTIONS();
                 options.Flags = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
                 options.Mask = DWM.WTNCA_NODRAWCAPTION | DWM.WTNCA_NODRAWICON;
@@ -49,9 +49,9 @@ namespace renlelia
         private void LauncherForm_Load(object sender, EventArgs e)
         {
             this.buttonPanel.Show();
-            if ((Environment.OSVersion.Version.Build >= 0x1b58) && DWM.DwmIsCompositionEnabled())
+            if ((Environment.OSVersion.Version.Build >= 7000) && DWM.DwmIsCompositionEnabled())
             {
-                Color color = Color.FromArgb(0xff, 0xdd, 220, 0xdc);
+                Color color = Color.FromArgb(255, 221, 220, 220);
                 base.TransparencyKey = color;
                 this.buttonPanel.BackColor = color;
                 MARGINS margins = new MARGINS {
@@ -67,7 +67,7 @@ namespace renlelia
             if (e.Button == MouseButtons.Left)
             {
                 ReleaseCapture();
-                SendMessage(base.Handle, 0xa1, 2, 0);
+                SendMessage(base.Handle, WM_NCLBUTTONDOWN, HT_CAPTION, 0);
             }
         }
 
@@ -188,7 +188,7 @@ namespace renlelia
             engineButton.BackColor = Color.White;
             engineButton.FlatStyle = FlatStyle.Flat;
             engineButton.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            engineButton.Location = new Point(0, 0x86);
+            engineButton.Location = new Point(0, 134);
             engineButton.Margin = new Padding(2, 3, 2, 3);
             engineButton.Name = "engineButton";
             engineButton.Size = new Size(128, 128);
@@ -199,7 +199,7 @@ namespace renlelia
             pictureButton.BackColor = Color.White;
             pictureButton.FlatStyle = FlatStyle.Flat;
             pictureButton.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            pictureButton.Location = new Point(0x10c, 0x86);
+            pictureButton.Location = new Point(268, 134);
             pictureButton.Margin = new Padding(2, 3, 2, 3);
             pictureButton.Name = "pictureButton";
             pictureButton.Size = new Size(128, 128);
@@ -210,7 +210,7 @@ namespace renlelia
             mediaButton.BackColor = Color.White;
             mediaButton.FlatStyle = FlatStyle.Flat;
             mediaButton.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            mediaButton.Location = new Point(0x192, 0x86);
+            mediaButton.Location = new Point(402, 134);
             mediaButton.Margin = new Padding(2, 3, 2, 3);
             mediaButton.Name = "mediaButton";
             mediaButton.Size = new Size(128, 128);
@@ -221,10 +221,10 @@ namespace renlelia
             textButton.BackColor = Color.White;
             textButton.FlatStyle = FlatStyle.Flat;
             textButton.Font = new Font("Microsoft Sans Serif", 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            textButton.Location = new Point(0x10c, 0);
+            textButton.Location = new Point(268, 0);
             textButton.Margin = new Padding(2, 3, 2, 3);
             textButton.Name = "textButton";
-            textButton.Size = new Size(0x106, 128);
+            textButton.Size = new Size(262, 128);
             textButton.TabIndex = 11;
             textButton.Text = "Text";
             textButton.UseVisualStyleBackColor = false;
@@ -235,7 +235,7 @@ namespace renlelia
             internetButton.Location = new Point(0, 0);
             internetButton.Margin = new Padding(2, 3, 2, 3);
             internetButton.Name = "internetButton";
-            internetButton.Size = new Size(0x106, 128);
+            internetButton.Size = new Size(262, 128);
             internetButton.TabIndex = 10;
             internetButton.Text = "Internet";
             internetButton.UseVisualStyleBackColor = false;
