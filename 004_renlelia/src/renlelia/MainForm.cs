@@ -1225,7 +1225,7 @@ namespace renlelia
             this.closeTabButton.UseVisualStyleBackColor = false;
             this.closeTabButton.Visible = false;
             this.closeTabButton.MouseDown += new MouseEventHandler(this.closeTabButton_MouseDown);
-            // Left
+            // redoButton
             this.redoButton.BackColor = Color.White;
             this.redoButton.BackgroundImage = Resources.f;
             this.redoButton.BackgroundImageLayout = ImageLayout.Zoom;

@@ -419,7 +419,7 @@ namespace renlelia {
             this.closeTabButton.Visible = false;
             this.closeTabButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.closeTabButton_MouseDown);
             // 
-            // Left
+            // forwardButton
             // 
             this.forwardButton.BackColor = System.Drawing.Color.White;
             this.forwardButton.BackgroundImage = global::renlelia.Properties.Resources.f;
