@@ -1,4 +1,4 @@
-// The start of the programs whose main window is F1 (ecran picture, ecran text).
+// The start of the programs whose main window is MainForm (ecran picture, ecran text).
 namespace renlelia
 {
     using System;

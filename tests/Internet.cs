@@ -5,7 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-// ecran internet (001): every job through F1, as Main creates it, on pages served on this machine.
+// ecran internet (001): every job through MainForm, as Main creates it, on pages served on this machine.
 public class Internet : Tabs
 {
     readonly Web web = new Web();

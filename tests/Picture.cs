@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
-// ecran picture (003): every job through F1, as Main creates it.
+// ecran picture (003): every job through MainForm, as Main creates it.
 public class Picture : Tabs
 {
     public Picture() : base("ecran picture.exe", "renlelia.MainForm", "New Tab", "ecran picture 18", new Dictionary<string, string> { { "textItem_Click", "ecran text.exe" }, { "engineItem_Click", "ecran engine.exe" }, { "explorerItem_Click", "ecran explorer.exe" }, { "mediaItem_Click", "ecran media.exe" }, { "internetItem_Click", "ecran internet.exe" } }) { }

@@ -8,7 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
-// ecran text (004): every job through F1, as Main creates it.
+// ecran text (004): every job through MainForm, as Main creates it.
 public class Text : Tabs
 {
     public Text() : base("ecran text.exe", "renlelia.MainForm", "Document", "ecran text 23", new Dictionary<string, string> { { "pictureItem_Click", "ecran picture.exe" }, { "engineItem_Click", "ecran engine.exe" }, { "explorerItem_Click", "ecran explorer.exe" }, { "mediaItem_Click", "ecran media.exe" }, { "internetItem_Click", "ecran internet.exe" } }) { }
